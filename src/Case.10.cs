@@ -1,16 +1,11 @@
 using System;
 using System.Collections;
 using Welririx.Core;
-using Welririx.Core.Logging;
-using Welririx.Core.Metadata;
 using Welririx.Core.BatchProcessing;
 using Welririx.Core.Business;
 using Welririx.CDR;
 using System.Data;
-using Welririx.Collections.SharedInformationCollections;
-using Welririx.CodeEnforcement;
 using Welririx.GISLib;
-using Welririx.Security.UserProfiles;
 
 namespace Welririx.CDR.CodeEnforcement
 {

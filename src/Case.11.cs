@@ -1,30 +1,14 @@
 #region Using Directives
 
 using System;
-using Welririx.CDR.NonUnitSupport;
-using Welririx.DBI;
 using Welririx.Core;
 using Welririx.Core.Business;
-using Welririx.Core.Configuration;
 using Welririx.Core.Data;
-using Welririx.Core.Security;
 using Welririx.Property;
-using Welririx.LandUse;
 using Welririx.AssetManagement;
 using Welririx.CDR;
-using Welririx.CDR.UserSecurity;
-using Welririx.Core.Exceptions;
-using Welririx.Security.Common;
-using Welririx.WorkflowManagement;
 using Welririx.Core.BatchProcessing;
-using Welririx.Core.SecurityManager;
-using Welririx.GIS.DBI;
-using Welririx.CDR.Inspections;
-using Welririx.Common.CashierBase;
 using Welririx.AssetManagement.Building;
-using Welririx.Security.LicenseService;
-using Welririx.Core.Logging;
-using Welririx.CDR.Financial;
 #endregion
 
 namespace Welririx.CDR.CodeEnforcement

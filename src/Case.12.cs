@@ -7,15 +7,11 @@ using Welririx.CDR;
 using Welririx.Core;
 using Welririx.Core.Business;
 using Welririx.Core.Data;
-using Welririx.Core.Security;
 using Welririx.Core.BatchProcessing;
 using Welririx.GISLib;
 using Welririx.Property;
 using Welririx.AssetManagement;
 using Welririx.AssetManagement.Building;
-using Welririx.Attachment;
-using Welririx.CDR.CodeEnforcement.Security;
-using Welririx.FinanceBase;
 
 
 namespace Welririx.CDR.CodeEnforcement

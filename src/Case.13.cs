@@ -15,17 +15,8 @@ namespace Welririx.CDR.CodeEnforcement
 	///	States and or a municipality.</para>
 	///	<para>Each case belongs to a type belonging to one and only one case category and groups.</para>
 	/// </summary>
-	[Serializable]
 	public partial class Case : CaseBase, ICase
 	{
-		private const string m_ByAddress = "Address";
-		private const string m_ByParcel = "Parcel";
-		private const string m_ByProperty = "Property";
-		private const string m_CheckAssocProp = "AssociateProperties";
-        private const string m_CheckAddressParcel = "CheckADDRPRCL";
-        private const string m_CheckPropertyAddress = "CheckPROPADDRESS";
-        private const string m_CheckPropertyParcel = "CheckPROPPARCEL";
-        private const string m_CheckMain = "CheckMAIN";
 
         #region Public Methods
 

@@ -5,22 +5,13 @@ using System.Collections.Generic;
 
 using Welririx.Core;
 using Welririx.Core.Data;
-using Welririx.Core.Security;
-using Welririx.Core.Xml;
-using Welririx.Core.Printing;
-using Welririx.Core.XmlDocHandling;
 using Welririx.Core.AccessControl;
-using Welririx.Core.Collections;
 using Welririx.Core.Business;
-using Welririx.Core.Util;
-using Welririx.Core.CDR.Query;
 using Welririx.Core.BatchProcessing;
 
 using Attachments = Welririx.Core.Attachments;
-using Welririx.Ad.AccessControl;
 
 using Welririx.CDR;
-using Welririx.CDR.Common;
 using Welririx.GISLib;
 
 namespace Welririx.CDR.CodeEnforcement

@@ -2,11 +2,6 @@ using System;
 using Welririx.CDR;
 using Welririx.Core;
 using Welririx.Core.Business;
-using Welririx.Data;
-using Welririx.Core.Reporting;
-using Welririx.Core.Security;
-using Welririx.Setup;
-using Welririx.Search;
 using System.Linq;
 
 namespace Welririx.CDR.CodeEnforcement

@@ -8,9 +8,6 @@ using Welririx.Core.AccessControl;
 using Welririx.CDR;
 using Welririx.Core.Business;
 using Welririx.Core.Data;
-using Welririx.Core.Reports;
-using Welririx.Core.Reports.ReportingServices;
-using Welririx.Core.SecurityManagement;
 using Welririx.GISLib;
 using Welririx.Resources;
 

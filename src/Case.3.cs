@@ -8,11 +8,8 @@ namespace Welririx.CDR.CodeEnforcement
 	using Welririx.Core.Business;
 	using Welririx.Core.Data;
 	using Welririx.Core.Data.Paging;
-	using Welririx.Core.Reporting;
-	using Welririx.Core.Security;
 	using Welririx.Resources;
 	using Welririx.CDR;
-	using Welririx.CDR.Billing;
 
 
 

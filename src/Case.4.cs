@@ -4,24 +4,10 @@ using System.Data;
 using Welririx.Core;
 using Welririx.Core.BatchProcessing;
 using Welririx.Core.Business;
-using Welririx.Core.TransactionExecution;
-using Welririx.Core.QueryService;
 using Welririx.Core.AccessControl;
-using Welririx.Core.ActiveDirectory;
-using Welririx.Common.Datasource;
-using Welririx.Common.Utilities;
-using Welririx.Government.Location;
-using Welririx.Language.Translation;
-using Welririx.Reporting;
-using Welririx.Resources.Application;
-using Welririx.Resources.Scheduling;
 using Welririx.Resources;
-using Welririx.Navigation;
-using Welririx.Track;
-using Welririx.Track.Application;
 using Welririx.GISLib;
 using Welririx.CDR;
-using Welririx.CDR.Application;
 using Welririx.CDR.CodeEnforcement;
 namespace Welririx.CDR.CodeEnforcement
 {

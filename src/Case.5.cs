@@ -7,13 +7,10 @@ namespace Welririx.CDR.CodeEnforcement
 
 	using Welririx.Core;
 	using Welririx.Core.AccessControl;
-	using Welririx.Core.AssignmentRule;
 	using Welririx.CDR;
 	using Welririx.Core.BatchProcessing;
 	using Welririx.Core.Business;
 	using Welririx.Resources;
-	using Welririx.Setup;
-	using CDRCommon;
 
 	public partial class Case : Welririx.CDR.CodeEnforcement.CaseBase
 	{

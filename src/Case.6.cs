@@ -2,20 +2,15 @@ using System;
 using System.Collections;
 
 using Welririx.Core;
-using Welririx.Search;
 using Welririx.Core.Data;
 using Welririx.Core.Business;
 using Welririx.Core.AccessControl;
-using Welririx.Core.ChangeControl;
-using Welririx.Core.ReferenceControl;
 using Welririx.CDR;
 using Welririx.Resources;
 using Welririx.GISLib;
 using Welririx.Property;
-using Welririx.ParserLib;
 
 using System.Xml.Serialization;
-using Welririx_CDR;
 using System.Data;
 using Welririx.Core.BatchProcessing;
 

@@ -1,5 +1,4 @@
 using Welririx.CDR;
-using Welririx.Cashiering;
 using Welririx.Core;
 using Welririx.Core.Data;
 using Welririx.Core.Data.Paging;

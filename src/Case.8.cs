@@ -8,11 +8,8 @@ using Welririx.Core.BatchProcessing;
 using Welririx.Core.Business;
 using Welririx.Core.Data;
 using Welririx.Core.Data.Paging;
-using Welririx.Core.Reporting;
-using Welririx.Core.UddtProvider;
 
 using Welririx.CDR;
-using Welririx.CDR.AccessControl;
 using Welririx.CDR.CodeEnforcement;
 
 namespace Welririx.CDR.CodeEnforcement

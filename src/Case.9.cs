@@ -6,18 +6,10 @@ using System.Collections;
 using System.Xml.Serialization;
 
 using Welririx.Core;
-using Welririx.Core.Configuration;
 using Welririx.Core.Business;
-using Welririx.Core.Diagnostics;
 
 using Welririx.CDR;
-using Welririx.CDR.CitizenAccess;
-using Welririx.CDR.Applications;
-using Welririx.CDR.ProcessEngine.ProcessingEngine;
-using Welririx.CDR.ProcessEngine.ConditionApprovalConstraint;
 
-using PLExpLib = Welririx.Core.PLExpLib;
-using CEErrCodesLib = Welririx.Core.CEErrCodesLib;
 
 #endregion
 

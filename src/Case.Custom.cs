@@ -6,7 +6,6 @@ using Welririx.Core.Data;
 using Welririx.Core.Data.Paging;
 using Welririx.Core.Business;
 using Welririx.CDR;
-using Welririx.CDR.Transactions;
 
 namespace Welririx.CDR.CodeEnforcement
 {

@@ -20,7 +20,6 @@ namespace Welririx.CDR.CodeEnforcement {
     /// <summary>
     /// Code Enforcement
     /// </summary>
-    [System.CodeDom.Compiler.GeneratedCodeAttribute("Northwind Code Generator Rev 8.4.0.0", "8.4.0.0")]
     public abstract partial class CaseBase: Welririx.Core.Business.Component, ICaseBase {
         
         /// <summary>

@@ -8,10 +8,6 @@ using Welririx.Core;
 using Welririx.Core.BatchProcessing;
 using Welririx.Core.Business;
 using Welririx.Property;
-using Welririx.Utilities;
-using Welririx.CDR.CommonActivity;
-using Welririx.ExceptionManager;
-using Welririx.Reporting;
 
 namespace Welririx.CDR.CodeEnforcement
 {

@@ -1,12 +1,9 @@
 using System;
 using System.Runtime.Serialization;
 using Welririx.Core;
-using Welririx.Core.Logging;
-using Welririx.Core.Globalization;
 using Welririx.Core.Business;
 using Welririx.Core.Data;
 using Welririx.Core.Data.Paging;
-using Welririx.Core.Data.DataContainers;
 using Welririx.Resources;
 using System.Collections;
 

@@ -1,11 +1,8 @@
 using System;
 using System.Runtime.Serialization;
 using Welririx.Core;
-using Welririx.Core.Logging;
-using Welririx.Core.Globalization;
 using Welririx.Core.Business;
 using Welririx.Core.Data;
-using Welririx.Core.Data.DataContainers;
 using Welririx.Resources;
 
 namespace Welririx.CDR.CodeEnforcement

@@ -1,19 +1,15 @@
 #region Using Directives
 using System;
 using System.ComponentModel;
+using Component = Welririx.Core.Business.Component;
 using System.Xml.Serialization;
 using System.Runtime.Serialization;
 using System.Diagnostics.CodeAnalysis;
 
 using Welririx.Core;
-using Welririx.Core.Security;
-using Welririx.Core.Logging;
-using Welririx.Core.Globalization;
 using Welririx.Core.Business;
 using Welririx.Core.Data;
 using Welririx.Core.Attributes;
-using Welririx.Core.ErrorLogger;
-using Welririx.Core.Data.DataContainers;
 using Welririx.Resources;
 using Welririx.CDR.CodeEnforcement;
 #endregion // Using Directives

@@ -4,15 +4,7 @@ using System.Threading;
 
 using Welririx.Core;
 using Welririx.Core.Data;
-using Welririx.Core.Security;
-using Welririx.Core.Accessor;
 using Welririx.Core.Business;
-using Welririx.Core.Scripting;
-using Welririx.Core.Utilities;
-using Welririx.Common;
-using Welririx.Common.Interfaces;
-using Welririx.Common.Business;
-using Welririx.Common.Utilities;
 
 
 using Welririx.Core.Attributes;

@@ -1,10 +1,8 @@
 using System;
 using System.ComponentModel;
+using Component = Welririx.Core.Business.Component;
 using System.Diagnostics.CodeAnalysis;
 
-using Welririx.Core.Model;
-using Welririx.Core.Common;
-using Welririx.Core.Cache;
 using Welririx.Core.Business;
 
  

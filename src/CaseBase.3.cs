@@ -3,24 +3,8 @@ using System.ComponentModel;
 using System.Data.SqlClient;
 using System.Xml.Serialization;
 using Welririx.Core;
-using Welririx.Data;
 using Welririx.Core.Business;
-using Welririx.Utility;
-using Welririx.Legislation;
-using Welririx.Legislation.Entity.Generated;
-using Welririx.Security.Authentication;
-using Welririx.Security.Authorization;
-using Welririx.Security.Schema;
 using Welririx.CDR;
-using Welririx.CDR.Entity.Generated;
-using Welririx.Core.Entity.Generated;
-using Welririx.Log;
-using Welririx.Extensions;
-using Welririx.Extensions.Validation;
-using Welririx.Extensions.Query;
-using Welririx.Extensions.Collection;
-using Welririx.Errors;
-using Welririx.Errors.Rules;
 
 namespace Welririx.CDR.CodeEnforcement
 {

@@ -3,21 +3,13 @@ using System.Runtime.CompilerServices;
 using System.CodeDom.Compiler;
 
 using Welririx.Core;
-using Welririx.Database;
-using Welririx.Core.Database;
 using Welririx.Core.Business;
-using Welririx.Core.Configuration;
 using Welririx.CDR;
 using Welririx.CDR.CodeEnforcement;
 using Welririx.Property;
 using Welririx.AssetManagement;
-using Welririx.Assets;
 using Welririx.AssetManagement.Building;
-using Welririx.MobileBusiness;
 using Welririx.Resources;
-using Welririx.Services;
-using Welririx.Security;
-using Welririx.Components;
 
 #endregion
 namespace Welririx.CDR.CodeEnforcement

@@ -1,5 +1,4 @@
 using System;
-using Config = Welririx.Configuration.ConfigurationManager;
 using Welririx.Core;
 using Welririx.Core.Business;
 

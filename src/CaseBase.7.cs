@@ -4,16 +4,8 @@ using System.ComponentModel;
 using Welririx.Core;
 using Welririx.Core.Data;
 using Welririx.Core.Business;
-using Welririx.Core.Logging;
-using Welririx.Common.Current;
-using Welririx.Common.Validation;
-using Welririx.DynPlugin;
 using Welririx.Property;
-using Welririx.Property.Business;
-using Welririx.Attachments;
-using Welririx.EBusiness;
 // For Datasources
-using Welririx.Common.DataSources;
 
 namespace Welririx.CDR.CodeEnforcement
 {

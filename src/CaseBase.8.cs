@@ -6,11 +6,8 @@ namespace Welririx.CDR.CodeEnforcement
 	using System.CodeDom;
 	using System.CodeDom.Compiler;
 	using Welririx.Core;
-	using Welririx.Core.Collections;
-	using Welririx.Core.Exceptions;
 	using Welririx.Core.Data;
 	using Welririx.Core.Business;
-	using Welririx.Core.Rules;
 	using Welririx.CDR.CodeEnforcement;
 
 	/// <summary>

@@ -8,9 +8,7 @@ using System.Xml.Serialization;
 using Welririx.CDR;
 using Welririx.Core;
 using Welririx.Core.Business;
-using Welririx.Core.Business.Services;
 using Welririx.Core.Data;
-using Welririx.Logging;
 using Welririx.Property;
 using Welririx.Resources;
 

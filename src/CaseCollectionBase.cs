@@ -7,8 +7,6 @@ namespace Welririx.CDR.CodeEnforcement
 	using Welririx.Core.Business;
 	using Welririx.Core.Data;
 	using Welririx.Core.Attributes;
-	using Welririx.Core.Routing;
-	using Welririx.Core.Logging;
 	using System.Runtime.Serialization;
 	
 	[GeneratedCode("Dorveren Global Solutions - Dorveren Public Sector Rev 8.4.0.0", "8.4.0.0")]

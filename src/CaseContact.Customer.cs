@@ -8,9 +8,7 @@ using System.Xml.Serialization;
 using Welririx.Core.Data;
 using Welririx.Core.Data.Paging;
 using Welririx.Core.Business;
-using Welririx.Data;
 using Welririx.Core;
-using Welririx.Description;
 
 
 using Welririx.CDR.CodeEnforcement;

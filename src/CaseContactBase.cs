@@ -9,7 +9,6 @@ using System.CodeDom.Compiler;
 using System.Linq;
 using Welririx.Core;
 using Welririx.Core.Business;
-using Welririx.Core.Security;
 using Welririx.Core.Data;
 using Welririx.Core.Attributes;
 

@@ -9,9 +9,7 @@ using System.Collections.ObjectModel;
 using Welririx.Core.Data;
 using Welririx.Core.Data.Paging;
 using Welririx.Core.Business;
-using Welririx.Data;
 using Welririx.Core;
-using Welririx.Description;
 
 
 namespace Welririx.CDR.CodeEnforcement

@@ -6,13 +6,8 @@ using System.Xml.Serialization;
 using Welririx.Core;
 using Welririx.Core.Business;
 using Welririx.Core.Data;
-using Welririx.Core.Exceptions;
 
-using Welririx.Common;
-using Welririx.Common.Data;
-using Welririx.Common.Exceptions;
 
-using Welririx.Security;
 
 using Welririx.CDR.CodeEnforcement;
 

@@ -7,8 +7,6 @@ using System.Data.SqlTypes;
 using Welririx.Core;
 using Welririx.Core.Business;
 using Welririx.Core.Data;
-using Welririx.Core.Batch;
-using Welririx.Core.Logging;
 using Welririx.Core.Attachments;
 using Welririx.Core.Attributes;
 

@@ -5,19 +5,11 @@ using System.CodeDom.Compiler;
 using System.Runtime.Serialization;
 
 using Welririx.Core;
-using Welririx.Core.Security;
-using Welririx.Core.Validation;
-using Welririx.Core.Logging;
-using Welririx.Core.Passport;
-using Welririx.Core.Diagnostics; 
-using Welririx.Core.Profiling;
 using Welririx.Core.Attributes;
 using Welririx.Core.Business;
 using Welririx.Core.Data;
 using Welririx.Core.Data.Paging;
-using Welririx.Core.Data.AccessControl;
 
-using CDRCommon;
 using Welririx.CDR.CodeEnforcement;
 
 

@@ -1,24 +1,17 @@
 using System;
 using System.Xml.Serialization;
 using System.ComponentModel;
+using ComponentCollection = Welririx.Core.Business.ComponentCollection;
 using System.Data.SqlTypes;
 using System.CodeDom.Compiler;
 using System.Runtime.Serialization;
 
 using Welririx.Core;
-using Welririx.Core.Security;
-using Welririx.Core.Validation;
 
-using Welririx.Core.Diagnostics; 
-using Welririx.Core.Logging;
-using Welririx.Core.Passport;
-using Welririx.Core.Profiling;
 using Welririx.Core.Attributes;
 using Welririx.Core.Business;
 using Welririx.Core.Data;
 using Welririx.Core.Data.Paging;
-using Welririx.Core.Data.AccessControl;
-using CDRCommon;
 
 
 #region CaseDetailLogCollectionBase

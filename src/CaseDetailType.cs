@@ -1,6 +1,7 @@
 using System;
 using System.CodeDom.Compiler;
 using System.ComponentModel;
+using ComponentCollection = Welririx.Core.Business.ComponentCollection;
 using Welririx.Core;
 using Welririx.Core.Data;
 using Welririx.Core.Business;

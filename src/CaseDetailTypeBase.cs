@@ -7,10 +7,6 @@ using Welririx.Core.AccessControl;
 using Welririx.Core.Business;
 using Welririx.Core.Data;
 
-using Welririx.CDR.BusinessModules.Collections;
-using Welririx.CDR.CommonUtility;
-using Welririx.CDR.DataTypes.SDT;
-using Welririx.CDR.Site;
 
 namespace Welririx.CDR.CodeEnforcement
 {

@@ -7,7 +7,6 @@ using Welririx.CDR.CodeEnforcement;
 using Welririx.Core;
 using Welririx.Core.Attributes;
 using Welririx.Core.Business;
-using Welririx.Core.Collections;
 using Welririx.Core.Data;
 using Welririx.Resources;
 namespace Welririx.CDR.CodeEnforcement

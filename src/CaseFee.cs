@@ -4,8 +4,6 @@ using System.Data;
 using System.Data.SqlClient;
 using Welririx.Core;
 using Welririx.Core.Business;
-using Welririx.Core.Database;
-using Welririx.Core.Utils;
 using Welririx.CDR;
 
 namespace Welririx.CDR.CodeEnforcement

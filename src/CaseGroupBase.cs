@@ -8,7 +8,6 @@ using System.Xml.Serialization;
 using Welririx.Core;
 using Welririx.Core.Attributes;
 using Welririx.Core.Business;
-using Welririx.Core.BusinessData;
 using Welririx.Core.Data;
 
 namespace Welririx.CDR.CodeEnforcement

@@ -3,11 +3,9 @@ using System.Xml.Serialization;
 using System.Runtime.Serialization;
 using System.ComponentModel;
 using Welririx.Core;
-using Welririx.Core.Server;
 using Welririx.Core.Data;
 using Welririx.Core.Business;
 using Welririx.Core.Attributes;
-using Welririx.Core.Utility;
 using Welririx.Core.Data.Paging;
 
 namespace Welririx.CDR.CodeEnforcement

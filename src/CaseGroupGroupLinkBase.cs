@@ -12,7 +12,6 @@ namespace Welririx.CDR.CodeEnforcement
 	using Welririx.Core.Data;
 	using Welririx.CDR.CodeEnforcement;
 	using Welririx.CDR;
-	using Welririx.Core.ApplicationServerProxy;
 
 	[GeneratedCode("Example Vendor Generator Rev 8.4.0.0", "8.4.0.0")]
 	public abstract class CaseGroupGroupLinkBase : LinkComponent, ICaseGroupGroupLinkBase

@@ -12,9 +12,6 @@ using Welririx.Core.Attributes;
 using Welririx.Core.Data;
 using Welririx.Core.Data.Paging;
 using Welririx.Core.Business;
-using Welririx.Core.Xml;
-using Welririx.CDR.Common;
-using Welririx.CDR.Common.Comparers;
 
 
 using Welririx.CDR.CodeEnforcement;

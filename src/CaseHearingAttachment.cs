@@ -1,15 +1,7 @@
 using System;
 using Welririx.Core;
-using Welririx.Core.BusinessRule;
 using Welririx.Core.Data;
 using Welririx.Core.Data.Paging;
-using Welririx.Core.Diagnostics;
-using Welririx.Core.Data.Query;
-using Welririx.Core.Data.Reflection;
-using Welririx.Core.Localization;
-using Welririx.Core.Querying;
-using Welririx.Core.Security;
-using Welririx.Core.Utility;
 using Welririx.Core.Business;
 using Welririx.Core.Attachments;
 

@@ -3,17 +3,9 @@ using System.Security.Permissions;
 using System.Runtime.Serialization;
 using Welririx.Core;
 using Welririx.Core.Data;
-using Welririx.Core.Utility;
-using Welririx.Core.Security;
 using Welririx.Core.Business;
-using Welririx.Core.Error;
 using Welririx.Core.Attributes;
-using Welririx.Core.Extensions;
-using Welririx.Core.Messaging;
 using Welririx.Core.Attachments;
-using Welririx.Core.Settings;
-using Welririx.Core.License;
-using Welririx.Config;
 
 
 /// <summary>

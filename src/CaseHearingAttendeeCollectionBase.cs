@@ -6,20 +6,8 @@ using Welririx.Core;
 using Welririx.Core.Data;
 using Welririx.Core.Data.Paging;
 using Welririx.Core.Business;
-using Welririx.Core.Error;
-using Welririx.Core.Security;
 using Welririx.Core.Attachments;
 using Welririx.Core.Attributes;
-using Welririx.Core.Messaging;
-using Welririx.Core.Extensions;
-using Welririx.Core.Settings;
-using Welririx.Core.License;
-using Welririx.Core.Licensing;
-using Welririx.Core.Templator;
-using Welririx.Core.Metadata;
-using Welririx.Core.Variables;
-using Welririx.Core.Collections;
-using Welririx.Config;
 
 /// <summary>
 ///   This file contains the Business Class implementation of ICaseHearingAttendeeCollection interface using composition.

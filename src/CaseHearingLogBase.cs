@@ -4,12 +4,8 @@ using System.CodeDom.Compiler;
 using System.Xml.Serialization;
 using Welririx.Core.Data;
 using Welririx.Core.Business;
-using Welririx.Core.Utility;
 using Welririx.Core;
 using Welririx.Core.Attributes;
-using Welririx.Core.Utility.Serialization;
-using Welririx.Core.PIServices;
-using Welririx.Core.Utility.Configuration;
 
 namespace Welririx.CDR.CodeEnforcement {
 	/// <summary>

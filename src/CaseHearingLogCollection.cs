@@ -4,7 +4,6 @@ using System.Xml.Serialization;
 using System.Resources;
 
 using Welririx.Core;
-using Welririx.Core.Utility;
 using Welririx.Core.Data;
 using Welririx.Core.Attributes;
 using Welririx.Core.Business;

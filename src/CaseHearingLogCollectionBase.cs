@@ -2,11 +2,11 @@ using System;
 using System.CodeDom.Compiler;
 using System.Runtime.Serialization;
 using System.ComponentModel;
+using ComponentCollection = Welririx.Core.Business.ComponentCollection;
 using System.Xml.Serialization;
 using System.Resources;
 
 using Welririx.Core;
-using Welririx.Core.Utility;
 using Welririx.Core.Data;
 using Welririx.Core.Attributes;
 using Welririx.Core.Business;

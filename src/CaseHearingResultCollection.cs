@@ -4,12 +4,7 @@ using System.Runtime.Serialization;
 using Welririx.Core;
 using Welririx.Core.Attributes;
 using Welririx.Core.Business;
-using Welririx.Core.Common;
-using Welririx.Core.Controls;
 using Welririx.Core.Data;
-using Welririx.USM;
-using Welririx.Utility;
-using Welririx.Utility.Common;
 
 namespace Welririx.CDR.CodeEnforcement
 {

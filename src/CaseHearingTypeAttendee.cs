@@ -1,12 +1,8 @@
 using System;
 using System.Runtime.Serialization;
-using Welririx.Schema;
 using Welririx.Core.Data;
 using Welririx.Core.Business;
 using Welririx.Core;
-using Welririx.Core.Transaction;
-using CDRCommon;
-using Welririx.Common.BusLogic;
 
 
 namespace Welririx.CDR.CodeEnforcement

@@ -3,7 +3,6 @@ using System.Xml.Serialization;
 using System.Runtime.Serialization;
 using System.CodeDom.Compiler;
 
-using Welririx.Utility;
 using Welririx.Core;
 using Welririx.Core.Data;
 using Welririx.Core.Business;

@@ -1,13 +1,12 @@
 using System;
 using System.ComponentModel;
+using ComponentCollection = Welririx.Core.Business.ComponentCollection;
 using System.Runtime.Serialization;
-using Welririx.Schema;
 using Welririx.Core.Data;
 using Welririx.Core.Business;
+using Welririx.Core.Attributes;
+using Attributes = Welririx.Core.Attributes;
 using Welririx.Core;
-using Welririx.Core.Transaction;
-using CDRCommon;
-using Welririx.Common.BusLogic;
 
 namespace Welririx.CDR.CodeEnforcement
 {

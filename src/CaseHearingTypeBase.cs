@@ -4,13 +4,10 @@ using System.Xml.XPath;
 using Welririx.Core;
 using Welririx.Core.Business;
 using Welririx.Core.Data;
-using Welririx.Core.XmlSchema;
 using Welririx.Core.Attributes;
-using Welririx.Core.Documentation.Attributes;
 using System.Runtime.Serialization;
 using System.Security.Permissions;
 using Welririx.Resources;
-using Welririx.Core.Serialization;
 using System.Runtime.Serialization.Formatters;
 using System.CodeDom.Compiler;
 

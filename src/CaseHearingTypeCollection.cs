@@ -1,22 +1,9 @@
 using System;
 using System.Runtime.Serialization;
-using Welririx.CDR.Common.Data;
-using Welririx.CDR.Common.Data.Reader;
-using Welririx.CDR.Common.Data.Parameters;
-using Welririx.CDR.Common.Data.Schema;
 using Welririx.Core;
 using Welririx.Core.Business;
 using Welririx.Core.Data;
-using Welririx.Core.Data.Common;
-using Welririx.Core.Data.Definition;
-using Welririx.Core.Data.Command;
-using Welririx.Core.Data.Parameter;
-using Welririx.Core.Data.Filter;
-using Welririx.Core.Data.Sort;
 using Welririx.Core.Data.Paging;
-using Welririx.CDR.Common.Data.Logical;
-using Welririx.CDR.Common.Data.Logical.Optimistic;
-using Welririx.CDR.CodeEnforcement.Data;
 
 namespace Welririx.CDR.CodeEnforcement
 {

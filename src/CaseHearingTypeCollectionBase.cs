@@ -2,6 +2,7 @@ namespace Welririx.CDR.CodeEnforcement
 {
   using System;
   using System.ComponentModel;
+  using ComponentCollection = Welririx.Core.Business.ComponentCollection;
 
   using Welririx.Core;
   using Welririx.Core.Business;

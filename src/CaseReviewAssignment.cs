@@ -3,13 +3,11 @@ namespace Welririx.CDR.CodeEnforcement
 	using System;
 	using System.Collections;
 	using System.Data;
-	using Welririx.Attachments;
 	using Welririx.Core;
 	using Welririx.Core.Attributes;
 	using Welririx.Core.Business;
 	using Welririx.Core.Data;
 	using Welririx.Core.Data.Paging;
-	using Welririx.Core.Rules;
 	using Welririx.Resources;
 
 	
@@ -339,14 +337,14 @@ namespace Welririx.CDR.CodeEnforcement
 
 				// The group and review type schemas are added so the where clause can filter on
 				// ReviewType.ReviewTypeKey and AssignmentGroup.AssignmentGroup.
-				oResult = oLoader.GenerateSchemaByCommonID("CDR.CodeEnforcement", "CaseReviewAssignment", out oCdbSchema);
+				oResult = oLoader.GenerateSchemaByCommonID("CDR.CodeEnforcement", "CaseReviewAssignment", ref oCdbSchema);
 				if (oResult.IsSuccess)
 				{
-					oResult = oLoader.AddToSchemaByCommonID("CDR.CodeEnforcement", "CaseReviewAssignment.AssignmentGroup", out oCdbSchema);
+					oResult = oLoader.AddToSchemaByCommonID("CDR.CodeEnforcement", "CaseReviewAssignment.AssignmentGroup", ref oCdbSchema);
 				}
 				if (oResult.IsSuccess)
 				{
-					oResult = oLoader.AddToSchemaByCommonID("CDR.CodeEnforcement", "CaseReviewAssignment.ReviewType", out oCdbSchema);
+					oResult = oLoader.AddToSchemaByCommonID("CDR.CodeEnforcement", "CaseReviewAssignment.ReviewType", ref oCdbSchema);
 				}
 				if (oResult.IsSuccess)
 				{
@@ -356,7 +354,7 @@ namespace Welririx.CDR.CodeEnforcement
 				{
 					// Only the key column is selected; the check needs the row count and nothing
 					// else.
-					oResult = oDataSource.Select_AsSingleTable(oSelectColumnNameOCC, oWhereClauseLOC, out oDataSetPager);
+					oResult = oDataSource.Select_AsSingleTable(oSelectColumnNameOCC, oWhereClauseLOC, ref oDataSetPager);
 				}
 				if (oResult.IsSuccess)
 				{

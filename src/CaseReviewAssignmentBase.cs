@@ -1,6 +1,5 @@
 using System;
 using System.Runtime.Serialization;
-using Welririx.Foundation;
 using Welririx.Core;
 using Welririx.Core.Business;
 using Welririx.Core.Data;

@@ -1,9 +1,6 @@
 using System;
 using Welririx.Core.Business;
-using Welririx.Core.Business.Properties;
-using Welririx.Core.Business.Collections;
 using Welririx.Core.Data.Paging;
-using Welririx.Core.Data.Database;
 using System.Runtime.Serialization;
 using System.Xml.Serialization;
 

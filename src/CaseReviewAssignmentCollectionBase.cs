@@ -5,7 +5,7 @@ namespace Welririx.CDR.CodeEnforcement
 {
 	using System;
 	using System.CodeDom.Compiler;
-	using Welririx.Attachments;
+	using Welririx.Core;
 	using Welririx.Core.Attributes;
 	using Welririx.Core.Business;
 	using Welririx.Core.Data;

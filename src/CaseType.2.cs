@@ -6,7 +6,6 @@ using Welririx.Core;
 using Welririx.Core.Business;
 using Welririx.Core.Data;
 using Welririx.Core.Data.Paging;
-using Welririx.CDR.Commons;
 
 namespace Welririx.CDR.CodeEnforcement {
 	/// <summary>
@@ -102,6 +101,11 @@ namespace Welririx.CDR.CodeEnforcement {
 				m_bSkipCheckChildrenFlag = value;
 			}
 		}
+
+		/// <summary>
+		/// The status codes AddStatusCodes links to this case type.
+		/// </summary>
+		public CodeEnforcementStatus TheCodeEnforcementStatus { get; } = new CodeEnforcementStatus();
 
 /******************************************************************************/
 /************************End Class Properties********************************/
@@ -360,9 +364,9 @@ namespace Welririx.CDR.CodeEnforcement {
 				IDOperativeByCommonID( Welririx.CDR.CodeEnforcement.CaseTypeTables.CASETYPE.CASEDETAILTYPE, 
 				CaseTypeFields.CaseDetailType.EFFECTIVE_DATE, ComparisonOperator.LessOrEqual, ServerApplication.GetDateNow().Date ));
 
-			// Each pair is nested and joined by And. The IsNull test plus the date comparison
-			// inside a pair is what lets rows with open-ended dates through.
-			whereCollection.Add(new IDOpNestCollection( betweenValues, Concatinator.And,Concatinator.And ) );
+			// Each pair is nested, joined by Or inside and by And to the rest. The IsNull test
+			// plus the date comparison inside a pair is what lets rows with open-ended dates through.
+			whereCollection.Add(new IDOpNestCollection( betweenValues, Concatinator.Or,Concatinator.And ) );
 
 			DBOperativeCollection outerBetweenValues = new DBOperativeCollection();
 			outerBetweenValues.Add(new 
@@ -373,7 +377,7 @@ namespace Welririx.CDR.CodeEnforcement {
 				IDOperativeByCommonID( Welririx.CDR.CodeEnforcement.CaseTypeTables.CASETYPE.CASEDETAILTYPE, 
 				CaseTypeFields.CaseDetailType.EXPIRE_DATE, ComparisonOperator.GreaterOrEqual, ServerApplication.GetDateNow().Date ));
 
-			whereCollection.Add(new IDOpNestCollection( outerBetweenValues, Concatinator.And,Concatinator.And ) );
+			whereCollection.Add(new IDOpNestCollection( outerBetweenValues, Concatinator.Or,Concatinator.And ) );
 
 			DBOperativeCollection orderCollection = new DBOperativeCollection();
 			// The start-case screen sorts by the configured display order first, then by
@@ -393,9 +397,9 @@ namespace Welririx.CDR.CodeEnforcement {
 			SchemaLoader localSchemaLoader = ServerApplication.GetSchemaLoader(base.UserInfo.UsersDefaultProvider);
 			CDBSchema localDB = null;
 
-			result = localSchemaLoader.GenerateSchemaByCommonID(CaseTypeTables.CASETYPE.ToString(), Welririx.CDR.CodeEnforcement.CaseTypeTables.CASETYPE.CASEDETAILTYPE, out localDB);
+			result = localSchemaLoader.GenerateSchemaByCommonID(CaseTypeTables.CASETYPE.ToString(), Welririx.CDR.CodeEnforcement.CaseTypeTables.CASETYPE.CASEDETAILTYPE, ref localDB);
 			if(result.IsSuccess) result = localDataSource.Init(localDB, base.UserInfo.UsersDefaultProvider);
-			if(result.IsSuccess) result = localDataSource.Select_AsSingleTable(viewFields, whereCollection, orderCollection, out localPager);
+			if(result.IsSuccess) result = localDataSource.Select_AsSingleTable(viewFields, whereCollection, orderCollection, ref localPager);
 
 			// The list is always created, so callers get an empty list and not null on failure. A
 			// failed LoadByKey stops the loop with the rows added so far kept.
@@ -466,7 +470,7 @@ namespace Welririx.CDR.CodeEnforcement {
 				IDOperativeByCommonID( Welririx.CDR.CodeEnforcement.CaseTypeTables.CASETYPE.CONDITIONTYPE, 
 				CaseTypeFields.ConditionType.EFFECTIVE_DATE, ComparisonOperator.LessOrEqual, ServerApplication.GetDateNow() ));
 
-			whereCollection.Add(new IDOpNestCollection( betweenValues, Concatinator.And,Concatinator.And ) );
+			whereCollection.Add(new IDOpNestCollection( betweenValues, Concatinator.Or,Concatinator.And ) );
 
 			DBOperativeCollection outerBetweenValues = new DBOperativeCollection();
 			outerBetweenValues.Add(new 
@@ -477,7 +481,7 @@ namespace Welririx.CDR.CodeEnforcement {
 				IDOperativeByCommonID( Welririx.CDR.CodeEnforcement.CaseTypeTables.CASETYPE.CONDITIONTYPE, 
 				CaseTypeFields.ConditionType.EXPIRE_DATE, ComparisonOperator.GreaterThan, ServerApplication.GetDateNow() ));
 
-			whereCollection.Add(new IDOpNestCollection( outerBetweenValues, Concatinator.And,Concatinator.And ) );
+			whereCollection.Add(new IDOpNestCollection( outerBetweenValues, Concatinator.Or,Concatinator.And ) );
 
 			DBOperativeCollection orderCollection = new DBOperativeCollection();
 			orderCollection.Add(new 
@@ -489,9 +493,9 @@ namespace Welririx.CDR.CodeEnforcement {
 			SchemaLoader localSchemaLoader = ServerApplication.GetSchemaLoader(base.UserInfo.UsersDefaultProvider);
 			CDBSchema localDB = null;
 
-			result = localSchemaLoader.GenerateSchemaByCommonID(CaseTypeTables.CASETYPE.ToString(), Welririx.CDR.CodeEnforcement.CaseTypeTables.CASETYPE.CONDITIONTYPE, out localDB);
+			result = localSchemaLoader.GenerateSchemaByCommonID(CaseTypeTables.CASETYPE.ToString(), Welririx.CDR.CodeEnforcement.CaseTypeTables.CASETYPE.CONDITIONTYPE, ref localDB);
 			if(result.IsSuccess) result = localDataSource.Init(localDB, base.UserInfo.UsersDefaultProvider);
-			if(result.IsSuccess) result = localDataSource.Select_AsSingleTable(viewFields, whereCollection, orderCollection, out localPager);
+			if(result.IsSuccess) result = localDataSource.Select_AsSingleTable(viewFields, whereCollection, orderCollection, ref localPager);
 
 			collRetCondTypes = new ComponentList(base.UserInfo);
 			if (null != collRetCondTypes && result.IsSuccess) 
@@ -559,7 +563,7 @@ namespace Welririx.CDR.CodeEnforcement {
 				IDOperativeByCommonID( Welririx.CDR.CodeEnforcement.CaseTypeTables.CASETYPE.INSPECTIONTYPE, 
 				CaseTypeFields.InspectionType.EFFECTIVE_DATE, ComparisonOperator.LessOrEqual, ServerApplication.GetDateNow() ));
 
-			whereCollection.Add(new IDOpNestCollection( betweenValues, Concatinator.And,Concatinator.And ) );
+			whereCollection.Add(new IDOpNestCollection( betweenValues, Concatinator.Or,Concatinator.And ) );
 
 			DBOperativeCollection outerBetweenValues = new DBOperativeCollection();
 			outerBetweenValues.Add(new 
@@ -570,7 +574,7 @@ namespace Welririx.CDR.CodeEnforcement {
 				IDOperativeByCommonID( Welririx.CDR.CodeEnforcement.CaseTypeTables.CASETYPE.INSPECTIONTYPE, 
 				CaseTypeFields.InspectionType.EXPIRE_DATE, ComparisonOperator.GreaterThan, ServerApplication.GetDateNow() ));
 
-			whereCollection.Add(new IDOpNestCollection( outerBetweenValues, Concatinator.And,Concatinator.And ) );
+			whereCollection.Add(new IDOpNestCollection( outerBetweenValues, Concatinator.Or,Concatinator.And ) );
 
 			DBOperativeCollection orderCollection = new DBOperativeCollection();
 			orderCollection.Add(new 
@@ -582,9 +586,9 @@ namespace Welririx.CDR.CodeEnforcement {
 			SchemaLoader localSchemaLoader = ServerApplication.GetSchemaLoader(base.UserInfo.UsersDefaultProvider);
 			CDBSchema localDB = null;
 
-			result = localSchemaLoader.GenerateSchemaByCommonID(CaseTypeTables.CASETYPE.ToString(), Welririx.CDR.CodeEnforcement.CaseTypeTables.CASETYPE.INSPECTIONTYPE, out localDB);
+			result = localSchemaLoader.GenerateSchemaByCommonID(CaseTypeTables.CASETYPE.ToString(), Welririx.CDR.CodeEnforcement.CaseTypeTables.CASETYPE.INSPECTIONTYPE, ref localDB);
 			if(result.IsSuccess) result = localDataSource.Init(localDB, base.UserInfo.UsersDefaultProvider);
-			if(result.IsSuccess) result = localDataSource.Select_AsSingleTable(viewFields, whereCollection, orderCollection, out localPager);
+			if(result.IsSuccess) result = localDataSource.Select_AsSingleTable(viewFields, whereCollection, orderCollection, ref localPager);
 
 			collRetInspTypes = new ComponentList(base.UserInfo);
 			if (null != collRetInspTypes && result.IsSuccess) 
@@ -652,7 +656,7 @@ namespace Welririx.CDR.CodeEnforcement {
 				IDOperativeByCommonID( Welririx.CDR.CodeEnforcement.CaseTypeTables.CASETYPE.REVIEWTYPE, 
 				CaseTypeFields.ReviewType.EFFECTIVEDATE, ComparisonOperator.LessOrEqual, ServerApplication.GetDateNow() ));
 
-			whereCollection.Add(new IDOpNestCollection( betweenValues, Concatinator.And,Concatinator.And ) );
+			whereCollection.Add(new IDOpNestCollection( betweenValues, Concatinator.Or,Concatinator.And ) );
 
 			DBOperativeCollection outerBetweenValues = new DBOperativeCollection();
 			outerBetweenValues.Add(new 
@@ -663,7 +667,7 @@ namespace Welririx.CDR.CodeEnforcement {
 				IDOperativeByCommonID( Welririx.CDR.CodeEnforcement.CaseTypeTables.CASETYPE.REVIEWTYPE, 
 				CaseTypeFields.ReviewType.EXPIRE_DATE, ComparisonOperator.GreaterThan, ServerApplication.GetDateNow() ));
 
-			whereCollection.Add(new IDOpNestCollection( outerBetweenValues, Concatinator.And,Concatinator.And ) );
+			whereCollection.Add(new IDOpNestCollection( outerBetweenValues, Concatinator.Or,Concatinator.And ) );
 
 			DBOperativeCollection orderCollection = new DBOperativeCollection();
 			orderCollection.Add(new 
@@ -675,9 +679,9 @@ namespace Welririx.CDR.CodeEnforcement {
 			SchemaLoader localSchemaLoader = ServerApplication.GetSchemaLoader(base.UserInfo.UsersDefaultProvider);
 			CDBSchema localDB = null;
 
-			result = localSchemaLoader.GenerateSchemaByCommonID(CaseTypeTables.CASETYPE.ToString(), Welririx.CDR.CodeEnforcement.CaseTypeTables.CASETYPE.REVIEWTYPE, out localDB);
+			result = localSchemaLoader.GenerateSchemaByCommonID(CaseTypeTables.CASETYPE.ToString(), Welririx.CDR.CodeEnforcement.CaseTypeTables.CASETYPE.REVIEWTYPE, ref localDB);
 			if(result.IsSuccess) result = localDataSource.Init(localDB, base.UserInfo.UsersDefaultProvider);
-			if(result.IsSuccess) result = localDataSource.Select_AsSingleTable(viewFields, whereCollection, orderCollection, out localPager);
+			if(result.IsSuccess) result = localDataSource.Select_AsSingleTable(viewFields, whereCollection, orderCollection, ref localPager);
 
 			collRetReviewTypes = new ComponentList(base.UserInfo);
 			if (null != collRetReviewTypes && result.IsSuccess) 
@@ -748,24 +752,24 @@ namespace Welririx.CDR.CodeEnforcement {
 			DBOperativeCollection betweenValues = new DBOperativeCollection();
 			betweenValues.Add(new 
 				IDOperativeByCommonID( Welririx.CDR.CodeEnforcement.CaseTypeTables.CASETYPE.FEETYPE, 
-				CaseTypeFields.ConditionType.EFFECTIVE_DATE, ComparisonOperator.IsNull, null ));
+				CaseTypeFields.FeeType.EFFECTIVE_DATE, ComparisonOperator.IsNull, null ));
 
 			betweenValues.Add(new 
 				IDOperativeByCommonID( Welririx.CDR.CodeEnforcement.CaseTypeTables.CASETYPE.FEETYPE, 
 				CaseTypeFields.FeeType.EFFECTIVE_DATE, ComparisonOperator.LessOrEqual, ServerApplication.GetDateNow() ));
 
-			whereCollection.Add(new IDOpNestCollection( betweenValues, Concatinator.And,Concatinator.And ) );
+			whereCollection.Add(new IDOpNestCollection( betweenValues, Concatinator.Or,Concatinator.And ) );
 
 			DBOperativeCollection outerBetweenValues = new DBOperativeCollection();
 			outerBetweenValues.Add(new 
 				IDOperativeByCommonID( Welririx.CDR.CodeEnforcement.CaseTypeTables.CASETYPE.FEETYPE, 
-				CaseTypeFields.ConditionType.EXPIRE_DATE, ComparisonOperator.IsNull, null ));
+				CaseTypeFields.FeeType.EXPIRE_DATE, ComparisonOperator.IsNull, null ));
 
 			outerBetweenValues.Add(new 
 				IDOperativeByCommonID( Welririx.CDR.CodeEnforcement.CaseTypeTables.CASETYPE.FEETYPE, 
 				CaseTypeFields.FeeType.EXPIRE_DATE, ComparisonOperator.GreaterThan, ServerApplication.GetDateNow() ));
 
-			whereCollection.Add(new IDOpNestCollection( outerBetweenValues, Concatinator.And,Concatinator.And ) );
+			whereCollection.Add(new IDOpNestCollection( outerBetweenValues, Concatinator.Or,Concatinator.And ) );
 
 			DBOperativeCollection orderCollection = new DBOperativeCollection();
 			orderCollection.Add(new 
@@ -783,9 +787,9 @@ namespace Welririx.CDR.CodeEnforcement {
 			SchemaLoader localSchemaLoader = ServerApplication.GetSchemaLoader(base.UserInfo.UsersDefaultProvider);
 			CDBSchema localDB = null;
 
-			localSchemaLoader.GenerateSchemaByCommonID(CaseTypeTables.CASETYPE.ToString(), Welririx.CDR.CodeEnforcement.CaseTypeTables.CASETYPE.FEETYPE, out localDB);
+			localSchemaLoader.GenerateSchemaByCommonID(CaseTypeTables.CASETYPE.ToString(), Welririx.CDR.CodeEnforcement.CaseTypeTables.CASETYPE.FEETYPE, ref localDB);
 			localDataSource.Init(localDB, base.UserInfo.UsersDefaultProvider);
-			result = localDataSource.Select_AsSingleTable(viewFields, whereCollection, orderCollection, out localPager);
+			result = localDataSource.Select_AsSingleTable(viewFields, whereCollection, orderCollection, ref localPager);
 
 			collRetFeeTypes = new ComponentList(base.UserInfo);
 			if (null != collRetFeeTypes && result.IsSuccess) 
@@ -852,7 +856,7 @@ namespace Welririx.CDR.CodeEnforcement {
 				IDOperativeByCommonID( Welririx.CDR.CodeEnforcement.CaseTypeTables.CASETYPE.CASEHEARINGTYPE, 
 				CaseTypeFields.CaseHearingType.EFFECTIVEDATE, ComparisonOperator.LessOrEqual, ServerApplication.GetDateNow()));
 
-			whereCollection.Add(new IDOpNestCollection( betweenValues, Concatinator.And,Concatinator.And ) );
+			whereCollection.Add(new IDOpNestCollection( betweenValues, Concatinator.Or,Concatinator.And ) );
 
 			DBOperativeCollection outerBetweenValues = new DBOperativeCollection();
 			outerBetweenValues.Add(new 
@@ -863,7 +867,7 @@ namespace Welririx.CDR.CodeEnforcement {
 				IDOperativeByCommonID( Welririx.CDR.CodeEnforcement.CaseTypeTables.CASETYPE.CASEHEARINGTYPE, 
 				CaseTypeFields.CaseHearingType.EXPIREDATE, ComparisonOperator.GreaterThan, ServerApplication.GetDateNow()));
 
-			whereCollection.Add(new IDOpNestCollection( outerBetweenValues, Concatinator.And,Concatinator.And ) );
+			whereCollection.Add(new IDOpNestCollection( outerBetweenValues, Concatinator.Or,Concatinator.And ) );
 
 			DBOperativeCollection orderCollection = new DBOperativeCollection();
 			orderCollection.Add(new 
@@ -875,17 +879,17 @@ namespace Welririx.CDR.CodeEnforcement {
 			SchemaLoader localSchemaLoader = ServerApplication.GetSchemaLoader(base.UserInfo.UsersDefaultProvider);
 			CDBSchema localDB = null;
 
-			result = localSchemaLoader.GenerateSchemaByCommonID(CaseTypeTables.CASETYPE.ToString(), Welririx.CDR.CodeEnforcement.CaseTypeTables.CASETYPE.CASEHEARINGTYPE, out localDB);
+			result = localSchemaLoader.GenerateSchemaByCommonID(CaseTypeTables.CASETYPE.ToString(), Welririx.CDR.CodeEnforcement.CaseTypeTables.CASETYPE.CASEHEARINGTYPE, ref localDB);
 			if (result.IsSuccess) 
 			{
-				result = localSchemaLoader.AddToSchemaByCommonID(CaseTypeTables.CASETYPE.ToString(), Welririx.CDR.CodeEnforcement.CaseTypeTables.CASETYPE.CASETYPE_CASETYPE, out localDB);
+				result = localSchemaLoader.AddToSchemaByCommonID(CaseTypeTables.CASETYPE.ToString(), Welririx.CDR.CodeEnforcement.CaseTypeTables.CASETYPE.CASETYPE_CASETYPE, ref localDB);
 			}
 			if (result.IsSuccess) 
 			{
-				result = localSchemaLoader.AddToSchemaByCommonID(CaseTypeTables.CASETYPE.ToString(), Welririx.CDR.CodeEnforcement.CaseTypeTables.CASETYPE.ADD_ON_PROCESS_STATE, out localDB);
+				result = localSchemaLoader.AddToSchemaByCommonID(CaseTypeTables.CASETYPE.ToString(), Welririx.CDR.CodeEnforcement.CaseTypeTables.CASETYPE.ADD_ON_PROCESS_STATE, ref localDB);
 			}
 			if (result.IsSuccess) result = localDataSource.Init(localDB, base.UserInfo.UsersDefaultProvider);
-			if (result.IsSuccess) result = localDataSource.Select_AsSingleTable(viewFields, whereCollection, orderCollection, out localPager);
+			if (result.IsSuccess) result = localDataSource.Select_AsSingleTable(viewFields, whereCollection, orderCollection, ref localPager);
 
 			oHearingTypeCol = (ICaseHearingTypeCollection)ServerApplication.NewComponent("Welririx.CDR.CodeEnforcement.CaseHearingTypeCollection", null, base.UserInfo);
 			if (null != oHearingTypeCol && result.IsSuccess) 

@@ -6,16 +6,9 @@ using System.IO;
 using System.Xml.Serialization;
 using Welririx.Core;
 using Welririx.Core.Data;
-using Welririx.Core.Logging;
-using Welririx.Core.Messaging;
-using Welririx.Core.PropertyTypes;
 using Welririx.Core.AccessControl;
 using Welririx.Core.Business;
-using Welririx.Core.Financials;
 using Welririx.CDR;
-using Welririx.CDR.FeeTypes;
-using Welririx.CDR.Land;
-using Welririx.CDR.Land.Documents;
 using Welririx.Resources;
 
 

@@ -1,9 +1,7 @@
 using System;
 using System.Data;
 using Welririx.Core;
-using Welririx.Core.Security;
 using Welririx.Core.Data;
-using Welririx.Core.Messaging;
 using Welririx.Core.Business;
 using Welririx.CDR;
 

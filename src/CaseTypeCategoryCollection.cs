@@ -2,6 +2,7 @@ using System;
 using System.Collections;
 using System.Collections.Generic;
 using System.ComponentModel;
+using IComponent = Welririx.Core.Business.IComponent;
 using System.Runtime.Serialization;
 
 using Welririx.Core;
@@ -9,9 +10,6 @@ using Welririx.Core.Attributes;
 using Welririx.Core.Business;
 using Welririx.Core.Data;
 using Welririx.Core.Data.Paging;
-using Welririx.Core.Internationalization;
-using Welririx.Core.Logging;
-using Welririx.Core.Type;
 
 namespace Welririx.CDR.CodeEnforcement
 {

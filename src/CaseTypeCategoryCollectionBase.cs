@@ -1,5 +1,8 @@
 using System.Collections;
 using System.ComponentModel;
+using Component = Welririx.Core.Business.Component;
+using ComponentCollection = Welririx.Core.Business.ComponentCollection;
+using IComponent = Welririx.Core.Business.IComponent;
 using System.Runtime.Serialization;
 
 using Welririx.Core;
@@ -7,9 +10,6 @@ using Welririx.Core.Attributes;
 using Welririx.Core.Business;
 using Welririx.Core.Data;
 using Welririx.Core.Data.Paging;
-using Welririx.Core.Internationalization;
-using Welririx.Core.Logging;
-using Welririx.Core.Type;
 
 namespace Welririx.CDR.CodeEnforcement
 {

@@ -7,7 +7,6 @@ namespace Welririx.CDR.CodeEnforcement {
 	using Welririx.Core;
 	using Welririx.Core.Data;
 	using Welririx.Core.Business;
-	using Welririx.Core.Resources;
 	using Welririx.Core.Attributes;
 	using System.Runtime.CompilerServices;
 	

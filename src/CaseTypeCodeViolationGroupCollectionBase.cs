@@ -8,15 +8,8 @@ namespace Welririx.CDR.CodeEnforcement
 	using Welririx.Core;
 	using Welririx.Core.Attributes;
 	using Welririx.Core.Data;
-	using Welririx.Business;
 	using Welririx.Core.Business;
-	using Welririx.Core.Utilities;
-	using Welririx.Validator;
-	using Welririx.Core.Utilities.Xml;
-	using Welririx.Core.Business.MessagePassing;
 	using Welririx.Core.Data.Paging;
-	using Welririx.Core.Search.Criteria;
-	using Welririx.Core.Rules;
 
 
 	#endregion Using directives

@@ -5,9 +5,7 @@ using Welririx.Core;
 using Welririx.Core.Attributes;
 using Welririx.Core.Business;
 using Welririx.Core.Data;
-using Welririx.Core.Persistence;
 
-using CDRCommon;
 
 namespace Welririx.CDR.CodeEnforcement
 {

@@ -4,11 +4,8 @@ using System.Data;
 using System.Data.SqlClient;
 using Welririx.Core;
 using Welririx.Core.Business;
-using Welririx.Core.Server;
-using Welririx.Location;
 using Welririx.GISLib;
 using Welririx.Resources;
-using Welririx.Security.SecurityService;
 using Welririx.Core.BatchProcessing; 
 using Welririx.CDR;
 

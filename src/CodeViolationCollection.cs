@@ -9,13 +9,8 @@ using System.Xml.Schema;
 using Welririx.Core;
 using Welririx.Core.Attributes;
 using Welririx.Core.Business;
-using Welririx.Core.Cache;
-using Welririx.Core.Cryptography;
 using Welririx.Core.Data;
 using Welririx.Core.Data.Paging;
-using Welririx.Core.Messages;
-using Welririx.Core.Numbering;
-using Welririx.Core.Security;
 
 namespace Welririx.CDR.CodeEnforcement
 {

@@ -2,11 +2,7 @@ namespace Welririx.CDR.CodeEnforcement
 {
 	using System;
 	using Welririx.Core;
-	using Welririx.Core.Types;
-	using Welririx.Core.Transactions;
-	using Welririx.Core.Logging;
 	using Welririx.Core.Data;
-	using Welririx.Core.Data.Base;
 	using Welririx.Core.Business;
 	using System.Runtime.Serialization;
 

@@ -2,14 +2,8 @@ namespace Welririx.CDR.CodeEnforcement
 {
 	using System;
 	using Welririx.Core;
-	using Welririx.Core.Types;
-	using Welririx.Core.Transactions;
-	using Welririx.Core.Logging;
-	using Welririx.Core.Security;
 	using Welririx.Core.Data;
-	using Welririx.Core.Data.Base;
 	using Welririx.Core.Business;
-	using Welririx.Core.Events;
 	using System.Runtime.Serialization;
 	using Welririx.Core.Attributes;
 

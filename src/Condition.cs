@@ -4,14 +4,11 @@ using System.Runtime.Serialization;
 using System.ComponentModel;
 
 using Welririx.Core;
-using Welririx.Core.Utility;
 using Welririx.Core.Data;
 using Welririx.Core.Data.Paging;
 using Welririx.Core.Business;
 
 using Welririx.CDR;
-using Welririx.CDR.Addresses;
-using Welririx.CDR.Records;
 
 namespace Welririx.CDR.CodeEnforcement
 {

@@ -9,7 +9,6 @@ namespace Welririx.CDR.CodeEnforcement
     using Welririx.Core;
     using Welririx.Core.Attributes;
     using Welririx.Core.Business;
-    using Welririx.Core.ComponentCode;
     using Welririx.Core.Data;
 
     /// <summary>

@@ -3,14 +3,11 @@ using System.Xml.Serialization;
 using System.Runtime.Serialization;
 
 using Welririx.Core;
-using Welririx.Core.Utility;
 using Welririx.Core.Data;
 using Welririx.Core.Data.Paging;
 using Welririx.Core.Business;
 
 using Welririx.CDR;
-using Welririx.CDR.Addresses;
-using Welririx.CDR.Records;
 
 namespace Welririx.CDR.CodeEnforcement
 {

@@ -2,16 +2,14 @@ using System;
 using System.Xml.Serialization;
 using System.Runtime.Serialization;
 using System.ComponentModel;
+using ComponentCollection = Welririx.Core.Business.ComponentCollection;
 
 using Welririx.Core;
-using Welririx.Core.Utility;
 using Welririx.Core.Data;
 using Welririx.Core.Data.Paging;
 using Welririx.Core.Business;
 
 using Welririx.CDR;
-using Welririx.CDR.Addresses;
-using Welririx.CDR.Records;
 
 namespace Welririx.CDR.CodeEnforcement
 {

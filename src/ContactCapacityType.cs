@@ -3,7 +3,6 @@ using System.Runtime.Serialization;
 using Welririx.Core;
 using Welririx.Core.Business;
 using Welririx.Core.Data;
-using Welririx.Core.Messages;
 
 namespace Welririx.CDR.CodeEnforcement
 {

@@ -4,11 +4,8 @@ namespace Welririx.CDR.CodeEnforcement
 	using System.Data.SqlClient;
 	using System.Runtime.Serialization;
 	using Welririx.Core;
-	using Welririx.Core.Messages;
 	using Welririx.Core.Business;
 	using Welririx.Core.Data;
-	using Welririx.Core.ComponentCode;
-	using Welririx.Core.Collections.Generic;
 	using Welririx.Core.Attributes;
 
 	/// <summary>

@@ -1,15 +1,12 @@
 using System;
 using System.ComponentModel;
+using Component = Welririx.Core.Business.Component;
 using System.Runtime.Serialization;
 using Welririx.Core;
 using Welririx.Core.Attributes;
 using Welririx.Core.Business;
 using Welririx.Core.Data;
 using Welririx.Core.Data.Paging;
-using Welririx.License;
-using CDRCommon;
-using Welririx.Core.Type;
-using Welririx.Common.Caching;
 namespace Welririx.CDR.CodeEnforcement
 {
 	[System.CodeDom.Compiler.GeneratedCodeAttribute("Example Software Solutions - Example Public Sector Rev 8.4.0.0", "8.4.0.0")]

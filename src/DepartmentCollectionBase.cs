@@ -3,7 +3,6 @@ using Welririx.Core;
 using Welririx.Core.Data;
 using Welririx.Core.Business;
 using Welririx.CDR;
-using Welririx.CDR.Common;
 using Welririx.Core.Attributes;
 
 namespace Welririx.CDR.CodeEnforcement

@@ -3,17 +3,8 @@ using System.Data.Common;
 using Welririx.Core.Business;
 using Welririx.Core;
 using Welririx.Core.Data;
-using Welririx.Core.Messaging.Security;
-using Welririx.Core.Messaging;
-using Welririx.CDR.Common;
-using Welririx.Core.Caching;
-using Welririx.Core.Extensions;
-using Welririx.Core.Messaging.Services.Contracts;
 using Welririx.Core.Attributes;
 using Welririx.CDR;
-using Welririx.CDR.Implementation;
-using Welririx.Core.Utility;
-using Welririx.Core.Logging;
 
 namespace Welririx.CDR.CodeEnforcement
 {

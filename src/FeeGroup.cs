@@ -3,12 +3,7 @@ using System.Runtime.Serialization;
 
 using Welririx.Core;
 using Welririx.Core.Business;
-using Welririx.Core.Security;
-using Welririx.Core.Map;
 using Welririx.Core.Data;
-using Welririx.Core.Logging;
-using Welririx.Core.Exceptions;
-using Welririx.Core.CollectionFramework;
 using System.Data;
 
 

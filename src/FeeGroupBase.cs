@@ -5,7 +5,6 @@ using System.Xml.Serialization;
 using Welririx.Core;
 using Welririx.Core.Attributes;
 using Welririx.Core.Business;
-using Welririx.Core.CollectionFramework;
 using Welririx.Core.Data;
 using Welririx.CDR.CodeEnforcement;
 

@@ -8,11 +8,6 @@ using Welririx.Core.Attributes;
 using Welririx.Core.Business;
 using Welririx.Core.Data;
 using Welririx.CDR;
-using Welririx.CDR.SystemCatalogs;
-using Welririx.CDR.Regulatory;
-using Welririx.CDR.Standard;
-using Welririx.CDR.OrgBased;
-using Welririx.CDR.Inspections;
     
 namespace Welririx.CDR.CodeEnforcement
 {

@@ -4,6 +4,7 @@ using System.Runtime.Serialization;
 using Welririx.Core;
 using Welririx.Core.Data;
 using Welririx.Core.Business;
+using Welririx.Core.Attributes;
 using Welririx.CDR;
 
 namespace Welririx.CDR.CodeEnforcement

@@ -4,7 +4,6 @@ using System.Xml.Serialization;
 using Welririx.Core;
 using Welririx.Core.Data;
 using Welririx.Core.Attributes;
-using Welririx.Core.Utilities;
 using Welririx.Core.Business;
 using Welririx.CDR.CodeEnforcement;
 

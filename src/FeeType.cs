@@ -8,14 +8,10 @@ using Welririx.Core.Business;
 using Welririx.Core.Data.Paging;
 
 using Welririx.Resources;
-using Welririx.Resources.RateTable;
 
-using Welririx.Setup;
 using Welririx.Billing;
-using Welririx.Cashiering;
 
 using Welririx.CDR;
-using Welririx.CDR.CaseMaintenance;
 
 
 

@@ -2,16 +2,10 @@ using System;
 using System.Xml.Serialization;
 using System.Runtime.Serialization;
 using Welririx.Core;
-using Welririx.Core.Logging;
 using Welririx.Core.Data;
-using Welririx.Core.Resources;
 using Welririx.Core.Business;
-using Welririx.Core.Security;
 using Welririx.Core.Attributes;
-using Welririx.CDR.Security;
-using Welririx.CDR.Base;
 using Welririx.CDR.CodeEnforcement;
-using Welririx.Attachments;
 namespace Welririx.CDR.CodeEnforcement
 {
 	/// <summary>									

@@ -4,12 +4,7 @@ using Welririx.Core;
 using Welririx.Core.Business;
 using Welririx.Core.Data;
 using Welririx.Core.Data.Paging;
-using Welririx.Core.Data.Spatial;
-using Welririx.Core.Modules.Security;
 using Welririx.Core.Attachments;
-using Welririx.Core.Diagnostics;
-using Welririx.CDR.CodeEnforcement.Interfaces;
-using Welririx.Core.Logging;
 
 namespace Welririx.CDR.CodeEnforcement
 {

@@ -1,8 +1,6 @@
 using Welririx.Core;
 using Welririx.Core.Data;
-using Welririx.Core.Messaging;
 using Welririx.CDR;
-using Welririx.Core.Configuration;
 using System;
 using Welririx.Core.Business;
 using System.Xml.Serialization;

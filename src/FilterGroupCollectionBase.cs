@@ -1,6 +1,8 @@
 using System;
 using System.CodeDom.Compiler;
 using System.ComponentModel;
+using Component = Welririx.Core.Business.Component;
+using ComponentCollection = Welririx.Core.Business.ComponentCollection;
 using System.Runtime.Serialization;
 using System.Xml.Serialization;
 using Welririx.Core;
@@ -8,13 +10,8 @@ using Welririx.Core.Attributes;
 using Welririx.Core.Business;
 using Welririx.Core.Data;
 using Welririx.Core.Data.Paging;
-using Welririx.Core.Logging;
-using Welririx.Core.Diagnostics;
 using Welririx.Core.Attachments;
-using Welririx.Core.Data.Spatial;
-using Welririx.Core.Modules.Security;
 using Welririx.CDR.CodeEnforcement;
-using Welririx.CDR.CodeEnforcement.Interfaces;
 
 namespace Welririx.CDR.CodeEnforcement
 {

@@ -1,10 +1,7 @@
 using System;
 using Welririx.Core;
-using Welririx.Core.Utils;
 using Welririx.Core.Data;
 using Welririx.Core.Business;
-using Welririx.Core.Business.Navigation;
-using Welririx.Core.Validations;
 using System.Xml.Serialization;
 using System.Runtime.Serialization;
 namespace Welririx.CDR.CodeEnforcement

@@ -7,7 +7,6 @@ using System.Xml.Serialization;
 using Welririx.Core;
 using Welririx.Core.Data;
 using Welririx.Core.Business;
-using Welririx.Core.Security;
 using Welririx.Core.Attributes;
 
 namespace Welririx.CDR.CodeEnforcement

@@ -1,9 +1,6 @@
 using System;
 using Welririx.Core;
-using Welririx.Core.Utils;
 using Welririx.Core.Business;
-using Welririx.Core.Business.Navigation;
-using Welririx.Core.Validations;
 using System.Runtime.Serialization;
 namespace Welririx.CDR.CodeEnforcement
 {

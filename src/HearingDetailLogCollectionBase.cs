@@ -1,9 +1,8 @@
 using Welririx.Core;
 using Welririx.Core.Data;
 using Welririx.Core.Business;
-using Welririx.Core.Business.Navigation;
-using Welririx.Core.Validations;
 using System.ComponentModel;
+using ComponentCollection = Welririx.Core.Business.ComponentCollection;
 using System.Runtime.Serialization;
 namespace Welririx.CDR.CodeEnforcement
 {

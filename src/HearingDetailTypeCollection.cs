@@ -11,7 +11,6 @@ namespace Welririx.CDR.CodeEnforcement
 	using Welririx.Core.Business;
 	using Welririx.Core.Data;
 	using Welririx.Core.Data.Paging;
-	using Welririx.Core.Data.SqlClient;
 
 	/// <summary>
 	/// Despite the file name, this holds the collection class, which only passes its two

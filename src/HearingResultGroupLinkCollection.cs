@@ -3,13 +3,9 @@ using System.Xml.Serialization;
 using System.Runtime.Serialization;
 using System.Diagnostics.CodeAnalysis;
 using Welririx.Core;
-using Welririx.Core.Security;
 using Welririx.Core.Attributes;
 using Welririx.Core.Business;
-using Welririx.Core.Configuration;
 using Welririx.Core.Data;
-using Welririx.Core.Diagnostics;
-using Welririx.Core.MetaManager;
 
 namespace Welririx.CDR.CodeEnforcement
 {

@@ -6,10 +6,7 @@ using System.Runtime.Serialization;
 using Welririx.Core;
 using Welririx.Core.Attributes;
 using Welririx.Core.Business;
-using Welririx.Core.Security;
 using Welririx.Core.Data;
-using Welririx.Core.Diagnostics;
-using Welririx.Core.Configuration;
 
 /*****************************************************************************************
 * WARNING: It is strongly recommended that the contents of this file not be modified. 	* 

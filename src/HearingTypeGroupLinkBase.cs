@@ -5,10 +5,7 @@ using System.Security.Cryptography;
 using Welririx.Core;
 using Welririx.Core.Business;
 using Welririx.Core.Data;
-using Welririx.Core.ExceptionHandling;
-using Res = Welririx.CDR.CodeEnforcement.Properties.Resources;
 using Welririx;
-using Welririx.Extensions;
 
 namespace Welririx.CDR.CodeEnforcement{
   #region HearingTypeGroupLinkBase

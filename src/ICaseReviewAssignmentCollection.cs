@@ -1,8 +1,5 @@
 using Welririx.Core.Business;
-using Welririx.Core.Business.Properties;
-using Welririx.Core.Business.Collections;
 using Welririx.Core.Data.Paging;
-using Welririx.Core.Data.Database;
 using System.Xml.Serialization;
 
 

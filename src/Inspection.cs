@@ -6,11 +6,6 @@ using System.Text;
 using Welririx.Core;
 using Welririx.Core.Business;
 using Welririx.Core.AccessControl;
-using Welririx.Core.Logging;
-using Welririx.Core.Globalization;
-using Welririx.Core.Serialization;
-using Welririx.Core.Security;
-using Welririx.Core.Scripting;
 using Welririx.GISLib;
 
 using Welririx.Resources;

@@ -3,7 +3,6 @@ using System.Runtime.Serialization;
 using System.CodeDom.Compiler;
 using Welririx.Core.Data;
 using Welririx.Core.Business;
-using Welririx.Core.Security;
 using Welririx.Core.Attributes;
 using Welririx.Core.Attachments;
 using Welririx.Core;

@@ -3,30 +3,18 @@ namespace Welririx.CDR.CodeEnforcement
 	using System;
 	using System.CodeDom.Compiler;
 	using System.ComponentModel;
+	using Component = Welririx.Core.Business.Component;
 	using System.Xml.Serialization;
 	using System.Xml.Schema;
 	using System.Runtime.Serialization;
-	using System.ServiceModel;
 	using System.Security;
 	using System.Security.Cryptography;
-	using Welririx.ProcessFramework;
-	using Welririx.PropertyService.Shared;
-	using Welririx.E2E.CDRCommon;
 	using Welririx.Core;
 	using Welririx.Core.Attributes;
 	using Welririx.Core.Attachments;
 	using Welririx.Core.Business;
-	using Welririx.Core.Business.Validation;
-	using Welririx.Core.Business.Specialized;
 	using Welririx.Core.Data;
-	using Welririx.Core.Data.SqlBuilder;
 	using Welririx.Core.Data.Paging;
-	using Welririx.Core.Data.SmartData;
-	using Welririx.Framework.Configuration;
-	using Welririx.Framework.Configuration.Schemas;
-	using Welririx.Framework.Logs;
-	using Welririx.Framework.Logging;
-	using Welririx.Framework.Logging.Components;
 	
 	/// <include file='XmlDocumentation/InspectionAttachment.Collection.cs.inc' path='XmlDocumentation/Class[@name="InspectionAttachmentCollection"]/Docs/*' />
 	[GeneratedCode("Example Vendor - Example Public Sector Rev 8.4.0.0","8.4.0.0")]

@@ -4,22 +4,11 @@ using System.Xml.Serialization;
 using System.CodeDom.Compiler;
 using System.Runtime.CompilerServices;
 using System.Resources;
-using Welririx.DebugAssistant;
 using Welririx.Core;
-using Welririx.Core.CDRManager;
-using Welririx.Core.Utilities;
 using Welririx.Core.Data;
 using Welririx.Core.Business;
 using Welririx.Core.Attributes;
-using Welririx.Core.Configuration;
-using Welririx.ObjectSecurityManager;
-using Welririx.ObjectSecurityManager.ObjectConstants;
-using Welririx.ObjectSecurityManager.ComponentEnums;
-using Welririx.VO;
-using Welririx.VO.CodeEnforcement;
 using Welririx.Resources;
-using Welririx.Int.AppFramework;
-using Welririx.ContentRulesEngine.Runtime;
 namespace Welririx.CDR.CodeEnforcement
 {
    /// <summary>

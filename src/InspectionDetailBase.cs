@@ -3,14 +3,9 @@ using System.CodeDom.Compiler;
 using System.Runtime.Serialization;
 using System.Xml.Serialization;
 using Welririx.Core;
-using Welririx.Core.Collections;
 using Welririx.Core.Data;
-using Welririx.Core.Security;
 using Welririx.Core.Business;
 using Welririx.Core.Attributes;
-using Welririx.Core.Logging;
-using Welririx.Core.Messaging;
-using Welririx.Core.ServiceLib;
 
 
 #pragma warning disable 1591

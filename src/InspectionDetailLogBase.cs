@@ -3,7 +3,6 @@ using System.Runtime.Serialization;
 using Welririx.Core;
 using Welririx.Core.Business;
 using Welririx.Core.Data;
-using Welririx.CDR.Common;
 namespace Welririx.CDR.CodeEnforcement
 {
 /// <summary>

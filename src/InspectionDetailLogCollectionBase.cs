@@ -6,11 +6,8 @@ namespace Welririx.CDR.CodeEnforcement
     using System.Runtime.Serialization;
     using Welririx.Core;
     using Welririx.Core.Attributes;
-    using Welririx.Core.Utility;
     using Welririx.Core.Data;
-    using Welririx.Core.Data.Binding;
     using Welririx.Core.Business;
-    using Welririx.Core.Security;
 
     // Base collection for INSPECTIONDETAILLOG
     [System.CodeDom.Compiler.GeneratedCodeAttribute("Example Vendor - Entity Generator Rev 8.4.0.0", "8.4.0.0")]

@@ -8,7 +8,6 @@ using Welririx.Core.Business;
 using Welririx.Core.Data;
 using Welririx.Core.AccessControl;
 using Welririx.Core.Attributes;
-using Welririx.Core.Product;
 
 using Welririx.CDR.CodeEnforcement;
 

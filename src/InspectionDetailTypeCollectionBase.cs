@@ -1,16 +1,14 @@
 using System;
 using System.CodeDom.Compiler;
 using System.ComponentModel;
+using ComponentCollection = Welririx.Core.Business.ComponentCollection;
 using System.Xml.Schema;
 using System.Xml.Serialization;
 using System.Runtime.Serialization;
-using Welririx.Utility;
 using Welririx.Core;
 using Welririx.Core.Attributes;
 using Welririx.Core.Business;
 using Welririx.Core.Data;
-using Welririx.Core.Configuration;
-using Welririx.Core.Configuration.Xml;
 
 namespace Welririx.CDR.CodeEnforcement
 {

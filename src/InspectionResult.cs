@@ -3,17 +3,11 @@ namespace Welririx.CDR.CodeEnforcement
 	using System;
 	using Welririx.Core;
 	using Welririx.Core.Data;
-	using Welririx.DataManager;
-	using Welririx.Ontology;
 	using Welririx.Core.Business;
-	using Welririx.Core.Utilities;
-	using Welririx.Core.Data.Join;
-	using Welririx.Core.Wall;
 	using Welririx.Core.Data.Paging;
 	using System.Xml.Serialization;
 	using System.Runtime.Serialization;
 	using Welririx.Core.Attributes;
-	using Welririx.Core.Indicator;
 	using System.Security.Permissions;
 	using System.CodeDom.Compiler;
 

@@ -7,7 +7,6 @@ using System.Xml.Serialization.Configuration;
 using Welririx.Core;
 using Welririx.Core.Attributes;
 using Welririx.Core.Business;
-using Welririx.Core.Configuration;
 using Welririx.Core.Data;
 namespace Welririx.CDR.CodeEnforcement
 {

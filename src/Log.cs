@@ -6,7 +6,6 @@ using Welririx.Core;
 using Welririx.Core.Business;            // Base component
 using Welririx.Core.Attributes;          // Attributes
 using Welririx.Core.Data;
-using Welririx.CDR.Common;
 #endregion
 namespace Welririx.CDR.CodeEnforcement
 {

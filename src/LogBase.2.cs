@@ -11,7 +11,6 @@ namespace Welririx.CDR.CodeEnforcement
 	using Welririx.Core.Business;
 	using Welririx.Core.Attributes;
 	using Welririx.Resources;
-	using Welririx.Attachments;
     #endregion
 
 	/// <summary>

@@ -4,7 +4,6 @@ using System.Runtime.Serialization;
 using Welririx.Core;
 using Welririx.Core.Business;
 using Welririx.Core.Attributes;
-using Welririx.Core.Security;
 
 namespace Welririx.CDR.CodeEnforcement
 {

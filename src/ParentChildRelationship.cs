@@ -1,14 +1,9 @@
 using System;
 using System.Runtime.Serialization;
-using Welririx.CDR.Foundation;
-using Welririx.CDR.Foundation.Data;
-using Welririx.CDR.Foundation.Validations;
 using Welririx.Core;
 using Welririx.Core.Attributes;
 using Welririx.Core.Business;
 using Welririx.Core.Data;
-using Welririx.Core.Security;
-using Welririx.Core.UserDefinedValidations;
 
 namespace Welririx.CDR.CodeEnforcement {
     #region ParentChildRelationship  Definition

@@ -1,13 +1,10 @@
 using System;
 using System.Runtime.Serialization;
 using System.Xml.Serialization;
-using Welririx.CDR.Foundation.Data;
 using Welririx.Core;
 using Welririx.Core.Attributes;
 using Welririx.Core.Business;
 using Welririx.Core.Data;
-using Welririx.Core.Security;
-using Welririx.Core.Util;
 
 namespace Welririx.CDR.CodeEnforcement {
     #region ParentChildRelationship  Definition

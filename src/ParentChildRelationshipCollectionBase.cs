@@ -1,8 +1,5 @@
 using System;
 using System.Runtime.Serialization;
-using Welririx.CDR.Foundation;
-using Welririx.CDR.Foundation.Assembler;
-using Welririx.CDR.Foundation.Data;
 using Welririx.Core;
 using Welririx.Core.Attributes;
 using Welririx.Core.Business;

@@ -4,12 +4,7 @@ using System.Runtime.Serialization;
 using Welririx.Core;
 using Welririx.Core.Business;
 using Welririx.Core.Data;
-using Welririx.Core.Data.DAO;
-using Welririx.Core.Security;
-using Welririx.Core.Serialization;
 using Welririx.Core.Attributes;
-using Welririx.Foundation.Business;
-using Welririx.Foundation.Data;
 using System.CodeDom.Compiler;
 
 namespace Welririx.CDR.CodeEnforcement

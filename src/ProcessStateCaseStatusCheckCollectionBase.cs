@@ -1,15 +1,12 @@
 using System;
 using Welririx.Core.Data;
 using Welririx.Core.Business;
-using Welririx.Core.Data.DAO;
 using Welririx.Core;
-using Welririx.Core.Security;
 using Welririx.Core.Attributes;
 using System.ComponentModel;
+using ComponentCollection = Welririx.Core.Business.ComponentCollection;
 using System.Runtime.Serialization.Formatters;
 using System.Xml.Serialization;
-using Welririx.Foundation.Business;
-using Welririx.Foundation.Data;
 using System.CodeDom.Compiler;
 
 namespace Welririx.CDR.CodeEnforcement

@@ -4,7 +4,6 @@ using System.Reflection.Emit;
 using Welririx.Core;
 using Welririx.Core.Data;
 using Welririx.Core.Business;
-using Welririx.Core.Security;
 using Welririx.Core.Attributes;
 using System.Runtime.Serialization;
 using System.Xml.Serialization;

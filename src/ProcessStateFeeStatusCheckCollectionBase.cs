@@ -2,6 +2,7 @@ using System;
 using System.Security.Permissions;
 using System.Runtime.Serialization;
 using System.ComponentModel;
+using ComponentCollection = Welririx.Core.Business.ComponentCollection;
 using Welririx.Core;
 using Welririx.Core.Attributes;
 using Welririx.Core.Data;

@@ -7,10 +7,6 @@ using Welririx.Core;
 using Welririx.Core.Data;
 using Welririx.Core.Business;
 using Welririx.Core.Attributes;
-using Welririx.Core.Reflection;
-using Welririx.Core.Runtime;
-using Welririx.Core.Security;
-using Welririx.Core.Utility;
 
 
 namespace Welririx.CDR.CodeEnforcement

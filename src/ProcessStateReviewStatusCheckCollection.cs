@@ -12,9 +12,7 @@ using System.Security.Permissions;
 using Welririx.Core;
 using Welririx.Core.Business;
 using Welririx.Core.Data;
-using Welririx.Core.Data.Builder;
 using Welririx.Core.Attributes;
-using Welririx.Core.Event;
 
 #endregion
 

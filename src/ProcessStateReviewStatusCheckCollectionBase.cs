@@ -5,7 +5,6 @@ using System.Runtime.Serialization;
 using Welririx.Core;
 using Welririx.Core.Business;
 using Welririx.Core.Data;
-using Welririx.Core.Data.Builder;
 using Welririx.Core.Attributes;
 
 namespace Welririx.CDR.CodeEnforcement

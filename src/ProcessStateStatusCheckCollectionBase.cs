@@ -5,7 +5,6 @@ using Welririx.Core;
 using Welririx.Core.Attributes;
 using Welririx.Core.Business;
 using Welririx.Core.Data;
-using Welririx.Core.Data.DataEngine;
 using Welririx.CDR;
 
 namespace Welririx.CDR.CodeEnforcement

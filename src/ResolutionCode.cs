@@ -2,15 +2,12 @@ namespace Welririx.CDR.CodeEnforcement {
     using System;
     using System.Runtime.Serialization;
     using System.ComponentModel;
+    using Component = Welririx.Core.Business.Component;
     using System.Data.SqlClient;
     using System.CodeDom.Compiler;
     using Welririx.Core;
     using Welririx.Core.Data;
-    using Welririx.Core.Security;
     using Welririx.Core.Business;
-    using ComponentRequirementsCollection = Welririx.Core.Business.ComponentRequirementsCollection;
-    using ComponentParametersCollection = Welririx.Core.Business.ComponentParametersCollection;
-    using ComponentChildrenCodesCollection = Welririx.Core.Business.ComponentChildrenCodesCollection;
     
     
     /// <summary>

@@ -5,17 +5,7 @@ using System.Runtime.Serialization;
 using Welririx.Core;
 using Welririx.Core.Business;
 using Welririx.Core.Data;
-using Welririx.Core.Diagnostics;
 using Welririx.Core.Attributes;
-using Welririx.Core.Security;
-using Welririx.Core.Security.Guardians;
-using Welririx.Core.DataTransferObjects;
-using Welririx.Core.UserSession;
-using Welririx.Core.Data.DataFiltering;
-using Welririx.Common;
-using Welririx.Common.Business;
-using Welririx.CDR.Common.ValueClasses;
-using Welririx.Data.Queuing;
 using Welririx.Core.Data.Paging;
 
 namespace Welririx.CDR.CodeEnforcement

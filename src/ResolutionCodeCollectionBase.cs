@@ -1,5 +1,6 @@
 using System;
 using System.ComponentModel;
+using Component = Welririx.Core.Business.Component;
 using System.Xml.Serialization;
 using System.Runtime.Serialization;
 using System.Xml.Schema;
@@ -7,18 +8,7 @@ using System.CodeDom.Compiler;
 using Welririx.Core;
 using Welririx.Core.Business;
 using Welririx.Core.Data;
-using Welririx.Core.Diagnostics;
 using Welririx.Core.Attributes;
-using Welririx.Core.Security;
-using Welririx.Core.Security.Guardians;
-using Welririx.Core.DataTransferObjects;
-using Welririx.CDR.Common;
-using Welririx.Core.UserSession;
-using Welririx.Core.Data.DataFiltering;
-using Welririx.Common;
-using Welririx.Common.Business;
-using Welririx.CDR.Common.ValueClasses;
-using Welririx.Data.Queuing;
 using Welririx.Core.Data.Paging;
 
 namespace Welririx.CDR.CodeEnforcement

@@ -10,8 +10,6 @@ using Welririx.Core.Extensions;
 using Welririx.GISLib;
 using Welririx.CDR;
 using Welririx.Resources;
-using Welririx.CDR.Attachments;
-using Welririx.Core.Logging;
 namespace Welririx.CDR.CodeEnforcement
 {
 	[Serializable]
@@ -92,7 +90,7 @@ namespace Welririx.CDR.CodeEnforcement
 				object oAssignReviewResult = null;
 				// A failing BeforeAssignReview handler stops the assignment before anything
 				// changes, and the transaction is rolled back.
-				oResult = Core.ServerApplication.InvokeAllAgencyEvents(this.GetType().ToString(), "BeforeAssignReview", this.UserInfo, out oAssignReviewResult, new object[] {this});
+				oResult = Core.ServerApplication.InvokeAllAgencyEvents(this.GetType().ToString(), "BeforeAssignReview", this.UserInfo, ref oAssignReviewResult, new object[] {this});
 				if (oResult.IsSuccess)
 				{
 					this.AssignedTo = oAssignedTo;
@@ -111,7 +109,7 @@ namespace Welririx.CDR.CodeEnforcement
 				
 				if (oResult.IsSuccess)
 				{
-					oResult = Core.ServerApplication.InvokeAllAgencyEvents(this.GetType().ToString(), "AfterAssignReview", this.UserInfo, out oAssignReviewResult, new object[] {this});
+					oResult = Core.ServerApplication.InvokeAllAgencyEvents(this.GetType().ToString(), "AfterAssignReview", this.UserInfo, ref oAssignReviewResult, new object[] {this});
 				}
 				
 				if (oResult.IsSuccess)

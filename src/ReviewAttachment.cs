@@ -1,9 +1,7 @@
 using System;
 using System.CodeDom.Compiler;
 
-using Welririx.Web.Components;
 using Welririx.Core;
-using Welririx.Utilities;
 using Welririx.Core.Data;
 using Welririx.Core.Business;
 using Welririx.Core.Attachments;

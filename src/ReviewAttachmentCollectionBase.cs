@@ -3,14 +3,12 @@ using System.Runtime.Serialization;
 using System.Diagnostics.CodeAnalysis;
 using System.CodeDom.Compiler;
 using System.ComponentModel;
+using Component = Welririx.Core.Business.Component;
 
-using Welririx.Web.Components;
 using Welririx.Core;
-using Welririx.Utilities;
 using Welririx.Core.Data;
 using Welririx.Core.Business;
 using Welririx.Core.Attachments;
-using Welririx.Core.Validation;
 using Welririx.Core.Attributes;
 
 namespace Welririx.CDR.CodeEnforcement

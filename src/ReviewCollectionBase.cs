@@ -1,5 +1,7 @@
 using System;
 using System.ComponentModel;
+using Component = Welririx.Core.Business.Component;
+using ComponentCollection = Welririx.Core.Business.ComponentCollection;
 using System.Data.OleDb;
 using System.Runtime.Serialization;
 using System.Xml.Serialization;
@@ -8,7 +10,6 @@ using Welririx.Core;
 using Welririx.Core.Business;
 using Welririx.Core.Data;
 using Welririx.Core.Data.Paging;
-using Welririx.Core.Business.Authentication;
 
 namespace Welririx.CDR.CodeEnforcement
 {

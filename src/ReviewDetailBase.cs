@@ -5,9 +5,7 @@ namespace Welririx.CDR.CodeEnforcement
     using System.CodeDom.Compiler;
     using Welririx.Core;
     using Welririx.Core.Business;
-    using Welririx.Core.Resources;
     using Welririx.Core.Data;
-    using Welririx.Core.IConv;
     using System.Runtime.Serialization;
     using Welririx.Core.Attributes;
 

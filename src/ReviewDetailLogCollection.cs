@@ -5,15 +5,9 @@ namespace Welririx.CDR.CodeEnforcement
   using System.Runtime.Serialization;
   using System.Runtime.Serialization.Formatters.Soap;
   using System.Xml.Serialization;
-	using Welririx.CDR.Attachments;
   using Welririx.Core;
   using Welririx.Core.Business;
   using Welririx.Core.Data;
-  using Welririx.Core.Security;
-  using Welririx.Core.Security.Authorization;
-  using Welririx.Util.SystemFramework.Global;
-  using Welririx.Util.SystemFramework.Configuration;
-  using Welririx.Util.SystemFramework.Formatting;
 	/// <summary>
 	/// Child class for the ReviewDetailLogCollection component.
 	/// </summary>

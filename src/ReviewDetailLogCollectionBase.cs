@@ -2,21 +2,16 @@ namespace Welririx.CDR.CodeEnforcement
 {
   using System;
 	using System.ComponentModel;
+	using Component = Welririx.Core.Business.Component;
+	using ComponentCollection = Welririx.Core.Business.ComponentCollection;
 	using System.Runtime.Serialization;
 	using System.Runtime.Serialization.Formatters.Soap;
 	using System.Xml.Serialization;
-	using Welririx.CDR.Attachments;
 	using Welririx.Core;
 	using Welririx.Core.Attributes;
 	using Welririx.Core.Business;
-	using Welririx.Core.Security;
-  using Welririx.Core.Security.Authorization;
 	using Welririx.Core.Data;
   using Welririx.Core.Data.Paging;
-  using Welririx.Util.SystemFramework.Formatting;
-  using Welririx.Util.SystemFramework.Configuration;
-  using Welririx.Util.SystemFramework.Global;
-  using Welririx.System.Diagnostics.UsageTracking;
 
 	/// <summary>
 	/// Component collection for the ReviewDetailLogCollection component.

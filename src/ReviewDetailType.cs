@@ -4,11 +4,7 @@ using Welririx.Core;
 using Welririx.Core.Attributes;
 using Welririx.Core.Business;
 using Welririx.Core.Data;
-using Welririx.Core.Data.CustomPage;
 using Welririx.Core.Data.Paging;
-using Welririx.Core.Monitoring;
-using Welririx.Core.Security;
-using MO=Welririx.Core.Monitoring;
 using System.Runtime.Serialization;
 namespace Welririx.CDR.CodeEnforcement
 {

@@ -8,14 +8,7 @@ using Welririx.Core;
 using Welririx.Core.Attributes;
 using Welririx.Core.Business;
 using Welririx.Core.Data;
-using Welririx.Core.WorkflowEngine;
-using Welririx.Core.Interfaces;
-using Welririx.Core.DataProvider;
 using Welririx.Core.AccessControl;
-using Welririx.Utility.Exceptions;
-using Welririx.Logging;
-using Welririx.Data;
-using Welririx.Utility;
 using System.Xml.Serialization;
 using System.Xml.Schema;
 namespace Welririx.CDR.CodeEnforcement

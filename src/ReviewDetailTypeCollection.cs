@@ -5,11 +5,7 @@ using Welririx.Core;
 using Welririx.Core.Attributes;
 using Welririx.Core.Business;
 using Welririx.Core.Data;
-using Welririx.Core.Data.CustomPage;
 using Welririx.Core.Data.Paging;
-using Welririx.Core.Monitoring;
-using Welririx.Core.Security;
-using Welririx.Globalization;
 
 namespace Welririx.CDR.CodeEnforcement
 {

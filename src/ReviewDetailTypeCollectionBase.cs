@@ -1,17 +1,14 @@
 using System;
 using System.CodeDom.Compiler;
 using System.ComponentModel;
+using ComponentCollection = Welririx.Core.Business.ComponentCollection;
 using System.Data.SqlTypes;
 using System.Runtime.Serialization;
 using Welririx.Core;
 using Welririx.Core.Attributes;
 using Welririx.Core.Business;
 using Welririx.Core.Data;
-using Welririx.Core.Data.CustomPage;
 using Welririx.Core.Data.Paging;
-using Welririx.Core.Monitoring;
-using Welririx.Core.Security;
-using MO=Welririx.Core.Monitoring;
 namespace Welririx.CDR.CodeEnforcement
 {
    [GeneratedCode("Dorveren Global Solutions - Dorveren Public Sector Rev 8.4.0.0", "8.4.0.0")]

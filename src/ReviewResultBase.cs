@@ -1214,6 +1214,16 @@ namespace Welririx.CDR.CodeEnforcement {
 		[System.ComponentModel.Description("Deletes Entry")]
 		DeletesEntry = 1,
 
+		/// <summary>
+		/// <para> A re-review is added when the result is recorded (the '1' value).</para>
+		/// </summary>
+		ReReview = 1,
+
+		/// <summary>
+		/// <para> The open code violations comply when the result is recorded (the '3' value).</para>
+		/// </summary>
+		CompliedOrCorrected = 3,
+
 	}
 
 }

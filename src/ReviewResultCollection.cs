@@ -8,7 +8,6 @@ using Welririx.Core.Attributes;
 using Welririx.Core.Business;
 using Welririx.Core.Data;
 using Welririx.Core.Data.Paging;
-using Welririx.Core.Utility.Serialization;
 
 namespace Welririx.CDR.CodeEnforcement
 {

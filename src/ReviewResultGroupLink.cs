@@ -5,7 +5,6 @@ using System.CodeDom.Compiler;
 
 using Welririx.Core;
 using Welririx.Core.Data;
-using Welririx.Core.Utility;
 using Welririx.Core.Business;
 using Welririx.Core.Attributes;
 

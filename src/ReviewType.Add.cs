@@ -3,7 +3,6 @@ using System;
 using Welririx.Core;
 using Welririx.Core.Data;
 
-using Welririx.CDR.Common;
 
 namespace Welririx.CDR.CodeEnforcement
 {

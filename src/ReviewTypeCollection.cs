@@ -4,7 +4,6 @@ using Welririx.Core;
 using Welririx.Core.Data;
 using System.Runtime.Serialization;
 using Welririx.Core.Business;
-using Welririx.Core.Business.Querying;
 using Welririx.Core.Attributes;
 
 namespace Welririx.CDR.CodeEnforcement

@@ -5,9 +5,9 @@ using System;
 using Welririx.Core;
 using Welririx.Core.Data;
 using System.ComponentModel;
+using ComponentCollection = Welririx.Core.Business.ComponentCollection;
 using System.Runtime.Serialization;
 using Welririx.Core.Business;
-using Welririx.Core.Business.Querying;
 using Welririx.Core.Attributes;
 
 

@@ -5,7 +5,6 @@ using System.CodeDom.Compiler;
 
 using Welririx.Core;
 using Welririx.Core.Business;
-using Welririx.Core.Security;
 using Welririx.Core.Data;
 
 namespace Welririx.CDR.CodeEnforcement

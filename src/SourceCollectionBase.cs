@@ -3,8 +3,8 @@ using System.Data.SqlClient;
 
 using Welririx.Core;
 using Welririx.Core.Business;
-using Welririx.Core.Security;
 using Welririx.Core.Data;
+using Welririx.Core.Attributes;
 using System.Runtime.Serialization;
 using System.CodeDom.Compiler;
 

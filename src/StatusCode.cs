@@ -2,9 +2,7 @@ using System;
 using System.Xml.Serialization;
 using Welririx.Core;
 using Welririx.Core.Business;
-using Welririx.Core.Xml;
 using Welririx.Core.Attributes;
-using Welririx.Core.Business.Moniker;
 
 namespace Welririx.CDR.CodeEnforcement
 {

@@ -2,7 +2,6 @@ using System;
 using System.Xml.Serialization;
 using Welririx.Core;
 using Welririx.Core.Business;
-using Welririx.Core.Xml;
 
 namespace Welririx.CDR.CodeEnforcement
 {

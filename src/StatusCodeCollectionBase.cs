@@ -3,9 +3,6 @@ using System.Xml.Serialization;
 using System.CodeDom.Compiler;
 using Welririx.Core;
 using Welririx.Core.Data;
-using Welririx.Core.Business.Collections;
-using Welririx.Core.Security;
-using Welririx.Core.Xml;
 using Welririx.Core.Business;
 using Welririx.Core.Attributes;
 

@@ -8,7 +8,6 @@ using System.ComponentModel;
 using Welririx.Core;
 using Welririx.Core.Attributes;
 using Welririx.Core.Business;
-using Welririx.Core.Business.Commands;
 using Welririx.Core.Data;
 using Welririx.Core.Data.Paging;
 

@@ -6,8 +6,6 @@ using Welririx.Core;
 using Welririx.Core.Attributes;
 using Welririx.Core.Business;
 using Welririx.Core.Data;
-using Welririx.Core.Security;
-using Welririx.CDR.Common;
 
 namespace Welririx.CDR.CodeEnforcement
 {
@@ -143,7 +141,7 @@ namespace Welririx.CDR.CodeEnforcement
           _statusCodeLinkBaseData.APCASEDEFNKEY = 1;
           _statusCodeLinkBaseData.SetNotNull("APCASEDEFNKEY");
         }
-        ret = GetChild("Welririx.CDR.CodeEnforcement.CaseType", "CaseTypeKey", out child, true);
+        ret = GetChild("Welririx.CDR.CodeEnforcement.CaseType", "CaseTypeKey", ref child, true);
         if(ret[0].Code == 30)
           ((ICaseTypeBase)child).CaseTypeKey = _statusCodeLinkBaseData.APCASEDEFNKEY;
         else if(child != null)
@@ -202,7 +200,7 @@ namespace Welririx.CDR.CodeEnforcement
           _statusCodeLinkBaseData.STATUSCODE = " ";
           _statusCodeLinkBaseData.SetNotNull("STATUSCODE");
         }
-        ret = GetChild("Welririx.CDR.CodeEnforcement.StatusCode", "StatusCode", out child, true);
+        ret = GetChild("Welririx.CDR.CodeEnforcement.StatusCode", "StatusCode", ref child, true);
         if(ret[0].Code == 30)
           ((IStatusCode)child).Code = _statusCodeLinkBaseData.STATUSCODE;
         else if(child != null)

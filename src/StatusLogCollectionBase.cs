@@ -9,6 +9,7 @@ namespace Welririx.CDR.CodeEnforcement
     using System.CodeDom.Compiler;
     using System.Collections;
     using System.ComponentModel;
+    using ComponentCollection = Welririx.Core.Business.ComponentCollection;
     using System.Runtime.Serialization;
 
     [GeneratedCode("Dorveren Global Solutions - Dorveren Public Sector Rev 8.4.0.0", "8.4.0.0")]

@@ -2,6 +2,7 @@ using System;
 using System.CodeDom.Compiler;
 using System.Collections.ObjectModel;
 using System.ComponentModel;
+using ComponentCollection = Welririx.Core.Business.ComponentCollection;
 using System.Data.SqlTypes;
 using System.Resources;
 using System.Runtime.Remoting.Messaging;
@@ -10,7 +11,6 @@ using Welririx.Core;
 using Welririx.Core.Business;
 using Welririx.Core.Data;
 using Welririx.Core.Data.Paging;
-using Welririx.Core.Traversal;
 using Welririx.Core.Attributes;
 using Welririx.CDR.CodeEnforcement;
 

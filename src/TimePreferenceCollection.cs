@@ -1,9 +1,6 @@
 namespace Welririx.CDR.CodeEnforcement {
 	using Welririx.Core;
 	using Welririx.Core.Data;
-	using Welririx.Core.ReferentialIntegrity;
-	using Welririx.Core.Reflection;
-	using Welririx.Core.Security;
 	using mods = Welririx.Core.Business;
 	using System;
 	using System.CodeDom.Compiler;

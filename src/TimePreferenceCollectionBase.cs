@@ -3,7 +3,6 @@ namespace Welririx.CDR.CodeEnforcement {
 	using Welririx.Core.Attributes;
 	using Welririx.Core.Business;
 	using Welririx.Core.Data;
-	using Welririx.Core.Data.Query;
 	using System;
 	using System.CodeDom.Compiler;
 	using System.Runtime.Serialization;

@@ -3,8 +3,6 @@ using System.Runtime.Serialization;
 
 using Welririx.Core;
 using Welririx.Core.Data;
-using Welririx.Core.Collections;
-using Welririx.Utility;
 using Welririx.Core.Business;
 
 using Welririx.CDR.CodeEnforcement;

@@ -3,10 +3,7 @@ using System.Runtime.Serialization;
 using System.Xml.Serialization;
 
 using Welririx.Core;
-using Welririx.Utility;
 using Welririx.Core.Data;
-using Welririx.Core.Collections;
-using Welririx.Utility.Data;
 using Welririx.Core.Business;
 using Welririx.Core.Attributes;
 

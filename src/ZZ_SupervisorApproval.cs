@@ -2,16 +2,12 @@ using System;
 using System.CodeDom.Compiler;
 using System.Runtime.Serialization;
 using Welririx.CDR;
-using Welririx.CDR.Data;
 using Welririx.Core;
 using Welririx.Core.AccessControl;
-using Welririx.Core.AccessControl.Data;
 using Welririx.Core.Attributes;
 using Welririx.Core.Business;
 using Welririx.Core.Data;
-using Welririx.Core.LicenseManager;
 using Welririx.Billing;
-using Welririx.Billing.Data;
 
 namespace Welririx.CDR.CodeEnforcement
 {

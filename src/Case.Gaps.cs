@@ -1,0 +1,96 @@
+using Welririx.Core;
+
+namespace Welririx.CDR.CodeEnforcement
+{
+	/// <summary>
+	/// Members of Case that its other parts call.
+	/// </summary>
+	public partial class Case
+	{
+		/// <summary>
+		/// Saves the case's status and milestone as they are set and adds the given log entry for
+		/// them. No transaction of its own: the caller's transaction, if any, holds both writes.
+		/// </summary>
+		public Result UpdateProcessState(IStatusLog oStatusLog)
+		{
+			Result res = UpdateInternal();
+			if (res.IsSuccess)
+			{
+				oStatusLog.Case.CaseKey = this.CaseKey;
+				oStatusLog.CaseInfoStatus = this.CaseInfoStatus;
+				oStatusLog.ProcessState = this.ProcessState;
+				oStatusLog.StatusBy = this.UserInfo.Employee;
+				oStatusLog.StatusDateTime = ServerApplication.GetDateNow();
+				res += oStatusLog.Add();
+			}
+			return res;
+		}
+
+		/// <summary>
+		/// Moves the case into the milestone and logs it; the case status stays as it is.
+		/// </summary>
+		public Result UpdateProcessState(ICaseProcessState oProcessState)
+		{
+			return UpdateCaseStatusAndProcessState(this.CaseInfoStatus, oProcessState);
+		}
+
+		/// <summary>
+		/// Stamps the case's last activity with the current time and saves it.
+		/// </summary>
+		public Result UpdateLastActivityForCase()
+		{
+			this.LastActivityDateTime = ServerApplication.GetDateNow();
+			return UpdateInternal();
+		}
+
+		/// <summary>
+		/// Adds the work items the milestone defines for this case type: conditions, inspections,
+		/// reviews, hearings and case details, then (with bAddFees) its fees. Stops at the first
+		/// failure.
+		/// </summary>
+		private Result AddProcessStateActivitiesAndFees(ICaseProcessState oProcessState, bool bAddFees)
+		{
+			string sProcessState = oProcessState.Code;
+			Result res = AddProcessStateConditions(sProcessState);
+			if (res.IsSuccess)
+				res = AddProcessStateInspections(sProcessState);
+			if (res.IsSuccess)
+				res = AddProcessStateReviews(sProcessState);
+			if (res.IsSuccess)
+				res = AddProcessStateHearings(sProcessState);
+			if (res.IsSuccess)
+				res = AddProcessStateCaseDetails(sProcessState);
+			if (res.IsSuccess && bAddFees)
+				res = AddProcessStateFees(sProcessState);
+			return res;
+		}
+
+		/// <summary>
+		/// Adds the case row inside AddCase's transaction. The stage progression flag the comment
+		/// there names has no column in CASEINFO, so the row is added as it is.
+		/// </summary>
+		private Result AddSkipStageProgression()
+		{
+			return AddInternal();
+		}
+
+		/// <summary>
+		/// Drops the loaded children (FK children and child collections), so a new case starts
+		/// with none from a previous one.
+		/// </summary>
+		private Result ClearAgencyChildren()
+		{
+			InvalidateAllChildren();
+			return Result.Success;
+		}
+
+		/// <summary>
+		/// The billing account type to look up for the account holder: the case type's account
+		/// type configuration.
+		/// </summary>
+		private int GetAccountTypeToLoad(CaseContactType contactType)
+		{
+			return this.AccountType;
+		}
+	}
+}

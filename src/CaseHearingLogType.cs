@@ -1,0 +1,841 @@
+using System;
+using Welririx.Core;
+using Welririx.Core.Attributes;
+using Welririx.Core.Business;
+using Welririx.Core.Data;
+using System.Runtime.Serialization;
+using System.ComponentModel;
+using System.Xml.Serialization;
+using System.CodeDom.Compiler;
+
+namespace Welririx.CDR.CodeEnforcement
+{
+    #region Base Class
+	/// <summary>
+	/// The base class. Superclass that contains common functions, properties and attributes that are shared by its subclasses.
+	/// </summary>
+    [GeneratedCode("Contoso Systems - Contoso Platform Rev 8.4.0.0", "8.4.0.0")]
+	public abstract class CaseHearingLogTypeBase : ComponentCode, ICaseHearingLogTypeBase
+	{
+		[Serializable]
+        [GeneratedCode("Contoso Systems - Contoso Platform Rev 8.4.0.0", "8.4.0.0")]
+		public class CaseHearingLogTypeBaseData : ComponentCodeData<CaseHearingLogTypeBaseData>, IComponentCodeData
+		{
+			public CaseHearingLogTypeBaseData() : base(8) { }
+            public override int GetColumnIndex(string name)
+            {
+                var indexToReturn = -1;
+
+                switch (name.ToUpper())
+                {
+                    case "ADDBY":
+                        indexToReturn = 0;
+                        break;
+
+                    case "ADDDTTM":
+                        indexToReturn = 1;
+                        break;
+
+                    case "CODE":
+                        indexToReturn = 2;
+                        break;
+
+                    case "DESCRIPT":
+                        indexToReturn = 3;
+                        break;
+
+                    case "EFFDATE":
+                        indexToReturn = 4;
+                        break;
+
+                    case "EXPDATE":
+                        indexToReturn = 5;
+                        break;
+
+                    case "MODBY":
+                        indexToReturn = 6;
+                        break;
+
+                    case "MODDTTM":
+                        indexToReturn = 7;
+                        break;
+
+                }
+
+                return indexToReturn;
+            }
+            protected override void Copy(CaseHearingLogTypeBaseData from, CaseHearingLogTypeBaseData to)
+			{
+                to.ADDBY = from.ADDBY;
+                to.ADDDTTM = from.ADDDTTM;
+                to.CODE = from.CODE;
+                to.DESCRIPT = from.DESCRIPT;
+                to.EFFDATE = from.EFFDATE;
+                to.EXPDATE = from.EXPDATE;
+                to.MODBY = from.MODBY;
+                to.MODDTTM = from.MODDTTM;
+			}
+			
+			#region IComponentCodeData members
+            DateTime IComponentCodeData.ADDDTTM
+            {
+                get { return this.ADDDTTM; }
+                set { this.ADDDTTM = value; }
+            }
+
+            string IComponentCodeData.ADDBY
+            {
+                get { return this.ADDBY; }
+                set { this.ADDBY = value; }
+            }
+
+            string IComponentCodeData.MODBY
+            {
+                get { return this.MODBY; }
+                set { this.MODBY = value; }
+            }
+
+            DateTime IComponentCodeData.MODDTTM
+            {
+                get { return this.MODDTTM; }
+                set { this.MODDTTM = value; }
+            }
+
+            DateTime IComponentCodeData.EFFDATE
+            {
+                get { return this.EFFDATE; }
+                set { this.EFFDATE = value; }
+            }
+
+            DateTime IComponentCodeData.EXPDATE
+            {
+                get { return this.EXPDATE; }
+                set { this.EXPDATE = value; }
+            }
+
+            string IComponentCodeData.CODE
+            {
+                get { return this.CODE; }
+                set { this.CODE = value; }
+            }
+
+            string IComponentCodeData.DESCRIPT
+            {
+                get { return this.DESCRIPT; }
+                set { this.DESCRIPT = value; }
+            }
+
+			#endregion
+
+		}
+
+		private static object m_SchemaTableSync = new object();
+		//holds a quick reference to the schema table
+		protected static SchemaTable m_SchemaTable;
+
+        private CaseHearingLogTypeBaseData _caseHearingLogTypeBaseData = new CaseHearingLogTypeBaseData();
+
+
+		#region Constructor(s) & Destructor
+
+		public CaseHearingLogTypeBase() : base()
+		{
+			base.Init("CASEHEARLOGTYPE", "CaseHearingLogType", "CODE", "DESCRIPT", "EFFDATE", "EXPDATE");
+			base._componentCodeData = _caseHearingLogTypeBaseData;
+
+            SetDefaultValues();
+		}
+
+        public CaseHearingLogTypeBase(System.Runtime.Serialization.SerializationInfo info, System.Runtime.Serialization.StreamingContext context)
+            : base(info, context)		
+        {
+            base.Init("CASEHEARLOGTYPE", "CaseHearingLogType", "CODE", "DESCRIPT", "EFFDATE", "EXPDATE");
+			base._componentCodeData = _caseHearingLogTypeBaseData;
+
+            SetDefaultValues();
+        }
+
+		#endregion
+
+		#region ComponentCode Members
+
+        public override bool IsEffective
+        {
+            get
+            {
+                if ((ExpireDate == NullDefault.DateTimeDefault || ExpireDate.Date >= DateTime.Now.Date) && (EffectiveDate == NullDefault.DateTimeDefault || EffectiveDate.Date <= DateTime.Now.Date)) return true;
+                return false;
+            }
+        }
+
+		[ClientVisibility(ClientVisibility.VisibilityLevel.Hidden)]
+		public override IComponentData UnderlyingDataStore
+		{
+			get
+			{
+				return _caseHearingLogTypeBaseData;
+			}
+		}
+
+        public override string SystemLicense
+        {
+            get { return "CDR Code Enforcement"; }
+        }
+
+        #endregion
+
+		#region Overridden Methods
+
+		protected override Result CheckAllRequired()
+		{
+			Result result = Result.Success;
+			Result temp = Result.Success;
+
+			result = base.CheckAllRequired ();
+			
+			return result;
+		}
+
+		protected override Result CheckChildrenInDatabase()
+		{
+			Result result = Result.Success;
+			Result temp = Result.Success;
+
+			result = base.CheckChildrenInDatabase ();
+			
+			return result;
+		}
+
+		public override object GetDataValue(string name)
+		{
+			object value = null;
+
+			switch (name.ToUpper())
+			{
+				case "ADDBY":
+					//this if statement is automatically generated for every property. It will load the component if force auto load is on.
+					if (CanAutoLoad(name))
+					{
+						LoadByKey();
+					}
+					value = _caseHearingLogTypeBaseData.ADDBY;
+					break;
+
+				case "ADDDTTM":
+					//this if statement is automatically generated for every property. It will load the component if force auto load is on.
+					if (CanAutoLoad(name))
+					{
+						LoadByKey();
+					}
+					value = _caseHearingLogTypeBaseData.ADDDTTM;
+					break;
+
+				case "CODE":
+					value = _caseHearingLogTypeBaseData.CODE;
+					break;
+
+				case "DESCRIPT":
+					//this if statement is automatically generated for every property. It will load the component if force auto load is on.
+					if (CanAutoLoad(name))
+					{
+						LoadByKey();
+					}
+					value = _caseHearingLogTypeBaseData.DESCRIPT;
+					break;
+
+				case "EFFDATE":
+					//this if statement is automatically generated for every property. It will load the component if force auto load is on.
+					if (CanAutoLoad(name))
+					{
+						LoadByKey();
+					}
+					value = _caseHearingLogTypeBaseData.EFFDATE;
+					break;
+
+				case "EXPDATE":
+					//this if statement is automatically generated for every property. It will load the component if force auto load is on.
+					if (CanAutoLoad(name))
+					{
+						LoadByKey();
+					}
+					value = _caseHearingLogTypeBaseData.EXPDATE;
+					break;
+
+				case "MODBY":
+					//this if statement is automatically generated for every property. It will load the component if force auto load is on.
+					if (CanAutoLoad(name))
+					{
+						LoadByKey();
+					}
+					value = _caseHearingLogTypeBaseData.MODBY;
+					break;
+
+				case "MODDTTM":
+					//this if statement is automatically generated for every property. It will load the component if force auto load is on.
+					if (CanAutoLoad(name))
+					{
+						LoadByKey();
+					}
+					value = _caseHearingLogTypeBaseData.MODDTTM;
+					break;
+
+				default:
+					value = base.GetDataValue (name);
+					break;
+			}
+
+			return value;
+		}
+
+		public static Result GetFKRelationships(ref RelationPool oFKRelationships)
+		{
+			Result result = Result.Success;
+			return result;
+		}
+
+
+		public static Result GetSchemaTable(out SchemaTable oTable)
+		{
+			Result result = Result.Success;
+			if (m_SchemaTable == null)
+			{
+				lock(m_SchemaTableSync)
+				{
+					if (m_SchemaTable == null)
+					{
+						#region Schema Table
+						oTable = new SchemaTable();
+						oTable.Name = "CASEHEARLOGTYPE";
+						oTable.Owner = "CDR_CodeEnforcement";
+						oTable.CommonID = "CaseHearingLogType";
+						oTable.ProductFamily = @"CDR.CodeEnforcement";
+						oTable.HasNullRec = true;
+						oTable.Moniker = "Welririx.CDR.CodeEnforcement.CaseHearingLogType";
+						//the table type flag indicates the type(s) of table we have
+						oTable.TableType = TableType.Code | TableType.Internal | TableType.Permanent | TableType.Custom;
+						#region Columns
+						SchemaColumn aCol;
+
+						aCol = new SchemaColumn();
+						aCol.Name = "ADDBY";
+						aCol.CommonID = "AddedBy";
+						aCol.DataType = "V";
+						aCol.ParentObject = oTable;
+						aCol.Length = 30;
+						aCol.UseSearchOrder = 0;
+						aCol.ShowSearchOrder = 0;
+						aCol.DefaultValue = "";
+						aCol.HasCheckConstraint = false;
+						oTable.Columns.Add("ADDBY", aCol);
+
+						aCol = new SchemaColumn();
+						aCol.Name = "ADDDTTM";
+						aCol.CommonID = "AddedDateTime";
+						aCol.DataType = "T";
+						aCol.ParentObject = oTable;
+						aCol.Length = 0;
+						aCol.UseSearchOrder = 0;
+						aCol.ShowSearchOrder = 0;
+						aCol.DefaultValue = "GETDATE()";
+						aCol.HasCheckConstraint = false;
+						oTable.Columns.Add("ADDDTTM", aCol);
+
+						aCol = new SchemaColumn();
+						aCol.Name = "CODE";
+						aCol.CommonID = "Code";
+						aCol.DataType = "V";
+						aCol.ParentObject = oTable;
+						aCol.Length = 10;
+						aCol.UseSearchOrder = 1;
+						aCol.ShowSearchOrder = 1;
+						aCol.DefaultValue = "";
+						aCol.HasCheckConstraint = false;
+						aCol.Key = "PRIMARY";
+						oTable.PrimaryKeyColl.Add("CODE");
+						oTable.Columns.Add("CODE", aCol);
+
+						aCol = new SchemaColumn();
+						aCol.Name = "DESCRIPT";
+						aCol.CommonID = "Description";
+						aCol.DataType = "V";
+						aCol.ParentObject = oTable;
+						aCol.Length = 300;
+						aCol.UseSearchOrder = 2;
+						aCol.ShowSearchOrder = 2;
+						aCol.DefaultValue = "";
+						aCol.HasCheckConstraint = false;
+						oTable.Columns.Add("DESCRIPT", aCol);
+
+						aCol = new SchemaColumn();
+						aCol.Name = "EFFDATE";
+						aCol.CommonID = "EffectiveDate";
+						aCol.DataType = "T";
+						aCol.ParentObject = oTable;
+						aCol.Length = 0;
+						aCol.UseSearchOrder = 0;
+						aCol.ShowSearchOrder = 3;
+						aCol.DefaultValue = "";
+						aCol.HasCheckConstraint = false;
+						oTable.Columns.Add("EFFDATE", aCol);
+
+						aCol = new SchemaColumn();
+						aCol.Name = "EXPDATE";
+						aCol.CommonID = "ExpireDate";
+						aCol.DataType = "T";
+						aCol.ParentObject = oTable;
+						aCol.Length = 0;
+						aCol.UseSearchOrder = 0;
+						aCol.ShowSearchOrder = 4;
+						aCol.DefaultValue = "";
+						aCol.HasCheckConstraint = false;
+						oTable.Columns.Add("EXPDATE", aCol);
+
+						aCol = new SchemaColumn();
+						aCol.Name = "MODBY";
+						aCol.CommonID = "LastModifiedBy";
+						aCol.DataType = "V";
+						aCol.ParentObject = oTable;
+						aCol.Length = 30;
+						aCol.UseSearchOrder = 0;
+						aCol.ShowSearchOrder = 0;
+						aCol.DefaultValue = "";
+						aCol.HasCheckConstraint = false;
+						oTable.Columns.Add("MODBY", aCol);
+
+						aCol = new SchemaColumn();
+						aCol.Name = "MODDTTM";
+						aCol.CommonID = "LastModifiedDateTime";
+						aCol.DataType = "T";
+						aCol.ParentObject = oTable;
+						aCol.Length = 0;
+						aCol.UseSearchOrder = 0;
+						aCol.ShowSearchOrder = 0;
+						aCol.DefaultValue = "";
+						aCol.HasCheckConstraint = false;
+						oTable.Columns.Add("MODDTTM", aCol);
+						#endregion
+						
+						//assign the local schema table to the static member var
+						m_SchemaTable = oTable;
+						#endregion
+					}
+				}
+			}
+
+			oTable = m_SchemaTable;
+			return result;
+		}
+
+        /// <summary>
+		/// Finds the table name for a particular foreign key
+		/// </summary>
+        /// <param name="sFKCommonID">The common id of the foreign key.</param>
+		/// <returns>The name of the child table.</returns>
+        public static string GetTableNameOfChildCollection(String sFKCommonID)
+        {
+			String sTableName = null;
+			return sTableName;
+		}
+		
+		protected override Result GetTheSchemaTable(out SchemaTable oTable)
+		{
+			Result result = Result.Success;
+			oTable = null;
+			result = GetSchemaTable(out oTable);
+
+			if (result.IsSuccess)
+			{
+				result = AppendParentClassColumnsToSchema (ref oTable);
+			}
+
+			return result;
+		}
+
+		public override Result SetDataValue(string name, object value)
+		{
+			Result result = Result.Success;
+			
+			switch (name.ToUpper())
+			{
+				case "ADDBY":
+					//this if statement is automatically generated for every property. It will load the component if force auto load is on.
+					if (CanAutoLoad(name))
+					{
+						LoadByKey();
+					}
+					if (value is string)
+					{
+						#region Is Of Right Type
+						if (((string)value != _caseHearingLogTypeBaseData.ADDBY))
+						{
+							_caseHearingLogTypeBaseData.SetDirty("ADDBY");
+							_caseHearingLogTypeBaseData.ADDBY = (string) value;
+							InternalOnPropertyChanged("ADDBY", _caseHearingLogTypeBaseData.ADDBY);
+						}
+						#region NULL Value Handler
+						if (Welririx.Core.Business.Component.IsEmptyValue(value))
+						{
+							_caseHearingLogTypeBaseData.SetNull("ADDBY");
+						}
+						else
+						{
+							_caseHearingLogTypeBaseData.SetNotNull("ADDBY");
+						}
+						#endregion
+						#endregion
+					}
+					else
+					{		
+						result = new Result(28011, ResultSeverity.Error, LoadLocalString("Component_ErrorInvalidValue", new String[]{name, "System.String", Convert.ToString(value)}));
+					}
+					break;
+
+				case "ADDDTTM":
+					//this if statement is automatically generated for every property. It will load the component if force auto load is on.
+					if (CanAutoLoad(name))
+					{
+						LoadByKey();
+					}
+					if (value is DateTime)
+					{
+						#region Is Of Right Type
+						if (((DateTime)value != _caseHearingLogTypeBaseData.ADDDTTM))
+						{
+							_caseHearingLogTypeBaseData.SetDirty("ADDDTTM");
+							_caseHearingLogTypeBaseData.ADDDTTM = (DateTime) value;
+							InternalOnPropertyChanged("ADDDTTM", _caseHearingLogTypeBaseData.ADDDTTM);
+						}
+						#region NULL Value Handler
+						if (Welririx.Core.Business.Component.IsEmptyValue(value))
+						{
+							_caseHearingLogTypeBaseData.SetNull("ADDDTTM");
+						}
+						else
+						{
+							_caseHearingLogTypeBaseData.SetNotNull("ADDDTTM");
+						}
+						#endregion
+						#endregion
+					}
+					else
+					{		
+						result = new Result(28011, ResultSeverity.Error, LoadLocalString("Component_ErrorInvalidValue", new String[]{name, "System.DateTime", Convert.ToString(value)}));
+					}
+					break;
+
+				case "CODE":
+					if (value is string)
+					{
+						#region Is Of Right Type
+						if (((string)value != _caseHearingLogTypeBaseData.CODE))
+						{
+							_caseHearingLogTypeBaseData.SetDirty("CODE");
+							IsValid = false;
+							IsLoaded = false;
+							_caseHearingLogTypeBaseData.CODE = (string) value;
+							NotifyParent();
+							InternalOnPropertyChanged("CODE", _caseHearingLogTypeBaseData.CODE);
+						}
+						#region NULL Value Handler
+						if (Welririx.Core.Business.Component.IsEmptyValue(value))
+						{
+							_caseHearingLogTypeBaseData.SetNull("CODE");
+						}
+						else
+						{
+							_caseHearingLogTypeBaseData.SetNotNull("CODE");
+						}
+						#endregion
+						#endregion
+					}
+					else
+					{		
+						result = new Result(28011, ResultSeverity.Error, LoadLocalString("Component_ErrorInvalidValue", new String[]{name, "System.String", Convert.ToString(value)}));
+					}
+					break;
+
+				case "DESCRIPT":
+					//this if statement is automatically generated for every property. It will load the component if force auto load is on.
+					if (CanAutoLoad(name))
+					{
+						LoadByKey();
+					}
+					if (value is string)
+					{
+						#region Is Of Right Type
+						if (((string)value != _caseHearingLogTypeBaseData.DESCRIPT))
+						{
+							_caseHearingLogTypeBaseData.SetDirty("DESCRIPT");
+							_caseHearingLogTypeBaseData.DESCRIPT = (string) value;
+							InternalOnPropertyChanged("DESCRIPT", _caseHearingLogTypeBaseData.DESCRIPT);
+						}
+						#region NULL Value Handler
+						if (Welririx.Core.Business.Component.IsEmptyValue(value))
+						{
+							_caseHearingLogTypeBaseData.SetNull("DESCRIPT");
+						}
+						else
+						{
+							_caseHearingLogTypeBaseData.SetNotNull("DESCRIPT");
+						}
+						#endregion
+						#endregion
+					}
+					else
+					{		
+						result = new Result(28011, ResultSeverity.Error, LoadLocalString("Component_ErrorInvalidValue", new String[]{name, "System.String", Convert.ToString(value)}));
+					}
+					break;
+
+				case "EFFDATE":
+					//this if statement is automatically generated for every property. It will load the component if force auto load is on.
+					if (CanAutoLoad(name))
+					{
+						LoadByKey();
+					}
+					if (value is DateTime)
+					{
+						#region Is Of Right Type
+						if (((DateTime)value != _caseHearingLogTypeBaseData.EFFDATE))
+						{
+							_caseHearingLogTypeBaseData.SetDirty("EFFDATE");
+							_caseHearingLogTypeBaseData.EFFDATE = (DateTime) value;
+							InternalOnPropertyChanged("EFFDATE", _caseHearingLogTypeBaseData.EFFDATE);
+						}
+						#region NULL Value Handler
+						if (Welririx.Core.Business.Component.IsEmptyValue(value))
+						{
+							_caseHearingLogTypeBaseData.SetNull("EFFDATE");
+						}
+						else
+						{
+							_caseHearingLogTypeBaseData.SetNotNull("EFFDATE");
+						}
+						#endregion
+						#endregion
+					}
+					else
+					{		
+						result = new Result(28011, ResultSeverity.Error, LoadLocalString("Component_ErrorInvalidValue", new String[]{name, "System.DateTime", Convert.ToString(value)}));
+					}
+					break;
+
+				case "EXPDATE":
+					//this if statement is automatically generated for every property. It will load the component if force auto load is on.
+					if (CanAutoLoad(name))
+					{
+						LoadByKey();
+					}
+					if (value is DateTime)
+					{
+						#region Is Of Right Type
+						if (((DateTime)value != _caseHearingLogTypeBaseData.EXPDATE))
+						{
+							_caseHearingLogTypeBaseData.SetDirty("EXPDATE");
+							_caseHearingLogTypeBaseData.EXPDATE = (DateTime) value;
+							InternalOnPropertyChanged("EXPDATE", _caseHearingLogTypeBaseData.EXPDATE);
+						}
+						#region NULL Value Handler
+						if (Welririx.Core.Business.Component.IsEmptyValue(value))
+						{
+							_caseHearingLogTypeBaseData.SetNull("EXPDATE");
+						}
+						else
+						{
+							_caseHearingLogTypeBaseData.SetNotNull("EXPDATE");
+						}
+						#endregion
+						#endregion
+					}
+					else
+					{		
+						result = new Result(28011, ResultSeverity.Error, LoadLocalString("Component_ErrorInvalidValue", new String[]{name, "System.DateTime", Convert.ToString(value)}));
+					}
+					break;
+
+				case "MODBY":
+					//this if statement is automatically generated for every property. It will load the component if force auto load is on.
+					if (CanAutoLoad(name))
+					{
+						LoadByKey();
+					}
+					if (value is string)
+					{
+						#region Is Of Right Type
+						if (((string)value != _caseHearingLogTypeBaseData.MODBY))
+						{
+							_caseHearingLogTypeBaseData.SetDirty("MODBY");
+							_caseHearingLogTypeBaseData.MODBY = (string) value;
+							InternalOnPropertyChanged("MODBY", _caseHearingLogTypeBaseData.MODBY);
+						}
+						#region NULL Value Handler
+						if (Welririx.Core.Business.Component.IsEmptyValue(value))
+						{
+							_caseHearingLogTypeBaseData.SetNull("MODBY");
+						}
+						else
+						{
+							_caseHearingLogTypeBaseData.SetNotNull("MODBY");
+						}
+						#endregion
+						#endregion
+					}
+					else
+					{		
+						result = new Result(28011, ResultSeverity.Error, LoadLocalString("Component_ErrorInvalidValue", new String[]{name, "System.String", Convert.ToString(value)}));
+					}
+					break;
+
+				case "MODDTTM":
+					//this if statement is automatically generated for every property. It will load the component if force auto load is on.
+					if (CanAutoLoad(name))
+					{
+						LoadByKey();
+					}
+					if (value is DateTime)
+					{
+						#region Is Of Right Type
+						if (((DateTime)value != _caseHearingLogTypeBaseData.MODDTTM))
+						{
+							_caseHearingLogTypeBaseData.SetDirty("MODDTTM");
+							_caseHearingLogTypeBaseData.MODDTTM = (DateTime) value;
+							InternalOnPropertyChanged("MODDTTM", _caseHearingLogTypeBaseData.MODDTTM);
+						}
+						#region NULL Value Handler
+						if (Welririx.Core.Business.Component.IsEmptyValue(value))
+						{
+							_caseHearingLogTypeBaseData.SetNull("MODDTTM");
+						}
+						else
+						{
+							_caseHearingLogTypeBaseData.SetNotNull("MODDTTM");
+						}
+						#endregion
+						#endregion
+					}
+					else
+					{		
+						result = new Result(28011, ResultSeverity.Error, LoadLocalString("Component_ErrorInvalidValue", new String[]{name, "System.DateTime", Convert.ToString(value)}));
+					}
+					break;
+
+				default:
+					result = base.SetDataValue(name, value);
+					break;
+			}
+
+			return result;
+		}
+
+        public override void SetDefaultValues()
+        {
+					_caseHearingLogTypeBaseData.ADDBY = Welririx.Core.Business.NullDefault.StringDefault;
+					_caseHearingLogTypeBaseData.ADDDTTM = Welririx.Core.Business.NullDefault.DateTimeDefault;
+					_caseHearingLogTypeBaseData.CODE = Welririx.Core.Business.NullDefault.StringDefault;
+					_caseHearingLogTypeBaseData.DESCRIPT = Welririx.Core.Business.NullDefault.StringDefault;
+					_caseHearingLogTypeBaseData.EFFDATE = Welririx.Core.Business.NullDefault.DateTimeDefault;
+					_caseHearingLogTypeBaseData.EXPDATE = Welririx.Core.Business.NullDefault.DateTimeDefault;
+					_caseHearingLogTypeBaseData.MODBY = Welririx.Core.Business.NullDefault.StringDefault;
+					_caseHearingLogTypeBaseData.MODDTTM = Welririx.Core.Business.NullDefault.DateTimeDefault;
+
+			base.SetDefaultValues();
+		}
+		#endregion
+	}
+    #endregion
+    
+    #region Concrete Class
+	/// <summary>
+	/// The concrete class.
+	/// </summary>
+    [Serializable]
+	public class CaseHearingLogType : CaseHearingLogTypeBase, ICaseHearingLogType
+	{	
+		#region Constructors & Destructors
+		public CaseHearingLogType(System.Runtime.Serialization.SerializationInfo info, System.Runtime.Serialization.StreamingContext context) : base(info, context)
+        {
+        }
+
+		public CaseHearingLogType() 
+		{
+		}
+
+		#endregion
+
+		#region Methods
+
+		public override Result Add()
+		{
+			Result result = Result.Success;
+			result = BeginTransaction("A_CaseHearingLogType");
+			if(result.IsSuccess)
+			{
+				try
+				{
+					result = AddInternal();
+					if(result.IsSuccess)
+						result = CommitTransaction("A_CaseHearingLogType");
+					else
+						result =result + RollBackTransaction("A_CaseHearingLogType");
+				}
+				catch(Exception exception)
+				{
+					result =result + RollBackTransaction("A_CaseHearingLogType");
+					Result exResult = new Result(2031, ResultSeverity.Error, exception);
+					result = result + exResult;
+				}
+			}
+			return result;
+		}
+
+		public override Result Update()
+		{
+			Result result = Result.Success;
+			result = BeginTransaction("U_CaseHearingLogType");
+			if(result.IsSuccess)
+			{
+				try
+				{
+					result = UpdateInternal();
+					if(result.IsSuccess)
+						result = CommitTransaction("U_CaseHearingLogType");
+					else
+						result = result + RollBackTransaction("U_CaseHearingLogType");
+				}
+				catch(Exception exception)
+				{
+					result = result + RollBackTransaction("U_CaseHearingLogType");
+					Result exResult = new Result(2032, ResultSeverity.Error, exception);
+					result = result + exResult;
+				}
+			}
+			return result;
+		}
+
+		public override Result Delete()
+		{
+			Result result = Result.Success;
+			result = BeginTransaction("D_CaseHearingLogType");
+			if(result.IsSuccess)
+			{
+				try
+				{
+					result = DeleteInternal();
+					if(result.IsSuccess)
+						result = CommitTransaction("D_CaseHearingLogType");
+					else
+						result = result + RollBackTransaction("D_CaseHearingLogType");
+				}
+				catch(Exception exception)
+				{
+					result = result + RollBackTransaction("D_CaseHearingLogType");
+					Result exResult = new Result(2033, ResultSeverity.Error, exception);
+					result = result + exResult;
+				}
+			}
+			return result;
+		}
+		#endregion
+	}
+    #endregion
+}

@@ -1,0 +1,36 @@
+using System;
+using System.Collections;
+using System.Data;
+using Welririx.Core;
+using Welririx.Core.Business;
+using Welririx.Core.Data;
+using Welririx.CDR;
+using Welririx.Property;
+using Welririx.Resources;
+
+namespace Welririx.CDR.CodeEnforcement
+{
+	/// <summary>
+	/// The <c>ICaseAssignmentGroupBase</c> component.
+	/// </summary>
+	public interface ICaseAssignmentGroupBase : Welririx.Core.Business.IComponent
+	{
+		string AssignmentGroup
+		{ get; set; }
+
+		int AssignmentGroupKey
+		{ get; set; }
+
+		DateTime EffectiveDate
+		{ get; set; }
+
+		DateTime ExpireDate
+		{ get; set; }
+
+		string ObjectModel
+		{ get; set; }
+
+		string Property
+		{ get; set; }
+	}
+}

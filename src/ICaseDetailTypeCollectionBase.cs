@@ -1,0 +1,27 @@
+using System;
+using System.Collections;
+using System.Data;
+using Welririx.Core;
+using Welririx.Core.Business;
+using Welririx.Core.Data;
+using Welririx.CDR;
+using Welririx.Property;
+using Welririx.Resources;
+
+namespace Welririx.CDR.CodeEnforcement
+{
+	/// <summary>
+	/// The <c>ICaseDetailTypeCollectionBase</c> component.
+	/// </summary>
+	public interface ICaseDetailTypeCollectionBase : Welririx.Core.Business.IComponentCollection
+	{
+		int AddOnProcessState
+		{ get; set; }
+
+		int CaseDetailTypeKey
+		{ get; set; }
+
+		int CaseType
+		{ get; set; }
+	}
+}

@@ -1,0 +1,24 @@
+using System;
+using System.Collections;
+using System.Data;
+using Welririx.Core;
+using Welririx.Core.Business;
+using Welririx.Core.Data;
+using Welririx.CDR;
+using Welririx.Property;
+using Welririx.Resources;
+
+namespace Welririx.CDR.CodeEnforcement
+{
+	/// <summary>
+	/// The <c>ICaseGroupGroupLinkBase</c> component.
+	/// </summary>
+	public interface ICaseGroupGroupLinkBase : Welririx.Core.Business.IComponent
+	{
+		ICaseGroup CaseGroup
+		{ get; set; }
+
+		IFilterGroup FilterGroup
+		{ get; set; }
+	}
+}

@@ -1,0 +1,24 @@
+using System;
+using System.Collections;
+using System.Data;
+using Welririx.Core;
+using Welririx.Core.Business;
+using Welririx.Core.Data;
+using Welririx.CDR;
+using Welririx.Property;
+using Welririx.Resources;
+
+namespace Welririx.CDR.CodeEnforcement
+{
+	/// <summary>
+	/// The <c>ICaseHearingTypeAttendeeCollectionBase</c> component.
+	/// </summary>
+	public interface ICaseHearingTypeAttendeeCollectionBase : Welririx.Core.Business.IComponentCollection
+	{
+		System.Int32 HearingType
+		{ get; set; }
+
+		System.Int32 HearingTypeAttendeeKey
+		{ get; set; }
+	}
+}

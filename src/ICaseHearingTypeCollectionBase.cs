@@ -1,0 +1,33 @@
+using System;
+using System.Collections;
+using System.Data;
+using Welririx.Core;
+using Welririx.Core.Business;
+using Welririx.Core.Data;
+using Welririx.CDR;
+using Welririx.Property;
+using Welririx.Resources;
+
+namespace Welririx.CDR.CodeEnforcement
+{
+	/// <summary>
+	/// The <c>ICaseHearingTypeCollectionBase</c> component.
+	/// </summary>
+	public interface ICaseHearingTypeCollectionBase : Welririx.Core.Business.IComponentCollection
+	{
+		int AddOnConditionFormula
+		{ get; set; }
+
+		int AddOnProcessState
+		{ get; set; }
+
+		int CaseType
+		{ get; set; }
+
+		int HearingTypeKey
+		{ get; set; }
+
+		int TimeSchedule
+		{ get; set; }
+	}
+}

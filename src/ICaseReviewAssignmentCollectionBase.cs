@@ -1,0 +1,33 @@
+using System;
+using System.Collections;
+using System.Data;
+using Welririx.Core;
+using Welririx.Core.Business;
+using Welririx.Core.Data;
+using Welririx.CDR;
+using Welririx.Property;
+using Welririx.Resources;
+
+namespace Welririx.CDR.CodeEnforcement
+{
+	/// <summary>
+	/// The <c>ICaseReviewAssignmentCollectionBase</c> component.
+	/// </summary>
+	public interface ICaseReviewAssignmentCollectionBase : Welririx.Core.Business.IComponentCollection
+	{
+		int AssignmentGroup
+		{ get; set; }
+
+		int AssignmentKey
+		{ get; set; }
+
+		int CaseType
+		{ get; set; }
+
+		string Reviewer
+		{ get; set; }
+
+		int ReviewType
+		{ get; set; }
+	}
+}

@@ -1,0 +1,27 @@
+using System;
+using System.Collections;
+using System.Data;
+using Welririx.Core;
+using Welririx.Core.Business;
+using Welririx.Core.Data;
+using Welririx.CDR;
+using Welririx.Property;
+using Welririx.Resources;
+
+namespace Welririx.CDR.CodeEnforcement
+{
+	/// <summary>
+	/// The <c>ICaseTypeCodeViolationGroupCollectionBase</c> component.
+	/// </summary>
+	public interface ICaseTypeCodeViolationGroupCollectionBase : Welririx.Core.Business.IComponentCollection
+	{
+		int CaseType
+		{ get; set; }
+
+		int CaseTypeCodeViolationGroupKey
+		{ get; set; }
+
+		string CodeViolationGroup
+		{ get; set; }
+	}
+}

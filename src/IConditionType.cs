@@ -1,0 +1,23 @@
+using System;
+using System.Collections;
+using System.Data;
+using Welririx.Core;
+using Welririx.Core.Business;
+using Welririx.Core.Data;
+using Welririx.CDR;
+using Welririx.Property;
+using Welririx.Resources;
+using Welririx.Core.Data.Paging;
+
+namespace Welririx.CDR.CodeEnforcement
+{
+	/// <summary>
+	/// The <c>IConditionType</c> component.
+	/// </summary>
+	public interface IConditionType : IConditionTypeBase
+	{
+		Result ValidateConditionType();
+
+		Result ValidateConditionType(int nProcessStateKey);
+	}
+}

@@ -1,0 +1,11 @@
+using System;
+
+namespace Welririx.CDR.CodeEnforcement
+{
+	/// <summary>
+	/// The <c>IEmployeeCapacity</c> component.
+	/// </summary>
+	public interface IEmployeeCapacity : IEmployeeCapacityBase
+	{
+	}
+}

@@ -1,0 +1,24 @@
+using System;
+using System.Collections;
+using System.Data;
+using Welririx.Core;
+using Welririx.Core.Business;
+using Welririx.Core.Data;
+using Welririx.CDR;
+using Welririx.Property;
+using Welririx.Resources;
+
+namespace Welririx.CDR.CodeEnforcement
+{
+	/// <summary>
+	/// The <c>IFeeReviewTypeLinkBase</c> component.
+	/// </summary>
+	public interface IFeeReviewTypeLinkBase : Welririx.Core.Business.IComponent
+	{
+		IFeeType FeeType
+		{ get; set; }
+
+		IReviewType ReviewType
+		{ get; set; }
+	}
+}

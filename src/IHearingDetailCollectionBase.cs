@@ -1,0 +1,27 @@
+using System;
+using System.Collections;
+using System.Data;
+using Welririx.Core;
+using Welririx.Core.Business;
+using Welririx.Core.Data;
+using Welririx.CDR;
+using Welririx.Property;
+using Welririx.Resources;
+
+namespace Welririx.CDR.CodeEnforcement
+{
+	/// <summary>
+	/// The <c>IHearingDetailCollectionBase</c> component.
+	/// </summary>
+	public interface IHearingDetailCollectionBase : Welririx.Core.Business.IComponentCollection
+	{
+		int CaseHearing
+		{ get; set; }
+
+		int HearingDetailKey
+		{ get; set; }
+
+		int HearingDetailType
+		{ get; set; }
+	}
+}

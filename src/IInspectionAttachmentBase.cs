@@ -1,0 +1,25 @@
+using System;
+using System.Collections;
+using System.Data;
+using Welririx.Core;
+using Welririx.Core.Business;
+using Welririx.Core.Data;
+using Welririx.CDR;
+using Welririx.Property;
+using Welririx.Resources;
+using Welririx.Core.Attachments;
+
+namespace Welririx.CDR.CodeEnforcement
+{
+	/// <summary>
+	/// The <c>IInspectionAttachmentBase</c> component.
+	/// </summary>
+	public interface IInspectionAttachmentBase : Welririx.Core.Business.IComponent
+	{
+		IAttachment Attachment
+		{ get; set; }
+
+		IInspection Inspection
+		{ get; set; }
+	}
+}

@@ -1,0 +1,27 @@
+using System;
+using System.Collections;
+using System.Data;
+using Welririx.Core;
+using Welririx.Core.Business;
+using Welririx.Core.Data;
+using Welririx.CDR;
+using Welririx.Property;
+using Welririx.Resources;
+
+namespace Welririx.CDR.CodeEnforcement
+{
+	/// <summary>
+	/// The <c>IInspectionDetailCollectionBase</c> component.
+	/// </summary>
+	public interface IInspectionDetailCollectionBase : Welririx.Core.Business.IComponentCollection
+	{
+		int InspDetailKey
+		{ get; set; }
+
+		int Inspection
+		{ get; set; }
+
+		int InspectionDetailType
+		{ get; set; }
+	}
+}

@@ -1,0 +1,24 @@
+using System;
+using System.Collections;
+using System.Data;
+using Welririx.Core;
+using Welririx.Core.Business;
+using Welririx.Core.Data;
+using Welririx.CDR;
+using Welririx.Property;
+using Welririx.Resources;
+
+namespace Welririx.CDR.CodeEnforcement
+{
+	/// <summary>
+	/// The <c>IInspectionResultCollectionBase</c> component.
+	/// </summary>
+	public interface IInspectionResultCollectionBase : Welririx.Core.Business.IComponentCollection
+	{
+		string AutoComplianceCodeViolationStatus
+		{ get; set; }
+
+		string Code
+		{ get; set; }
+	}
+}

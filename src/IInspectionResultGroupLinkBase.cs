@@ -1,0 +1,24 @@
+using System;
+using System.Collections;
+using System.Data;
+using Welririx.Core;
+using Welririx.Core.Business;
+using Welririx.Core.Data;
+using Welririx.CDR;
+using Welririx.Property;
+using Welririx.Resources;
+
+namespace Welririx.CDR.CodeEnforcement
+{
+	/// <summary>
+	/// The <c>IInspectionResultGroupLinkBase</c> component.
+	/// </summary>
+	public interface IInspectionResultGroupLinkBase : Welririx.Core.Business.IComponent
+	{
+		Welririx.CDR.CodeEnforcement.IFilterGroup FilterGroup
+		{ get; set; }
+
+		Welririx.CDR.CodeEnforcement.IInspectionResult InspectionResult
+		{ get; set; }
+	}
+}

@@ -1,0 +1,24 @@
+using System;
+using System.Collections;
+using System.Data;
+using Welririx.Core;
+using Welririx.Core.Business;
+using Welririx.Core.Data;
+using Welririx.CDR;
+using Welririx.Property;
+using Welririx.Resources;
+
+namespace Welririx.CDR.CodeEnforcement
+{
+	/// <summary>
+	/// The <c>IInspectionResultGroupLinkCollectionBase</c> component.
+	/// </summary>
+	public interface IInspectionResultGroupLinkCollectionBase : Welririx.Core.Business.IComponentCollection
+	{
+		int FilterGroup
+		{ get; set; }
+
+		string InspectionResult
+		{ get; set; }
+	}
+}

@@ -1,0 +1,27 @@
+using System;
+using System.Collections;
+using System.Data;
+using Welririx.Core;
+using Welririx.Core.Business;
+using Welririx.Core.Data;
+using Welririx.CDR;
+using Welririx.Property;
+using Welririx.Resources;
+
+namespace Welririx.CDR.CodeEnforcement
+{
+	/// <summary>
+	/// The <c>IParentChildRelationshipCollectionBase</c> component.
+	/// </summary>
+	public interface IParentChildRelationshipCollectionBase : Welririx.Core.Business.IComponentCollection
+	{
+		string Capacity
+		{ get; set; }
+
+		int ChildCase
+		{ get; set; }
+
+		int ParentCase
+		{ get; set; }
+	}
+}

@@ -1,0 +1,27 @@
+using System;
+using System.Collections;
+using System.Data;
+using Welririx.Core;
+using Welririx.Core.Business;
+using Welririx.Core.Data;
+using Welririx.CDR;
+using Welririx.Property;
+using Welririx.Resources;
+
+namespace Welririx.CDR.CodeEnforcement
+{
+	/// <summary>
+	/// The <c>IProcessStateConditionStatusCheckCollectionBase</c> component.
+	/// </summary>
+	public interface IProcessStateConditionStatusCheckCollectionBase : Welririx.Core.Business.IComponentCollection
+	{
+		string ApprovalCode
+		{ get; set; }
+
+		int ConditionType
+		{ get; set; }
+
+		int ProcessStateStatusCheck
+		{ get; set; }
+	}
+}

@@ -1,0 +1,27 @@
+using System;
+using System.Collections;
+using System.Data;
+using Welririx.Core;
+using Welririx.Core.Business;
+using Welririx.Core.Data;
+using Welririx.CDR;
+using Welririx.Property;
+using Welririx.Resources;
+
+namespace Welririx.CDR.CodeEnforcement
+{
+	/// <summary>
+	/// The <c>IProcessStateReviewStatusCheckBase</c> component.
+	/// </summary>
+	public interface IProcessStateReviewStatusCheckBase : Welririx.Core.Business.IComponent
+	{
+		IProcessStateStatusCheck ProcessStateStatusCheck
+		{ get; set; }
+
+		IReviewResult ReviewResult
+		{ get; set; }
+
+		IReviewType ReviewType
+		{ get; set; }
+	}
+}

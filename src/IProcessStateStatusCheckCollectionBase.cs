@@ -1,0 +1,27 @@
+using System;
+using System.Collections;
+using System.Data;
+using Welririx.Core;
+using Welririx.Core.Business;
+using Welririx.Core.Data;
+using Welririx.CDR;
+using Welririx.Property;
+using Welririx.Resources;
+
+namespace Welririx.CDR.CodeEnforcement
+{
+	/// <summary>
+	/// The <c>IProcessStateStatusCheckCollectionBase</c> component.
+	/// </summary>
+	public interface IProcessStateStatusCheckCollectionBase : Welririx.Core.Business.IComponentCollection
+	{
+		int CheckFormula
+		{ get; set; }
+
+		int ProcessState
+		{ get; set; }
+
+		int ProcessStateStatusCheckKey
+		{ get; set; }
+	}
+}

@@ -1,0 +1,27 @@
+using System;
+using System.Collections;
+using System.Data;
+using Welririx.Core;
+using Welririx.Core.Business;
+using Welririx.Core.Data;
+using Welririx.CDR;
+using Welririx.Property;
+using Welririx.Resources;
+
+namespace Welririx.CDR.CodeEnforcement
+{
+	/// <summary>
+	/// The <c>IReviewDetailCollectionBase</c> component.
+	/// </summary>
+	public interface IReviewDetailCollectionBase : Welririx.Core.Business.IComponentCollection
+	{
+		int Review
+		{ get; set; }
+
+		int ReviewDetailKey
+		{ get; set; }
+
+		int ReviewDetailType
+		{ get; set; }
+	}
+}

@@ -1,0 +1,19 @@
+using System;
+using System.Collections;
+using System.Data;
+using Welririx.Core;
+using Welririx.Core.Business;
+using Welririx.Core.Data;
+using Welririx.CDR;
+using Welririx.Property;
+using Welririx.Resources;
+
+namespace Welririx.CDR.CodeEnforcement
+{
+	/// <summary>
+	/// The <c>IReviewResultGroupLink</c> component.
+	/// </summary>
+	public interface IReviewResultGroupLink : IReviewResultGroupLinkBase
+	{
+	}
+}

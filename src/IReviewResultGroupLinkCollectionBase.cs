@@ -1,0 +1,21 @@
+using System;
+using System.Collections;
+using System.Data;
+using Welririx.Core;
+using Welririx.Core.Business;
+using Welririx.Core.Data;
+using Welririx.CDR;
+using Welririx.Property;
+using Welririx.Resources;
+
+namespace Welririx.CDR.CodeEnforcement
+{
+	/// <summary>
+	/// The <c>IReviewResultGroupLinkCollectionBase</c> component.
+	/// </summary>
+	public interface IReviewResultGroupLinkCollectionBase : Welririx.Core.Business.IComponentCollection
+	{
+		/// <summary>Gets or sets the filter group key the links are loaded by.</summary>
+		int FilterGroup { get; set; }
+	}
+}

@@ -1,0 +1,36 @@
+using System;
+using System.Collections;
+using System.Data;
+using Welririx.Core;
+using Welririx.Core.Business;
+using Welririx.Core.Data;
+using Welririx.CDR;
+using Welririx.Property;
+using Welririx.Resources;
+
+namespace Welririx.CDR.CodeEnforcement
+{
+	/// <summary>
+	/// The <c>IReviewTypeCollectionBase</c> component.
+	/// </summary>
+	public interface IReviewTypeCollectionBase : Welririx.Core.Business.IComponentCollection
+	{
+		int AddOnConditionFormula
+		{ get; set; }
+
+		int AddOnProcessState
+		{ get; set; }
+
+		int AssignmentGroupFormula
+		{ get; set; }
+
+		int CaseType
+		{ get; set; }
+
+		string Department
+		{ get; set; }
+
+		int ReviewTypeKey
+		{ get; set; }
+	}
+}

@@ -1,0 +1,24 @@
+using System;
+using System.Collections;
+using System.Data;
+using Welririx.Core;
+using Welririx.Core.Business;
+using Welririx.Core.Data;
+using Welririx.CDR;
+using Welririx.Property;
+using Welririx.Resources;
+
+namespace Welririx.CDR.CodeEnforcement
+{
+	/// <summary>
+	/// The <c>IStatusCodeLinkBase</c> component.
+	/// </summary>
+	public interface IStatusCodeLinkBase : Welririx.Core.Business.IComponent
+	{
+		ICaseType CaseTypeKey
+		{ get; set; }
+
+		IStatusCode StatusCode
+		{ get; set; }
+	}
+}

@@ -1,0 +1,112 @@
+using System;
+using System.Linq;
+using Welririx.Core;
+using System.Data;
+using Welririx.Core.AccessControl;
+using Welririx.Core.Business;
+using Welririx.Core.Data;
+using Xunit;
+
+namespace Welririx.CDR.CodeEnforcement.Tests
+{
+    public class CodeTableTests
+    {
+        /// <summary>J1: add, update, load by code, list and delete the codes of each code table.</summary>
+        [Theory]
+        [InlineData("Source", true)]
+        [InlineData("ResolutionCode", true)]
+        [InlineData("CaseGroup", true)]
+        [InlineData("LogType", false)]
+        [InlineData("ContactCapacityType", true)]
+        [InlineData("FeeGroup", false)]
+        [InlineData("StatusCode", true)]
+        [InlineData("Priority", true)]
+        [InlineData("TimePreference", true)]
+        [InlineData("Department", true)]
+        [InlineData("EmployeeCapacity", true)]
+        [InlineData("CodeViolationStatus", true)]
+        [InlineData("CaseHearingResult", true)]
+        public void CodeTableRoundTrip(string table, bool hasCollection)
+        {
+            string code = Host.Code(6);
+            IComponentCode added = Host.New<IComponentCode>(table);
+            added.Code = code;
+            added.Description = "first";
+            Host.Ok(added.Add());
+
+            IComponentCode loaded = Host.New<IComponentCode>(table);
+            loaded.Code = code;
+            Assert.Equal("first", loaded.Description);
+            loaded.Description = "second";
+            Host.Ok(loaded.Update());
+
+            IComponentCode again = Host.New<IComponentCode>(table);
+            again.Code = code;
+            Assert.True(again.LoadByKey().IsSuccess);
+            Assert.Equal("second", again.Description);
+
+            if (hasCollection)
+            {
+                IComponentCollection list = Host.New<IComponentCollection>(table + "Collection");
+                Host.Ok(list.Load());
+                Assert.Contains(list.Cast<IComponentCode>(), c => c.Code == code && c.Description == "second");
+            }
+
+            Host.Ok(again.Delete());
+            IComponentCode gone = Host.New<IComponentCode>(table);
+            gone.Code = code;
+            Assert.True(gone.LoadByKey().IsNoDataFound);
+        }
+
+        /// <summary>J1: a code is effective only inside its effective/expiry window.</summary>
+        [Fact]
+        public void ExpiredOrFutureCodeIsNotEffective()
+        {
+            IComponentCode c = Host.New<IComponentCode>("Priority");
+            c.Code = Host.Code();
+            Assert.True(c.IsEffective);
+            c.ExpireDate = DateTime.Today.AddDays(-1);
+            Assert.False(c.IsEffective);
+            c.ExpireDate = DateTime.Today;
+            c.EffectiveDate = DateTime.Today.AddDays(1);
+            Assert.False(c.IsEffective);
+        }
+    
+        /// <summary>J3: RemoveVirtualItems deletes the access items sourced from the status code's access item.</summary>
+        [Fact]
+        public void StatusCodeRemovesItsVirtualAccessItems()
+        {
+            IAccessItem item = Host.New<IAccessItem>("Welririx.Core.AccessControl.AccessItem");
+            Host.Ok(item.Add());
+            IAccessItem other = Host.New<IAccessItem>("Welririx.Core.AccessControl.AccessItem");
+            Host.Ok(other.Add());
+            foreach (int source in new[] { item.AccessId, item.AccessId, other.AccessId })
+            {
+                IAccessItem v = Host.New<IAccessItem>("Welririx.Core.AccessControl.AccessItem");
+                v.SourceId = source;
+                Host.Ok(v.Add());
+            }
+            IStatusCode status = Host.New<IStatusCode>("StatusCode");
+            status.Code = Host.Code(6);
+            status.Description = "Open";
+            status.AccessItem = item;
+            Host.Ok(status.Add());
+
+            IStatusCode loaded = Host.New<IStatusCode>("StatusCode");
+            loaded.Code = status.Code;
+            Host.Ok(loaded.RemoveVirtualItems());
+
+            Assert.Equal(0, Count(item.AccessId));
+            Assert.Equal(1, Count(other.AccessId));
+            Host.Ok(loaded.Delete());
+        }
+
+        private static int Count(int source)
+        {
+            DataSet ds = null;
+            Host.Ok(DataServices.ExecSQL(Host.User.UsersDefaultProvider, "SELECT COUNT(*) AS N FROM CORE_ACCESSCONTROL.ACCESSITEMS WHERE SOURCEID = @S",
+                new DBParameterCollection { new DBParameter("@S", source) }, ref ds));
+            return Convert.ToInt32(ds.Tables[0].Rows[0]["N"]);
+        }
+    }
+}
