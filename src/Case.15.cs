@@ -238,7 +238,7 @@ namespace Welririx.CDR.CodeEnforcement
 			// Unpaid totals at or below half a cent count as nothing owed, so bPassed stays true
 			// without asking the application. For example, 0.004 passes and 0.006 is checked.
 			if (oResult.IsSuccess && dTotalUnpaidAmount > 0.005m)
-				bPassed = (this.Application as CDR.CodeEnforcement.IApplication).CheckDepositMinimumBalance(dMinimumBalance, dTotalUnpaidAmount, oDepFee, CDRProductFamily.CodeEnforcementCase);
+				bPassed = (this.Application as CDR.IApplication).CheckDepositMinimumBalance(dMinimumBalance, dTotalUnpaidAmount, oDepFee, CDRProductFamily.CodeEnforcementCase);
 
 			return oResult;
 		}

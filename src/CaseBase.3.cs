@@ -1,5 +1,6 @@
 using System;
 using System.ComponentModel;
+using IComponent = Welririx.Core.Business.IComponent;
 using System.Data.SqlClient;
 using System.Xml.Serialization;
 using Welririx.Core;
@@ -38,12 +39,12 @@ namespace Welririx.CDR.CodeEnforcement
 				}
 				// The final true argument and the stored code together decide which child comes
 				// back. The result code is checked at the first entry only.
-				result = GetChild("Welririx.CDR.CodeEnforcement.Priority", "Priority", out value, true);
+				result = GetChild("Welririx.CDR.CodeEnforcement.Priority", "Priority", ref value, true);
 				// When no priority exists for the current code, the returned placeholder takes the
 				// stored code. That keeps the two in step without touching the stored value.
 				if (result[0].Code== (long)Welririx.Errors.Rules.Error.IdDoesNotExist)
 				{
-					value.Code = (string) _caseBaseData.PRI;				
+					((IPriority)value).Code = (string) _caseBaseData.PRI;				
 				}
 				
 				else if (value != null)
@@ -51,7 +52,7 @@ namespace Welririx.CDR.CodeEnforcement
 					// When a priority is found, its code overwrites the stored one and a change
 					// notice is raised. This happens on every read that finds one, even when the
 					// code is unchanged.
-					_caseBaseData.PRI = (string) value.Code;
+					_caseBaseData.PRI = (string) ((IPriority)value).Code;
 					InternalOnPropertyChanged("PRI", _caseBaseData.PRI);					
 				}
 				return (Welririx.CDR.CodeEnforcement.IPriority) value;
@@ -111,7 +112,7 @@ namespace Welririx.CDR.CodeEnforcement
 					_caseBaseData.APCASEPROCESSSTATEKEY = 1;
 					_caseBaseData.SetNotNull("APCASEPROCESSSTATEKEY");
 				}
-				result = GetChild("Welririx.CDR.CodeEnforcement.CaseProcessState", "ProcessState", out value, true);
+				result = GetChild("Welririx.CDR.CodeEnforcement.CaseProcessState", "ProcessState", ref value, true);
 				// When no state exists for the stored key, the returned placeholder takes that key
 				// so callers see the same number that is saved.
 				if (result[0].Code== (long)Welririx.Errors.Rules.Error.IdDoesNotExist)
@@ -181,7 +182,7 @@ namespace Welririx.CDR.CodeEnforcement
 					_caseBaseData.APPRJKEY = 1;
 					_caseBaseData.SetNotNull("APPRJKEY");
 				}
-				result = GetChild("Welririx.CDR.Application", "ProjectApplication", out value, true);
+				result = GetChild("Welririx.CDR.Application", "ProjectApplication", ref value, true);
 				// When no application exists for the stored key, the placeholder takes that key.
 				if (result[0].Code== (long)Welririx.Errors.Rules.Error.IdDoesNotExist)
 				{
@@ -243,7 +244,7 @@ namespace Welririx.CDR.CodeEnforcement
 					_caseBaseData.PROPKEY = 1;
 					_caseBaseData.SetNotNull("PROPKEY");
 				}
-				result = GetChild("Welririx.Property.PropertyInformation", "Property", out value, true);
+				result = GetChild("Welririx.Property.PropertyInformation", "Property", ref value, true);
 				if (result[0].Code== (long)Welririx.Errors.Rules.Error.IdDoesNotExist)
 				{
 					((Welririx.Property.IPropertyInformationBase) value).PropertyKey = (int) _caseBaseData.PROPKEY;				
@@ -304,7 +305,7 @@ namespace Welririx.CDR.CodeEnforcement
 					_caseBaseData.PROPERTYCONVEYANCE = 1;
 					_caseBaseData.SetNotNull("PROPERTYCONVEYANCE");
 				}
-				result = GetChild("Welririx.Property.PropertyConveyance", "PropertyConveyance", out value, true);
+				result = GetChild("Welririx.Property.PropertyConveyance", "PropertyConveyance", ref value, true);
 				if (result[0].Code== (long)Welririx.Errors.Rules.Error.IdDoesNotExist)
 				{
 					((Welririx.Property.IPropertyConveyanceBase) value).PropertyConveyanceKey = (int) _caseBaseData.PROPERTYCONVEYANCE;				
@@ -363,7 +364,7 @@ namespace Welririx.CDR.CodeEnforcement
 					_caseBaseData.PROPERTYCRANEDERRICK = 1;
 					_caseBaseData.SetNotNull("PROPERTYCRANEDERRICK");
 				}
-				result = GetChild("Welririx.Property.PropertyCraneDerrick", "PropertyCraneDerrick", out value, true);
+				result = GetChild("Welririx.Property.PropertyCraneDerrick", "PropertyCraneDerrick", ref value, true);
 				if (result[0].Code== (long)Welririx.Errors.Rules.Error.IdDoesNotExist)
 				{
 					((Welririx.Property.IPropertyCraneDerrickBase) value).PropertyCraneDerrickKey = (int) _caseBaseData.PROPERTYCRANEDERRICK;				
@@ -423,7 +424,7 @@ namespace Welririx.CDR.CodeEnforcement
 					_caseBaseData.PROPERTYEQUIPMENT = 1;
 					_caseBaseData.SetNotNull("PROPERTYEQUIPMENT");
 				}
-				result = GetChild("Welririx.Property.PropertyEquipment", "PropertyEquipment", out value, true);
+				result = GetChild("Welririx.Property.PropertyEquipment", "PropertyEquipment", ref value, true);
 				if (result[0].Code== (long)Welririx.Errors.Rules.Error.IdDoesNotExist)
 				{
 					((Welririx.Property.IPropertyEquipmentBase) value).PropertyEquipmentKey = (int) _caseBaseData.PROPERTYEQUIPMENT;				
@@ -483,7 +484,7 @@ namespace Welririx.CDR.CodeEnforcement
 					_caseBaseData.PROPERTYFACADE = 1;
 					_caseBaseData.SetNotNull("PROPERTYFACADE");
 				}
-				result = GetChild("Welririx.Property.PropertyFacade", "PropertyFacade", out value, true);
+				result = GetChild("Welririx.Property.PropertyFacade", "PropertyFacade", ref value, true);
 				if (result[0].Code== (long)Welririx.Errors.Rules.Error.IdDoesNotExist)
 				{
 					((Welririx.Property.IPropertyFacadeBase) value).PropertyFacadeKey = (int) _caseBaseData.PROPERTYFACADE;				
@@ -543,7 +544,7 @@ namespace Welririx.CDR.CodeEnforcement
 					_caseBaseData.PROPERTYMATERIAL = 1;
 					_caseBaseData.SetNotNull("PROPERTYMATERIAL");
 				}
-				result = GetChild("Welririx.Property.PropertyMaterial", "PropertyMaterial", out value, true);
+				result = GetChild("Welririx.Property.PropertyMaterial", "PropertyMaterial", ref value, true);
 				if (result[0].Code== (long)Welririx.Errors.Rules.Error.IdDoesNotExist)
 				{
 					((Welririx.Property.IPropertyMaterialBase) value).PropertyMaterialKey = (int) _caseBaseData.PROPERTYMATERIAL;				
@@ -601,7 +602,7 @@ namespace Welririx.CDR.CodeEnforcement
 					_caseBaseData.PROPERTYOCCUPANCY = 1;
 					_caseBaseData.SetNotNull("PROPERTYOCCUPANCY");
 				}
-				result = GetChild("Welririx.Property.PropertyOccupancy", "PropertyOccupancy", out value, true);
+				result = GetChild("Welririx.Property.PropertyOccupancy", "PropertyOccupancy", ref value, true);
 				if (result[0].Code== (long)Welririx.Errors.Rules.Error.IdDoesNotExist)
 				{
 					((Welririx.Property.IPropertyOccupancyBase) value).PropertyOccupancyKey = (int) _caseBaseData.PROPERTYOCCUPANCY;				
@@ -659,7 +660,7 @@ namespace Welririx.CDR.CodeEnforcement
 					_caseBaseData.PROPERTYVESSEL = 1;
 					_caseBaseData.SetNotNull("PROPERTYVESSEL");
 				}
-				result = GetChild("Welririx.Property.PropertyVessels", "PropertyVessel", out value, true);
+				result = GetChild("Welririx.Property.PropertyVessels", "PropertyVessel", ref value, true);
 				if (result[0].Code== (long)Welririx.Errors.Rules.Error.IdDoesNotExist)
 				{
 					((Welririx.Property.IPropertyVesselsBase) value).PropertyVesselKey = (int) _caseBaseData.PROPERTYVESSEL;				

@@ -9,7 +9,7 @@ namespace Welririx.CDR.CodeEnforcement
 {
     [Serializable]
 
-    public class CaseCollection : CaseCollectionBase
+    public class CaseCollection : CaseCollectionBase, ICaseCollection
     {
         #region Constructor and Ctor Support
         public CaseCollection()

@@ -2,6 +2,7 @@ using System;
 using System.Runtime.Serialization;
 using System.CodeDom.Compiler;
 using System.ComponentModel;
+using IComponent = Welririx.Core.Business.IComponent;
 
 using System.Data.SqlTypes;
 using Welririx.Core;
@@ -89,7 +90,7 @@ namespace Welririx.CDR.CodeEnforcement
                     _caseDetailLogBaseData.SetNotNull("APCASEDTLKEY");
                 }
 
-                oResult = GetChild("Welririx.CDR.CodeEnforcement.CaseDetail", "CaseDetail", out oComponent, true);
+                oResult = GetChild("Welririx.CDR.CodeEnforcement.CaseDetail", "CaseDetail", ref oComponent, true);
                 //Note: GetChild could return a failure code of 30 which means the component is created
                 //but with no recognized common ID. To support this particular case we return a valid
                 //instance of this component but the instance may not be valid (ex. when doing a datacheck).

@@ -1,6 +1,7 @@
 using System;
 using System.Xml.Serialization;
 using System.ComponentModel;
+using Component = Welririx.Core.Business.Component;
 using ComponentCollection = Welririx.Core.Business.ComponentCollection;
 using System.Data.SqlTypes;
 using System.CodeDom.Compiler;

@@ -3,6 +3,7 @@
 using System;
 using System.CodeDom.Compiler;
 using System.ComponentModel;
+using Component = Welririx.Core.Business.Component;
 using System.Runtime.Serialization;
 using System.Security.Permissions;
 using System.Xml.Serialization;

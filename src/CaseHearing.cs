@@ -14,7 +14,7 @@ using Welririx.CDR;
 namespace Welririx.CDR.CodeEnforcement
 {
 	[Serializable()]
-	public class CaseHearing : CaseHearingBase
+	public class CaseHearing : CaseHearingBase, ICaseHearing
 	{
 		#region Private Member Variables
 

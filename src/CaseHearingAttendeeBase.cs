@@ -381,6 +381,7 @@ namespace Welririx.CDR.CodeEnforcement
 			public System.DateTime MODDTTM;
 			public string NAME;
 			public string TITLE;
+			public const string CASEHEARKEY_COL = "CASEHEARKEY", CASEHRATTKEY_COL = "CASEHRATTKEY";
 
 			public CaseHearingAttendeeBaseData() : base( 12 )
 			{
@@ -1485,7 +1486,7 @@ namespace Welririx.CDR.CodeEnforcement
 
 				#endregion
 
-				oAccessResult = GetChild( "Welririx.CDR.CodeEnforcement.CaseHearing", "CaseHearing", ref oComponent );
+				oAccessResult = GetChild( "Welririx.CDR.CodeEnforcement.CaseHearing", "CaseHearing", out oComponent );
 
 				if ( oAccessResult[ 0 ].Code == 30 )
 				{

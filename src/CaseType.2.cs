@@ -1243,7 +1243,7 @@ namespace Welririx.CDR.CodeEnforcement {
 
 				if(returnResult.IsSuccess)
 				{	
-					returnResult += Clone(cRule, out caseTypeComp);
+					returnResult += Clone(cRule, ref caseTypeComp);
 
 					if(returnResult.IsSuccess && null != caseTypeComp)
 					{

@@ -3,6 +3,7 @@ namespace Welririx.CDR.CodeEnforcement
 	#region Using directives
 	using System;
 	using System.ComponentModel;
+	using IComponent = Welririx.Core.Business.IComponent;
 	using System.Runtime.Serialization;
 
 	using Welririx.Core;

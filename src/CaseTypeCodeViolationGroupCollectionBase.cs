@@ -3,6 +3,7 @@ namespace Welririx.CDR.CodeEnforcement
 	#region Using directives
 	using System;
 	using System.ComponentModel;
+	using Component = Welririx.Core.Business.Component;
 	using System.Runtime.Serialization;
 
 	using Welririx.Core;

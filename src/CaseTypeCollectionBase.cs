@@ -1,5 +1,6 @@
 using System;
 using System.ComponentModel;
+using Component = Welririx.Core.Business.Component;
 using ComponentCollection = Welririx.Core.Business.ComponentCollection;
 using System.Runtime.Serialization;
 using Welririx.Core;

@@ -556,7 +556,7 @@ namespace Welririx.CDR.CodeEnforcement
         {
             bool bPassesCheck = false;
 
-            Welririx.Core.Business.ComponentCollection oChecksToPerform = objStatusCheck.ProcessStateReviewStatusChecks;
+            Welririx.Core.Business.ComponentCollection oChecksToPerform = (Welririx.Core.Business.ComponentCollection)objStatusCheck.ProcessStateReviewStatusChecks;
 
             //Check Reviews
             foreach (IProcessStateReviewStatusCheck oReviewStatusCheck in oChecksToPerform)
@@ -582,7 +582,7 @@ namespace Welririx.CDR.CodeEnforcement
         {
             bool bPassesCheck = false;
 
-            Welririx.Core.Business.ComponentCollection oChecksToPerform = objStatusCheck.ProcessStateReviewStatusChecks;
+            Welririx.Core.Business.ComponentCollection oChecksToPerform = (Welririx.Core.Business.ComponentCollection)objStatusCheck.ProcessStateReviewStatusChecks;
 
             //Check Reviews
             foreach (IProcessStateReviewStatusCheck oReviewStatusCheck in oChecksToPerform)

@@ -3,6 +3,7 @@ namespace Welririx.CDR.CodeEnforcement
     using System;
     using System.CodeDom.Compiler;
     using System.ComponentModel;
+    using Component = Welririx.Core.Business.Component;
     using System.Runtime.Serialization;
     using System.Security.Permissions;
     using System.Xml.Serialization;

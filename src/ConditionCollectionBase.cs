@@ -2,6 +2,7 @@ using System;
 using System.Xml.Serialization;
 using System.Runtime.Serialization;
 using System.ComponentModel;
+using Component = Welririx.Core.Business.Component;
 using ComponentCollection = Welririx.Core.Business.ComponentCollection;
 
 using Welririx.Core;

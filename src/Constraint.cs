@@ -16,7 +16,7 @@ namespace Welririx.CDR.CodeEnforcement
 	/// <para>Class inherits <see cref="Welririx.CDR.CodeEnforcement.ConstraintBase"/>.</para>
 	/// </remarks>
 	[Serializable]
-	public class Constraint : ConstraintBase
+	public class Constraint : ConstraintBase, IConstraint
 	{
 		#region Constructors
 		/// <summary>

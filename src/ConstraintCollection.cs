@@ -17,7 +17,7 @@ namespace Welririx.CDR.CodeEnforcement
 	/// <para>Class inherits <see cref="Welririx.CDR.CodeEnforcement.ConstraintCollectionBase"/>.</para>
 	/// </remarks>
 	[Serializable]
-	public class ConstraintCollection : ConstraintCollectionBase
+	public class ConstraintCollection : ConstraintCollectionBase, IConstraintCollection
 	{
 		#region Constructors
 		/// <summary>

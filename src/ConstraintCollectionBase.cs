@@ -17,7 +17,7 @@ namespace Welririx.CDR.CodeEnforcement
 	/// <para>Class inherits <see cref="Welririx.Core.Business.ComponentCollection"/>.</para>
 	/// </remarks>
 	[System.CodeDom.Compiler.GeneratedCode("Component Generator Rev 8.4.0.0", "8.4.0.0")]
-	public class ConstraintCollectionBase : Welririx.Core.Business.ComponentCollection
+	public class ConstraintCollectionBase : Welririx.Core.Business.ComponentCollection, IConstraintCollectionBase
 	{
 		/// <summary>
 		/// Initializes a new instance of the <see cref="ConstraintCollectionBase"/> class.

@@ -1,6 +1,8 @@
 using System;
 using System.CodeDom.Compiler;
 using System.ComponentModel;
+using Component = Welririx.Core.Business.Component;
+using IComponent = Welririx.Core.Business.IComponent;
 using System.Runtime.Serialization;
 using System.Diagnostics.CodeAnalysis;
 using Welririx.Core;

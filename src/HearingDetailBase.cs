@@ -1,6 +1,7 @@
 using System;
 using System.Data.SqlClient;
 using System.ComponentModel;
+using IComponent = Welririx.Core.Business.IComponent;
 using System.Runtime.Serialization;
 using Welririx.Core;
 using Welririx.Core.Attributes;

@@ -2,6 +2,7 @@ namespace Welririx.CDR.CodeEnforcement
 {
 	using System;
 	using System.ComponentModel;
+	using Component = Welririx.Core.Business.Component;
 	using ComponentCollection = Welririx.Core.Business.ComponentCollection;
 	using System.Data.SqlClient;
 	using System.Runtime.Serialization;

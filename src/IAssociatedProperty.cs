@@ -18,6 +18,9 @@ namespace Welririx.CDR.CodeEnforcement
 	{
 		Result AddAssociatedProperty();
 
+		bool AutoLoad
+		{ get; set; }
+
 		double GPSXCoordinate
 		{ get; }
 

@@ -38,6 +38,8 @@ namespace Welririx.CDR.CodeEnforcement
 
 		Result AddCaseContact(ICaseContact oCaseContact);
 
+		Result AddCaseContact(ICaseContact oCaseContact, bool bCheckFirst);
+
 		Result UpdateCaseContact(ICaseContact oCaseContact);
 
 		Result FillPrimarySiteCurrentOwners();

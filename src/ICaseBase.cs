@@ -219,5 +219,48 @@ namespace Welririx.CDR.CodeEnforcement
 		/// <value>An instance of IParentChildRelationshipCollection</value>
 		IParentChildRelationshipCollection ParentRelationships
 		{ get; }
+
+		Welririx.Property.IAddress Address { get; set; }
+		Welririx.CDR.IApplication Application { get; set; }
+		Welririx.AssetManagement.IAsset Asset { get; set; }
+		IAssociatedPropertyCollection AssociatedProperties { get; }
+		bool AutoAddPlanReviews { get; set; }
+		Welririx.AssetManagement.Building.IBuildingFloor BuildingFloor { get; set; }
+		Welririx.AssetManagement.Building.IBuildingRoom BuildingRoom { get; set; }
+		Welririx.CDR.IRelationCapacity Capacity { get; set; }
+		Welririx.Resources.IEmployee CaseAddedBy { get; set; }
+		ICaseContactCollection CaseContacts { get; }
+		System.DateTime CaseDateTime { get; set; }
+		ICaseEmployeeCollection CaseEmployees { get; }
+		ICaseGroup CaseGroup { get; set; }
+		IStatusCode CaseInfoStatus { get; set; }
+		int CaseKey { get; set; }
+		string CaseName { get; set; }
+		string CaseNumber { get; set; }
+		Welririx.CDR.ApplicationStatus CaseStatus { get; set; }
+		IPriority Priority { get; set; }
+		ICaseProcessState ProcessState { get; set; }
+		Welririx.CDR.IApplication ProjectApplication { get; set; }
+		Welririx.Property.IPropertyConveyance PropertyConveyance { get; set; }
+		Welririx.Property.IPropertyCraneDerrick PropertyCraneDerrick { get; set; }
+		Welririx.Property.IPropertyEquipment PropertyEquipment { get; set; }
+		Welririx.Property.IPropertyFacade PropertyFacade { get; set; }
+		Welririx.Property.IPropertyMaterial PropertyMaterial { get; set; }
+		Welririx.Property.IPropertyOccupancy PropertyOccupancy { get; set; }
+		Welririx.Property.IPropertyVessels PropertyVessel { get; set; }
+		System.String ReferenceNumber { get; set; }
+		IResolutionCode ResolutionCode { get; set; }
+		Welririx.Resources.IEmployee ResolvedBy { get; set; }
+		System.DateTime ResolvedDateTime { get; set; }
+		IReviewCollection Reviews { get; }
+		ISource Source { get; set; }
+		Welririx.Resources.IEmployee StatusBy { get; set; }
+		System.DateTime StatusDateTime { get; set; }
+		IStatusLogCollection StatusLog { get; }
+		string StatusReason { get; set; }
+		ISupervisorApprovalCollection SupervisorApprovals { get; }
+		double XCoordinate { get; set; }
+		double YCoordinate { get; set; }
+		double ZCoordinate { get; set; }
 		}
 }

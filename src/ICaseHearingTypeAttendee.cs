@@ -15,5 +15,7 @@ namespace Welririx.CDR.CodeEnforcement
 	/// </summary>
 	public interface ICaseHearingTypeAttendee : ICaseHearingTypeAttendeeBase
 	{
+		/// <summary>Marks every column changed, so the next update writes the whole row.</summary>
+		void SetDirty();
 	}
 }

@@ -3,6 +3,8 @@ using System.Xml.Serialization;
 using System.CodeDom.Compiler;
 using System.Runtime.Serialization;
 using System.ComponentModel;
+using Component = Welririx.Core.Business.Component;
+using IComponent = Welririx.Core.Business.IComponent;
 using System.Xml.Serialization.Configuration;
 using Welririx.Core;
 using Welririx.Core.Attributes;

@@ -52,7 +52,7 @@ namespace Welririx.CDR.CodeEnforcement
 					_inspectionTypeBaseData.ADDCONDFRMLA = 1;
 					_inspectionTypeBaseData.SetNotNull("ADDCONDFRMLA");
 				}
-				oResult = GetChild("Welririx" + "." + "Core" + "." + "EventHandler", "AddOnConditionFormula", out oChild, true);
+				oResult = GetChild("Welririx" + "." + "Core" + "." + "EventHandler", "AddOnConditionFormula", ref oChild, true);
 				if (oResult[0].Code == (long)ResultCode.ComponentDoesNotExist)
 				{
 					((Welririx.Core.IEventHandler)oChild).HandlerKey = _inspectionTypeBaseData.ADDCONDFRMLA;
@@ -110,7 +110,7 @@ namespace Welririx.CDR.CodeEnforcement
 					_inspectionTypeBaseData.APCASEPROCESSSTATEKEY = 1;
 					_inspectionTypeBaseData.SetNotNull("APCASEPROCESSSTATEKEY");
 				}
-				oResult = GetChild("Welririx" + "." + "CDR" + "." + "CodeEnforcement" + "." + "CaseProcessState", "AddOnProcessState", out oChild, true);
+				oResult = GetChild("Welririx" + "." + "CDR" + "." + "CodeEnforcement" + "." + "CaseProcessState", "AddOnProcessState", ref oChild, true);
 				if (oResult[0].Code == (long)ResultCode.ComponentDoesNotExist)
 				{
 					((ICaseProcessState)oChild).ProcessStateKey = _inspectionTypeBaseData.APCASEPROCESSSTATEKEY;
@@ -168,7 +168,7 @@ namespace Welririx.CDR.CodeEnforcement
 					_inspectionTypeBaseData.ASSGNGRPFRMLA = 1;
 					_inspectionTypeBaseData.SetNotNull("ASSGNGRPFRMLA");
 				}
-				oResult = GetChild("Welririx" + "." + "Core" + "." + "EventHandler", "AssignmentGroupFormula", out oChild, true);
+				oResult = GetChild("Welririx" + "." + "Core" + "." + "EventHandler", "AssignmentGroupFormula", ref oChild, true);
 				if (oResult[0].Code == (long)ResultCode.ComponentDoesNotExist)
 				{
 					((Welririx.Core.IEventHandler)oChild).HandlerKey = _inspectionTypeBaseData.ASSGNGRPFRMLA;
@@ -264,7 +264,7 @@ namespace Welririx.CDR.CodeEnforcement
 					_inspectionTypeBaseData.APCASEDEFNKEY = 1;
 					_inspectionTypeBaseData.SetNotNull("APCASEDEFNKEY");
 				}
-				oResult = GetChild("Welririx" + "." + "CDR" + "." + "CodeEnforcement" + "." + "CaseType", "CaseType", out oChild, true);
+				oResult = GetChild("Welririx" + "." + "CDR" + "." + "CodeEnforcement" + "." + "CaseType", "CaseType", ref oChild, true);
 				if (oResult[0].Code == (long)ResultCode.ComponentDoesNotExist)
 				{
 					((Welririx.CDR.CodeEnforcement.ICaseType)oChild).CaseTypeKey = _inspectionTypeBaseData.APCASEDEFNKEY;
@@ -596,7 +596,7 @@ namespace Welririx.CDR.CodeEnforcement
 					_inspectionTypeBaseData.FOLLOWUPINSPFEE = 1;
 					_inspectionTypeBaseData.SetNotNull("FOLLOWUPINSPFEE");
 				}
-				oResult = GetChild("Welririx" + "." + "CDR" + "." + "CodeEnforcement" + "." + "FeeType", "FollowUpInspectionFee", out oChild, true);
+				oResult = GetChild("Welririx" + "." + "CDR" + "." + "CodeEnforcement" + "." + "FeeType", "FollowUpInspectionFee", ref oChild, true);
 				if (oResult[0].Code == (long)ResultCode.ComponentDoesNotExist)
 				{
 					((Welririx.CDR.CodeEnforcement.IFeeType)oChild).FeeTypeKey = _inspectionTypeBaseData.FOLLOWUPINSPFEE;
@@ -654,7 +654,7 @@ namespace Welririx.CDR.CodeEnforcement
 					_inspectionTypeBaseData.FOLLOWUPINSPFEEFRMLA = 1;
 					_inspectionTypeBaseData.SetNotNull("FOLLOWUPINSPFEEFRMLA");
 				}
-				oResult = GetChild("Welririx" + "." + "Core" + "." + "EventHandler", "FollowUpInspectionFeeFormula", out oChild, true);
+				oResult = GetChild("Welririx" + "." + "Core" + "." + "EventHandler", "FollowUpInspectionFeeFormula", ref oChild, true);
 				if (oResult[0].Code == (long)ResultCode.ComponentDoesNotExist)
 				{
 					((Welririx.Core.IEventHandler)oChild).HandlerKey = _inspectionTypeBaseData.FOLLOWUPINSPFEEFRMLA;
@@ -765,7 +765,7 @@ namespace Welririx.CDR.CodeEnforcement
 					_inspectionTypeBaseData.MAXINSPFEETYPEKEY = 1;
 					_inspectionTypeBaseData.SetNotNull("MAXINSPFEETYPEKEY");
 				}
-				oResult = GetChild("Welririx" + "." + "CDR" + "." + "CodeEnforcement" + "." + "FeeType", "MaximumInspectionFee", out oChild, true);
+				oResult = GetChild("Welririx" + "." + "CDR" + "." + "CodeEnforcement" + "." + "FeeType", "MaximumInspectionFee", ref oChild, true);
 				if (oResult[0].Code == (long)ResultCode.ComponentDoesNotExist)
 				{
 					((Welririx.CDR.CodeEnforcement.IFeeType)oChild).FeeTypeKey = _inspectionTypeBaseData.MAXINSPFEETYPEKEY;
@@ -823,7 +823,7 @@ namespace Welririx.CDR.CodeEnforcement
 					_inspectionTypeBaseData.MAXINSPFRMLA = 1;
 					_inspectionTypeBaseData.SetNotNull("MAXINSPFRMLA");
 				}
-				oResult = GetChild("Welririx" + "." + "Core" + "." + "EventHandler", "MaximumInspectionFormula", out oChild, true);
+				oResult = GetChild("Welririx" + "." + "Core" + "." + "EventHandler", "MaximumInspectionFormula", ref oChild, true);
 				if (oResult[0].Code == (long)ResultCode.ComponentDoesNotExist)
 				{
 					((Welririx.Core.IEventHandler)oChild).HandlerKey = _inspectionTypeBaseData.MAXINSPFRMLA;
@@ -881,7 +881,7 @@ namespace Welririx.CDR.CodeEnforcement
 					_inspectionTypeBaseData.REINSPFEE = 1;
 					_inspectionTypeBaseData.SetNotNull("REINSPFEE");
 				}
-				oResult = GetChild("Welririx" + "." + "CDR" + "." + "CodeEnforcement" + "." + "FeeType", "ReInspectionFee", out oChild, true);
+				oResult = GetChild("Welririx" + "." + "CDR" + "." + "CodeEnforcement" + "." + "FeeType", "ReInspectionFee", ref oChild, true);
 				if (oResult[0].Code == (long)ResultCode.ComponentDoesNotExist)
 				{
 					((Welririx.CDR.CodeEnforcement.IFeeType)oChild).FeeTypeKey = _inspectionTypeBaseData.REINSPFEE;
@@ -939,7 +939,7 @@ namespace Welririx.CDR.CodeEnforcement
 					_inspectionTypeBaseData.REINSPFEEFRMLA = 1;
 					_inspectionTypeBaseData.SetNotNull("REINSPFEEFRMLA");
 				}
-				oResult = GetChild("Welririx" + "." + "Core" + "." + "EventHandler", "ReInspectionFeeFormula", out oChild, true);
+				oResult = GetChild("Welririx" + "." + "Core" + "." + "EventHandler", "ReInspectionFeeFormula", ref oChild, true);
 				if (oResult[0].Code == (long)ResultCode.ComponentDoesNotExist)
 				{
 					((Welririx.Core.IEventHandler)oChild).HandlerKey = _inspectionTypeBaseData.REINSPFEEFRMLA;
@@ -997,7 +997,7 @@ namespace Welririx.CDR.CodeEnforcement
 					_inspectionTypeBaseData.INSPSCHEDCONDFRMLA = 1;
 					_inspectionTypeBaseData.SetNotNull("INSPSCHEDCONDFRMLA");
 				}
-				oResult = GetChild("Welririx" + "." + "Core" + "." + "EventHandler", "ScheduleConditionFormula", out oChild, true);
+				oResult = GetChild("Welririx" + "." + "Core" + "." + "EventHandler", "ScheduleConditionFormula", ref oChild, true);
 				if (oResult[0].Code == (long)ResultCode.ComponentDoesNotExist)
 				{
 					((Welririx.Core.IEventHandler)oChild).HandlerKey = _inspectionTypeBaseData.INSPSCHEDCONDFRMLA;

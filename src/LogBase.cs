@@ -4,6 +4,7 @@ namespace Welririx.CDR.CodeEnforcement
     
     using System;
 	using System.ComponentModel;
+	using IComponent = Welririx.Core.Business.IComponent;
 	using System.Runtime.CompilerServices;
 	using System.Xml.Serialization;
 	using System.CodeDom.Compiler;

@@ -1,6 +1,7 @@
 #region using
 using System;
 using System.ComponentModel;
+using Component = Welririx.Core.Business.Component;
 using ComponentCollection = Welririx.Core.Business.ComponentCollection;
 using System.Runtime.Serialization; // to import the SerializationInfo and StreamingContext classes
 using Welririx.Core;

@@ -112,7 +112,7 @@ namespace Welririx.CDR.CodeEnforcement
 					_parentChildRelationshipBaseData.CAPACITY = " ";
 					_parentChildRelationshipBaseData.SetNotNull("CAPACITY");
 				}
-				result = GetChild("Welririx.CDR.RelationCapacity", "Capacity", ref comp, loadIfNotExist: true);
+				result = GetChild("Welririx.CDR.RelationCapacity", "Capacity", ref comp, true);
 				if (result[0].Code == 30L)
 				{
 					((IComponentCode)(IRelationCapacity)comp).Code = _parentChildRelationshipBaseData.CAPACITY;
@@ -169,7 +169,7 @@ namespace Welririx.CDR.CodeEnforcement
 					_parentChildRelationshipBaseData.CHILDKEY = 1;
 					_parentChildRelationshipBaseData.SetNotNull("CHILDKEY");
 				}
-				result = GetChild("Welririx.CDR.CodeEnforcement.Case", "ChildCase", ref comp, loadIfNotExist: true);
+				result = GetChild("Welririx.CDR.CodeEnforcement.Case", "ChildCase", ref comp, true);
 				if (result[0].Code == 30L)
 				{
 					((ICaseBase)(ICase)comp).CaseKey = _parentChildRelationshipBaseData.CHILDKEY;
@@ -270,7 +270,7 @@ namespace Welririx.CDR.CodeEnforcement
 					_parentChildRelationshipBaseData.PARENTKEY = 1;
 					_parentChildRelationshipBaseData.SetNotNull("PARENTKEY");
 				}
-				result = GetChild("Welririx.CDR.CodeEnforcement.Case", "ParentCase", ref comp, loadIfNotExist: true);
+				result = GetChild("Welririx.CDR.CodeEnforcement.Case", "ParentCase", ref comp, true);
 				if (result[0].Code == 30L)
 				{
 					((ICaseBase)(ICase)comp).CaseKey = _parentChildRelationshipBaseData.PARENTKEY;

@@ -4,6 +4,7 @@ using Welririx.Core.Business;
 using Welririx.Core;
 using Welririx.Core.Attributes;
 using System.ComponentModel;
+using Component = Welririx.Core.Business.Component;
 using ComponentCollection = Welririx.Core.Business.ComponentCollection;
 using System.Runtime.Serialization.Formatters;
 using System.Xml.Serialization;

@@ -3,6 +3,7 @@ namespace Welririx.CDR.CodeEnforcement
   using System;
   using System.CodeDom.Compiler;
   using System.ComponentModel;
+  using IComponent = Welririx.Core.Business.IComponent;
   using Component = Welririx.Core.Business.Component;
 
   using System.Xml.Serialization; 

@@ -1,5 +1,6 @@
 using System;
 using System.ComponentModel;
+using IComponent = Welririx.Core.Business.IComponent;
 using System.CodeDom.Compiler;
 using System.Runtime.Serialization;
 using System.Xml.Schema;

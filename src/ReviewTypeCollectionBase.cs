@@ -5,6 +5,7 @@ using System;
 using Welririx.Core;
 using Welririx.Core.Data;
 using System.ComponentModel;
+using Component = Welririx.Core.Business.Component;
 using ComponentCollection = Welririx.Core.Business.ComponentCollection;
 using System.Runtime.Serialization;
 using Welririx.Core.Business;

@@ -5,6 +5,8 @@ using System.Security.Cryptography;
 using System.Security.Permissions;
 using System.Security.Principal;
 using System.ComponentModel;
+using Component = Welririx.Core.Business.Component;
+using IComponent = Welririx.Core.Business.IComponent;
 using Welririx.Core;
 using Welririx.Core.Attributes;
 using Welririx.Core.Business;

@@ -63,7 +63,7 @@ namespace Welririx.CDR
         public short CalculationOrder { get { return Math.Max((short)0, Get<short>("CALCORDER")); } set { Set("CALCORDER", value); } }
         public bool IsRefundable { get { return Flag("REFUNDABLE"); } set { Flag("REFUNDABLE", value); } }
         public bool IsWaivable { get { return Flag("WAIVABLE"); } set { Flag("WAIVABLE", value); } }
-        public bool IsWaived { get { return Flag("WAIVED") || (ApplicationFeeKey > 1 && Sum(FeeTransactionType.Waiver) > 0); } }
+        public bool IsWaived { get { return Flag("WAIVED") || (ApplicationFeeKey > 1 && Sum(FeeTransactionType.Waiver) > 0); } set { Flag("WAIVED", value); } }
         public bool IsSurchargeFee { get { return Flag("SURCHARGE"); } set { Flag("SURCHARGE", value); } }
         public bool IsHiddenInApplication { get { return Flag("HIDDEN"); } set { Flag("HIDDEN", value); } }
         public bool IsComputerGenerated { get { return Flag("COMPGEN"); } set { Flag("COMPGEN", value); } }
@@ -85,7 +85,11 @@ namespace Welririx.CDR
             get { return new BudgetNumberRef(() => Get<int>("SRCBUDGETKEY"), v => Set("SRCBUDGETKEY", v), () => Get<string>("SRCBUDGETCODE"), v => Set("SRCBUDGETCODE", v)); }
             set { Set("SRCBUDGETKEY", value == null ? 1 : value.BudgetNumberKey); Set("SRCBUDGETCODE", value?.Code); }
         }
-        public IFee InitialDepositFee { get { return Child<IFee>("Welririx.CDR.Fee", "InitialDepositFee", "INITDEPFEEKEY", "APFEEKEY"); } }
+        public IFee InitialDepositFee
+        {
+            get { return Child<IFee>("Welririx.CDR.Fee", "InitialDepositFee", "INITDEPFEEKEY", "APFEEKEY"); }
+            set { SetChildValue("Welririx.CDR.Fee", "InitialDepositFee", "INITDEPFEEKEY", value, "APFEEKEY"); }
+        }
         public IFee PenaltyAssociatedFee { get { return Child<IFee>("Welririx.CDR.Fee", "PenaltyAssociatedFee", "PENALTYFEEKEY", "APFEEKEY"); } }
         private IBillGenerationRun m_PenaltyRun, m_PenaltyReverseRun;
         /// <summary>Billing's penalty runs are not rebuilt: plain values, not stored.</summary>
@@ -207,6 +211,7 @@ namespace Welririx.CDR
         public FeeCollection() : base(Fee.s_Table, "Welririx.CDR.Fee") { }
         public int Application { get { return Filter<int>("APKEY"); } set { SetFilter("APKEY", value); } }
         public int InitialDepositFee { get { return Filter<int>("INITDEPFEEKEY"); } set { SetFilter("INITDEPFEEKEY", value); } }
+        public Result FindByKey(int key, ref IComponent found) { found = FindByKey(key); return Result.Success; }
     }
 
     [Serializable]

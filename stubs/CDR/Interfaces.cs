@@ -28,7 +28,7 @@ namespace Welririx.CDR
         CDRProductFamily CDRProductFamily { get; set; }
         string CDRNamespace { get; }
         int Account { get; set; }
-        string LastModifiedBy { get; }
+        string LastModifiedBy { get; set; }
         bool ProcessCollectionsRecursively { get; set; }
         int CDRProductFamilyApplicationKey { get; }
         IFeeCollection Fees { get; }
@@ -76,7 +76,7 @@ namespace Welririx.CDR
         short CalculationOrder { get; set; }
         bool IsRefundable { get; set; }
         bool IsWaivable { get; set; }
-        bool IsWaived { get; }
+        bool IsWaived { get; set; }
         bool IsSurchargeFee { get; set; }
         bool IsHiddenInApplication { get; set; }
         bool IsComputerGenerated { get; set; }
@@ -86,7 +86,7 @@ namespace Welririx.CDR
         DateTime AppliedDateTime { get; set; }
         IBudgetNumber BudgetNumber { get; set; }
         IBudgetNumber SourceBudgetNumber { get; set; }
-        IFee InitialDepositFee { get; }
+        IFee InitialDepositFee { get; set; }
         IFee PenaltyAssociatedFee { get; }
         IBillGenerationRun PenaltyRun { get; }
         IBillGenerationRun PenaltyReverseRun { get; }
@@ -100,7 +100,7 @@ namespace Welririx.CDR
         Result CalculateAllFeeAmounts(ArrayList fees, int lastOrder, object application, bool applyLimits);
         Result ModifyAtCostFee(IFee currentFee);
     }
-    public interface IFeeCollection : IComponentCollection { IComponent FindByKey(int key); }
+    public interface IFeeCollection : IComponentCollection { Result FindByKey(int key, ref IComponent found); }
 
     public interface IFeePaymentBase : IComponent { int PaymentKey { get; set; } }
     public interface IFeePayment : IFeePaymentBase

@@ -41,13 +41,24 @@ namespace Welririx.Core
         private readonly List<ResultItem> m_Items = new List<ResultItem>();
 
         public Result() { }
+        public Result(Result other) { Add(other); }
         public Result(long code, ResultSeverity severity, string message) : this(code, severity, message, null, null) { }
         public Result(long code, ResultSeverity severity, Exception exception) : this(code, severity, exception == null ? null : exception.Message, exception, null) { }
-        public Result(long code, ResultSeverity severity, string message, Exception exception) : this(code, severity, message, exception, null) { }
+        /// <summary>A message with details: an exception is kept, other values fill the message's {0}, {1}...</summary>
+        public Result(long code, ResultSeverity severity, string message, params object[] details)
+            : this(code, severity, Format(message, details), details?.OfType<Exception>().FirstOrDefault(), null) { }
         public Result(long code, ResultSeverity severity, string message, Exception exception, string source)
         {
             m_Items.Add(new ResultItem { Code = code, Severity = severity, Description = message ?? exception?.Message, Exception = exception, Source = source });
         }
+        private static string Format(string message, object[] details)
+        {
+            object[] values = (details ?? new object[0]).Where(d => !(d is Exception)).ToArray();
+            if (message == null || values.Length == 0 || !message.Contains("{0")) return message;
+            try { return string.Format(message, values); } catch (FormatException) { return message; }
+        }
+
+        public Result(object source, long code, ResultSeverity severity, string message) : this(code, severity, message, null, source?.GetType().Name) { }
         public Result(long code, string message) : this(code, ResultSeverity.Error, message) { }
         public Result(long code, Exception exception) : this(code, ResultSeverity.Error, exception) { }
         public Result(long code, string[] messages) : this(code, ResultSeverity.Error, string.Join(" ", messages ?? new string[0])) { }
@@ -106,5 +117,15 @@ namespace Welririx.Core
         public Result Result { get; private set; }
         public ResultException(Result result) : base(result == null ? "" : result.ToString()) { Result = result; }
         public ResultException(Result result, string message) : base(message) { Result = result; }
+        public ResultException(string message, Result result) : base(message) { Result = result; }
+    }
+}
+
+namespace Welririx.Core
+{
+    /// <summary>A value of the wrong type handed to a component.</summary>
+    public class InvalidTypeResult : Result
+    {
+        public InvalidTypeResult(long code, string message) : base(code, ResultSeverity.Error, message) { }
     }
 }

@@ -20,8 +20,8 @@ namespace Welririx.Core.Business
     public abstract class Component : IComponent, INonValidateComponent, IDisposable, IXmlSerializable, IStateManager
     {
         protected string m_sTableName;
-        private readonly List<DBRef> m_KeyColumns = new List<DBRef>();
-        private readonly List<DBRef> m_IDColumns = new List<DBRef>();
+        private readonly DBRefList m_KeyColumns = new DBRefList();
+        private readonly DBRefList m_IDColumns = new DBRefList();
         private readonly List<DBParentLinkage> m_ParentLinkages = new List<DBParentLinkage>();
         [NonSerialized] private Dictionary<string, IComponent> m_Children = new Dictionary<string, IComponent>(StringComparer.OrdinalIgnoreCase);
         private bool m_IsLoaded;
@@ -29,14 +29,14 @@ namespace Welririx.Core.Business
         private bool m_Loading;
         private UserInfo m_UserInfo;
 
-        protected Component() { AutoLoad = true; }
+        protected Component() { AutoLoad = true; InitComponent(); }
         protected Component(SerializationInfo info, StreamingContext context) : this() { }
 
         public event PropertyChangedEventHandler PropertyChanged;
 
         #region Table set-up
-        public List<DBRef> KeyColumns { get { return m_KeyColumns; } }
-        public List<DBRef> IDColumns { get { return m_IDColumns; } }
+        public DBRefList KeyColumns { get { return m_KeyColumns; } }
+        public DBRefList IDColumns { get { return m_IDColumns; } }
         public List<DBParentLinkage> ParentLinkages { get { return m_ParentLinkages; } }
         public string TableName { get { return m_sTableName; } }
         #endregion
@@ -102,11 +102,15 @@ namespace Welririx.Core.Business
         public bool IsNull(string column) { return UnderlyingDataStore == null || UnderlyingDataStore.IsNull(column); }
         public bool IsDataChanged(string column) { return IsDirty(column); }
         protected void SetDirty(string column) { UnderlyingDataStore?.SetDirty(column); }
+        /// <summary>Marks every column changed, so the next update writes the whole row.</summary>
+        public void SetDirty() { SchemaTable t = Schema; if (t != null && UnderlyingDataStore != null) foreach (SchemaColumn c in ComponentSql.Columns(t, UnderlyingDataStore)) UnderlyingDataStore.SetDirty(c.Name); }
         protected void SetNull(string column) { UnderlyingDataStore?.SetNull(column); }
         protected void SetNotNull(string column) { UnderlyingDataStore?.SetNotNull(column); }
 
+        /// <summary>Records the column as changed (so it is saved) and raises the change event.</summary>
         protected void InternalOnPropertyChanged(string column, object value)
         {
+            if (!m_Loading) UnderlyingDataStore?.SetDirty(column);
             PropertyChanged?.Invoke(this, new PropertyChangedEventArgs(column));
         }
 
@@ -121,7 +125,12 @@ namespace Welririx.Core.Business
         {
             get { return m_KeyColumns.Select(k => ComponentSql.Get(UnderlyingDataStore, k.Column)).ToArray(); }
         }
-        public object PrimaryKey { get { object[] k = KeyValues; return k.Length == 0 ? null : k[0]; } }
+        /// <summary>The (first) key column's value.</summary>
+        public dynamic PrimaryKey
+        {
+            get { object[] k = KeyValues; return k.Length == 0 ? null : k[0]; }
+            set { if (m_KeyColumns.Count > 0) { ComponentSql.Set(UnderlyingDataStore, m_KeyColumns[0].Column, value); IsLoaded = false; } }
+        }
         protected bool KeysSet { get { return UnderlyingDataStore != null && m_KeyColumns.Count > 0 && KeyValues.All(v => !IsEmptyValue(v)); } }
 
         /// <summary>The key holds the null record (1 or a blank code).</summary>
@@ -135,7 +144,11 @@ namespace Welririx.Core.Business
             }
         }
 
-        public string LastModifiedBy { get { return Convert.ToString(ComponentSql.Get(UnderlyingDataStore, "MODBY")); } }
+        public string LastModifiedBy
+        {
+            get { return Convert.ToString(ComponentSql.Get(UnderlyingDataStore, "MODBY")); }
+            set { ComponentSql.Set(UnderlyingDataStore, "MODBY", value); UnderlyingDataStore.SetDirty("MODBY"); }
+        }
         public DateTime LastModifiedDateTime { get { object v = ComponentSql.Get(UnderlyingDataStore, "MODDTTM"); return v is DateTime d ? d : NullDefault.DateTimeDefault; } }
         #endregion
 
@@ -144,7 +157,7 @@ namespace Welririx.Core.Business
         /// If we support autoload AND are not a new component AND the value is not loaded then the
         /// getter or setter loads the row by its key first.
         /// </summary>
-        protected virtual bool CanAutoLoad(string column)
+        public virtual bool CanAutoLoad(string column)
         {
             return AutoLoad && !m_IsLoaded && !m_LoadAttempted && !m_Loading && ComponentStatus == ComponentProcessStatus.None && KeysSet;
         }
@@ -154,6 +167,9 @@ namespace Welririx.Core.Business
             if (UnderlyingDataStore == null || m_KeyColumns.Count == 0) return Result.NoDataFound;
             return LoadWhere(m_KeyColumns.Select(k => k.Column));
         }
+
+        /// <summary>Loads the component by its key (a collection loads its items).</summary>
+        public virtual Result Load() { return LoadByKey(); }
 
         public virtual Result LoadByID()
         {
@@ -270,8 +286,8 @@ namespace Welririx.Core.Business
         public virtual Result Update() { return UpdateInternal(); }
         public virtual Result Delete() { return DeleteInternal(); }
 
-        public virtual Result CheckBeforeAdd() { return Result.Success; }
-        public virtual Result CheckBeforeUpdate() { return Result.Success; }
+        protected virtual Result CheckBeforeAdd() { return Result.Success; }
+        protected virtual Result CheckBeforeUpdate() { return Result.Success; }
 
         private void Stamp(bool adding)
         {
@@ -290,6 +306,7 @@ namespace Welririx.Core.Business
         private Result Check()
         {
             Result r = CheckAllRequired();
+            if (r.IsSuccess) r = r.Add(ComponentStatus == ComponentProcessStatus.Adding ? CheckBeforeAdd() : CheckBeforeUpdate());
             if (r.IsSuccess && (BatchFlags & ComponentBatchFlags.SkipCheckChildren) == 0) r = r.Add(CheckChildrenInDatabase());
             return r;
         }
@@ -360,7 +377,7 @@ namespace Welririx.Core.Business
                     if (n == 0) return new Result(2032, ResultSeverity.Error, "The record to update was not found");
                     d.ClearDirty();
                 }
-                if (ProcessCollectionsRecursively) r = r.Add(SaveChildCollections());
+                r = r.Add(SaveChildCollections());
                 return r;
             }
             catch (Exception e) { return new Result(2032, ResultSeverity.Error, e); }
@@ -409,9 +426,9 @@ namespace Welririx.Core.Business
         #endregion
 
         #region Transactions
-        public Result BeginTransaction(string name) { return Db.Begin(name); }
-        public Result CommitTransaction(string name) { return Db.Commit(name); }
-        public Result RollBackTransaction(string name) { return Db.Rollback(name); }
+        public Result BeginTransaction(string name = "") { return Db.Begin(name); }
+        public Result CommitTransaction(string name = "") { return Db.Commit(name); }
+        public Result RollBackTransaction(string name = "") { return Db.Rollback(name); }
         #endregion
 
         #region Other members
@@ -431,9 +448,9 @@ namespace Welririx.Core.Business
             catch (FormatException) { return text; }
         }
 
-        public Result LoadLocalString(ref string text, string key)
+        public Result LoadLocalString(ref string text, string key, params string[] args)
         {
-            text = LoadLocalString(key);
+            text = LoadLocalString(key, args);
             return Result.Success;
         }
 
@@ -501,8 +518,6 @@ namespace Welririx.Core.Business
             clone = c;
             return r;
         }
-
-        Result IComponent.Clone(CloningRule rule, out IComponent clone) { clone = null; return Clone(rule, ref clone); }
 
         public void Dispose() { }
         public XmlSchema GetSchema() { return null; }

@@ -31,7 +31,7 @@ namespace Welririx.Core.Business
         public bool UseParentLineage { get; set; }
         public int MaxRecords { get; set; }
 
-        protected override bool CanAutoLoad(string column) { return false; }
+        public override bool CanAutoLoad(string column) { return false; }
 
         /// <summary>The filter columns set on the collection, with their values.</summary>
         private List<KeyValuePair<string, object>> Filters()
@@ -57,11 +57,12 @@ namespace Welririx.Core.Business
 
         public override Result LoadByKey() { return Load(); }
 
-        public virtual Result Load() { return Load(null, null, null, false, false, 0, 0); }
+        public override Result Load() { return Load(null, null, null, false, false, 0, 0); }
 
         public override Result Load(DBOperativeCollection operatives) { return Load(null, operatives, null, false, false, 0, 0); }
 
-        public virtual Result Load(string select, DBOperativeCollection where, DBOperativeCollection sort, bool distinct, bool countOnly, int page, int maxRecords)
+        /// <summary>Loads the rows that match the filters, the where list and the parent linkage; whole rows are read, so the select list and the flags change nothing.</summary>
+        public virtual Result Load(DBOperativeCollection select, DBOperativeCollection where, DBOperativeCollection sort, bool distinct, bool autoPage, int page = 0, int maxRecords = 0)
         {
             SchemaTable t = Schema;
             if (t == null) return new Result(2020, ResultSeverity.Error, "No schema for " + GetType().FullName);
@@ -82,7 +83,6 @@ namespace Welririx.Core.Business
                 string whereSql = conditions.Count == 0 ? "" : " WHERE " + string.Join(" AND ", conditions.Select(c => "(" + c + ")"));
                 string order = q.OrderBy.Count > 0 ? string.Join(", ", q.OrderBy) : string.Join(", ", KeyColumns.Select(k => "t0." + ComponentSql.Quote(k.Column)));
                 m_TotalCount = Convert.ToInt32(Db.Scalar("SELECT COUNT(*) FROM " + q.From + whereSql, q.Parameters));
-                if (countOnly) return m_TotalCount == 0 ? Result.NoDataFound : Result.Success;
                 int max = maxRecords > 0 ? maxRecords : MaxRecords;
                 string sql = "SELECT t0.* FROM " + q.From + whereSql + (order.Length > 0 ? " ORDER BY " + order : "")
                     + (max > 0 ? " LIMIT " + max + (page > 1 ? " OFFSET " + ((page - 1) * max) : "") : "");
@@ -214,6 +214,7 @@ namespace Welririx.Core.Business
         private readonly List<DictionaryEntry> m_Items = new List<DictionaryEntry>();
         public ComponentList() { }
         public ComponentList(UserInfo userInfo) { }
+        public void Add(IComponent component) { Add(component, component.PrimaryKey ?? m_Items.Count); }
         public void Add(IComponent component, object key) { m_Items.RemoveAll(e => Equals(e.Key, key)); m_Items.Add(new DictionaryEntry(key, component)); }
         public int Count { get { return m_Items.Count; } }
         public IComponent GetByID(object key) { foreach (DictionaryEntry e in m_Items) if (Equals(e.Key, key)) return (IComponent)e.Value; return null; }

@@ -61,6 +61,7 @@ namespace Welririx.Core.Business
     public interface IReadOnlyComponent
     {
         bool IsLoaded { get; }
+        Result Load();
     }
 
     public interface INonValidateComponent { }
@@ -68,9 +69,9 @@ namespace Welririx.Core.Business
 
     public interface ITransactable
     {
-        Result BeginTransaction(string name);
-        Result CommitTransaction(string name);
-        Result RollBackTransaction(string name);
+        Result BeginTransaction(string name = "");
+        Result CommitTransaction(string name = "");
+        Result RollBackTransaction(string name = "");
     }
 
     public interface IComponent : IReadOnlyComponent, ITransactable
@@ -97,18 +98,19 @@ namespace Welririx.Core.Business
         Result Clear();
         bool IsDirty(string column);
         bool IsNull(string column);
+        void SetDirty();
         ComponentBatchFlags BatchFlags { get; set; }
         bool ProcessCollectionsRecursively { get; set; }
         Result CopyFrom(IComponent source);
-        Result Clone(CloningRule rule, out IComponent clone);
-        object PrimaryKey { get; }
+        Result Clone(CloningRule rule, ref IComponent clone);
+        dynamic PrimaryKey { get; set; }
         string SystemLicense { get; }
     }
 
     public interface IComponentCollection : IComponent, IEnumerable
     {
         Result Load();
-        Result Load(string select, DBOperativeCollection where, DBOperativeCollection sort, bool distinct, bool countOnly, int page, int maxRecords);
+        Result Load(DBOperativeCollection select, DBOperativeCollection where, DBOperativeCollection sort, bool distinct, bool autoPage, int page = 0, int maxRecords = 0);
         Result Add(IComponent item);
         int Count { get; }
         bool AutoPage { get; set; }

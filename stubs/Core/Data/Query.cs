@@ -108,6 +108,7 @@ namespace Welririx.Core.Data
     public class IDOperativeByCommonID : DBOperative, IDOperative
     {
         public IDOperativeByCommonID(string productFamily, string commonIdPath) { ProductFamily = productFamily; Path = commonIdPath; Operator = ComparisonOperator.Ascending; HasValue = false; }
+        public IDOperativeByCommonID(string productFamily, string commonIdPath, ComparisonOperator order) : this(productFamily, commonIdPath) { Operator = order; }
         public IDOperativeByCommonID(string productFamily, string commonIdPath, ComparisonOperator op, object value)
         {
             ProductFamily = productFamily; Path = commonIdPath; Operator = op; Value = value; HasValue = true;

@@ -106,6 +106,7 @@ namespace Welririx.Core.Data
     [Serializable]
     public class RelationPool : Dictionary<string, CRelation>
     {
+        public void Add(string key, object relation) { base.Add(key, (CRelation)relation); }
     }
 
     /// <summary>A table.column reference (key and ID columns).</summary>
@@ -115,6 +116,16 @@ namespace Welririx.Core.Data
         public DBRef(string table, string column) { Table = table; Column = column; }
         public string Table { get; set; }
         public string Column { get; set; }
+    }
+
+    /// <summary>Key or ID columns; a column added twice is held once.</summary>
+    [Serializable]
+    public class DBRefList : List<DBRef>
+    {
+        public new void Add(DBRef column)
+        {
+            if (!this.Any(c => string.Equals(c.Column, column.Column, StringComparison.OrdinalIgnoreCase))) base.Add(column);
+        }
     }
 
     /// <summary>Links a child table's column to its parent's column.</summary>

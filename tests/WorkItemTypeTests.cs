@@ -1,0 +1,180 @@
+using System;
+using System.Collections;
+using System.Data;
+using System.Linq;
+using Welririx.Core;
+using Xunit;
+
+namespace Welririx.CDR.CodeEnforcement.Tests
+{
+    /// <summary>Part 3: inspection, review, condition and hearing types with their links.</summary>
+    public class WorkItemTypeTests
+    {
+        static IInspectionType NewInspectionType(string code)
+        {
+            IInspectionType t = Host.New<IInspectionType>("InspectionType");
+            t.Code = code;
+            t.Description = "insp " + code;
+            Host.Ok(t.Add());
+            return t;
+        }
+
+        static IReviewType NewReviewType(string code)
+        {
+            IReviewType t = Host.New<IReviewType>("ReviewType");
+            t.Code = code;
+            t.Description = "rev " + code;
+            Host.Ok(t.Add());
+            return t;
+        }
+
+        static IConditionType NewConditionType(string code, string description)
+        {
+            IConditionType t = Host.New<IConditionType>("ConditionType");
+            t.Code = code;
+            t.Description = description;
+            return t;
+        }
+
+        static bool Lists(DataSet ds, string code) { return ds.Tables[0].Rows.Cast<DataRow>().Any(r => r[0] as string == code); }
+
+        /// <summary>J12: the distinct effective types, filtered by the end of the code.</summary>
+        [Fact]
+        public void DistinctTypesListEffectiveTypes()
+        {
+            string code = Host.Code(8);
+            NewInspectionType(code);
+            NewReviewType(code);
+            IConditionType cond = NewConditionType(code, "cond");
+            Host.Ok(cond.Add());
+            IInspectionType expired = Host.New<IInspectionType>("InspectionType");
+            expired.Code = Host.Code(8); expired.Description = "old"; expired.ExpireDate = DateTime.Today.AddDays(-1);
+            Host.Ok(expired.Add());
+
+            DataSet ds;
+            Host.Ok(Host.New<InspectionType>("InspectionType").GetDistinctInspectionTypes(out ds, code.Substring(2), 0));
+            Assert.True(Lists(ds, code));
+            Host.Ok(Host.New<InspectionType>("InspectionType").GetDistinctInspectionTypes(out ds, "", 0));
+            Assert.False(Lists(ds, expired.Code));
+            Host.Ok(Host.New<ReviewType>("ReviewType").GetDistinctReviewTypes(out ds, code, 0));
+            Assert.True(Lists(ds, code));
+            Host.Ok(Host.New<ConditionType>("ConditionType").GetDistinctConditionTypes(out ds, code, 0));
+            Assert.True(Lists(ds, code));
+        }
+
+        /// <summary>J13: a type's key is found from its code; an unknown code finds none.</summary>
+        [Fact]
+        public void ValidateResolvesKeyFromCode()
+        {
+            string code = Host.Code(8);
+            int key = NewInspectionType(code).CaseInspTypeKey;
+            IReviewType rev = NewReviewType(code);
+            IConditionType cond = NewConditionType(code, "cond");
+            Host.Ok(cond.Add());
+
+            IInspectionType i = Host.New<IInspectionType>("InspectionType");
+            i.Code = code;
+            Host.Ok(i.ValidateInspectionType(0));
+            Assert.Equal(key, i.CaseInspTypeKey);
+            IInspectionType i2 = Host.New<IInspectionType>("InspectionType");
+            i2.Code = code;
+            Host.Ok(i2.ValidateInspectionType());
+            Assert.Equal(key, i2.CaseInspTypeKey);
+
+            IReviewType r = Host.New<IReviewType>("ReviewType");
+            r.Code = code;
+            Host.Ok(r.ValidateReviewType(0));
+            Assert.Equal(rev.ReviewTypeKey, r.ReviewTypeKey);
+
+            IConditionType c = Host.New<IConditionType>("ConditionType");
+            c.Code = code;
+            Host.Ok(c.ValidateConditionType(0));
+            Assert.Equal(cond.CaseConditionTypeKey, c.CaseConditionTypeKey);
+
+            IInspectionType unknown = Host.New<IInspectionType>("InspectionType");
+            unknown.Code = Host.Code(8);
+            unknown.ValidateInspectionType(0);
+            Assert.True(unknown.CaseInspTypeKey <= 1);
+        }
+
+        /// <summary>J14: nothing blocks deleting an unused type.</summary>
+        [Fact]
+        public void UnusedTypeHasNoDeleteConstraints()
+        {
+            Assert.Equal("", ((InspectionType)NewInspectionType(Host.Code(8))).CheckCollectionConstraints());
+            Assert.Equal("", ((ReviewType)NewReviewType(Host.Code(8))).CheckCollectionConstraints());
+        }
+
+        /// <summary>J15: a second condition type with the same code and description is refused.</summary>
+        [Fact]
+        public void DuplicateConditionTypeIsRejected()
+        {
+            string code = Host.Code(8);
+            Host.Ok(NewConditionType(code, "same").Add());
+            Result dup = NewConditionType(code, "same").Add();
+            Assert.False(dup.IsSuccess);
+            Assert.Contains("already exists", dup.ToString());
+
+            IConditionType other = NewConditionType(code, "other");
+            Host.Ok(other.Add());
+            other.Description = "same";
+            Assert.False(other.Update().IsSuccess);
+        }
+
+        /// <summary>J17: a review type linked to a filter group, listed from both sides, and the link deleted.</summary>
+        [Fact]
+        public void ReviewTypeFilterGroupLink()
+        {
+            IReviewType rev = NewReviewType(Host.Code(8));
+            IFilterGroup grp = Host.New<IFilterGroup>("FilterGroup");
+            grp.Name = Host.Code(8);
+            Host.Ok(grp.Add());
+
+            IReviewTypeGroupLink link = Host.New<IReviewTypeGroupLink>("ReviewTypeGroupLink");
+            link.FilterGroup = grp;
+            link.ReviewType = rev;
+            Host.Ok(link.Add());
+
+            IReviewTypeGroupLinkCollection byType = Host.New<IReviewTypeGroupLinkCollection>("ReviewTypeGroupLinkCollection");
+            byType.ReviewType = rev.ReviewTypeKey;
+            Host.Ok(byType.Load());
+            Assert.Equal(grp.FilterGroupKey, byType.Cast<IReviewTypeGroupLink>().Single().FilterGroup.FilterGroupKey);
+
+            Host.Ok(link.Delete());
+            IReviewTypeGroupLinkCollection byGroup = Host.New<IReviewTypeGroupLinkCollection>("ReviewTypeGroupLinkCollection");
+            byGroup.FilterGroup = grp.FilterGroupKey;
+            Assert.True(byGroup.Load().IsNoDataFound);
+            Host.Ok(rev.Delete());
+        }
+
+        /// <summary>J16: a hearing type is added with named attendees only; Update() deletes removed attendees.</summary>
+        [Fact]
+        public void HearingTypeWithAttendees()
+        {
+            ICaseType caseType = Host.New<ICaseType>("CaseType");
+            caseType.CaseType = Host.Code(8);
+            caseType.Description = "hearing case type";
+            Host.Ok(caseType.Add());
+            ICaseHearingType ht = Host.New<ICaseHearingType>("CaseHearingType");
+            ht.CaseType = caseType;
+            ht.HearingType = Host.Code(8);
+            ht.Description = "board";
+            ICaseHearingTypeAttendee nameless = Host.New<ICaseHearingTypeAttendee>("CaseHearingTypeAttendee");
+            ht.HearingTypeAttendees.Add(nameless);
+            Assert.False(ht.Add().IsSuccess);
+
+            nameless.Name = "Clerk";
+            ICaseHearingTypeAttendee judge = Host.New<ICaseHearingTypeAttendee>("CaseHearingTypeAttendee");
+            judge.Name = "Judge";
+            ht.HearingTypeAttendees.Add(judge);
+            Host.Ok(ht.Add());
+
+            ht.HearingTypeAttendees.Remove(judge);
+            Host.Ok(ht.Update());
+            ICaseHearingTypeAttendeeCollection left = Host.New<ICaseHearingTypeAttendeeCollection>("CaseHearingTypeAttendeeCollection");
+            left.HearingType = ht.HearingTypeKey;
+            Host.Ok(left.Load());
+            Assert.Equal(new[] { "Clerk" }, left.Cast<ICaseHearingTypeAttendee>().Select(a => a.Name).ToArray());
+        }
+    }
+}
