@@ -1,5 +1,6 @@
 using System;
 using System.Collections;
+using System.Linq;
 using Welririx.Core;
 using Welririx.Core.Business;
 using Xunit;
@@ -73,7 +74,7 @@ namespace Welririx.CDR.CodeEnforcement.Tests
     /// <summary>Part 4: inspection assignments (J25).</summary>
     public class CaseAssignmentTests
     {
-        static Welririx.Resources.IEmployee Employee()
+        internal static Welririx.Resources.IEmployee Employee()
         {
             Welririx.Resources.IEmployee e = Host.New<Welririx.Resources.IEmployee>("Welririx.Resources.Employee");
             e.EmployeeID = Host.Code(8);
@@ -127,6 +128,114 @@ namespace Welririx.CDR.CodeEnforcement.Tests
             Host.Ok(worker.DeleteAssignmentByKey(new ArrayList { a.AssignmentKey }));
             Host.Ok(worker.CheckAssignmentGroupInUsed(g.AssignmentGroupKey, out found));
             Assert.False(found);
+        }
+    }
+
+    /// <summary>Part 4: inspections (J18-J22, J26).</summary>
+    public class InspectionTests
+    {
+        /// <summary>A case in the initial milestone of a new case type.</summary>
+        internal static Case NewCase()
+        {
+            CaseType ct = Host.New<CaseType>("CaseType");
+            ct.CaseType = Host.Code();
+            ct.Description = "case type";
+            Host.Ok(ct.Add());
+            CaseProcessState ps = Host.New<CaseProcessState>("CaseProcessState");
+            ps.CaseType = ct;
+            ps.Code = Host.Code();
+            ps.IsInitialProcessState = true;
+            Host.Ok(ps.Add());
+            IApplication ap = Host.New<IApplication>("Welririx.CDR.Application");
+            ap.CDRProductFamily = CDRProductFamily.CodeEnforcement;
+            Host.Ok(ap.Add());
+            Case c = Host.New<Case>("Case");
+            c.Application = ap;
+            c.CaseType = ct;
+            c.CaseNumber = Host.Code();
+            Host.Ok(c.AddCase(1));
+            return c;
+        }
+
+        static IInspectionType NewType()
+        {
+            IInspectionType t = Host.New<IInspectionType>("InspectionType");
+            t.Code = Host.Code(8);
+            t.Description = "insp";
+            Host.Ok(t.Add());
+            return t;
+        }
+
+        static IInspectionDetailType NewDetailType(IInspectionType t, DateTime expire)
+        {
+            IInspectionDetailType d = Host.New<IInspectionDetailType>("InspectionDetailType");
+            d.InspectionType = t;
+            d.Description = "check " + Host.Code(4);
+            d.ExpireDate = expire;
+            Host.Ok(d.Add());
+            return d;
+        }
+
+        internal static Inspection NewInspection(Case c, IInspectionType t)
+        {
+            Inspection i = Host.New<Inspection>("Inspection");
+            i.Case = c;
+            i.InspectionType = t;
+            Host.Ok(i.Add());
+            return i;
+        }
+
+        /// <summary>J18: a new inspection gets the effective checklist details of its type.</summary>
+        [Fact]
+        public void AddInspectionAddsEffectiveDetails()
+        {
+            IInspectionType t = NewType();
+            IInspectionDetailType live = NewDetailType(t, DateTime.MinValue);
+            NewDetailType(t, DateTime.Today.AddDays(-1));
+            Inspection i = NewInspection(NewCase(), t);
+
+            IInspectionDetailCollection details = Host.New<IInspectionDetailCollection>("InspectionDetailCollection");
+            details.Inspection = i.CaseInspectionKey;
+            Host.Ok(details.Load());
+            Assert.Equal(live.InspectionDetailTypeKey, details.Cast<IInspectionDetail>().Single().InspectionDetailType.InspectionDetailTypeKey);
+        }
+        internal static Inspection Reload(int key)
+        {
+            Inspection i = Host.New<Inspection>("Inspection");
+            i.CaseInspectionKey = key;
+            Host.Ok(i.LoadByKey());
+            return i;
+        }
+
+        /// <summary>J19: scheduled and unscheduled, call date, time preference, comments and inspector kept.</summary>
+        [Fact]
+        public void ScheduleAndAssignInspection()
+        {
+            Inspection i = NewInspection(NewCase(), NewType());
+            DateTime when = DateTime.Today.AddDays(2);
+            Host.Ok(i.ScheduleInspection(when));
+            Inspection back = Reload(i.CaseInspectionKey);
+            Assert.True(back.IsScheduled);
+            Assert.Equal(when, back.ScheduledDateTime);
+            Assert.Equal(Host.User.UserName, back.ScheduledBy.EmployeeID);
+            Host.Ok(i.ScheduleInspection(new DateTime(1, 1, 1)));
+            Assert.False(Reload(i.CaseInspectionKey).IsScheduled);
+
+            ITimePreference tp = Host.New<ITimePreference>("TimePreference");
+            tp.Code = Host.Code(6);
+            tp.Description = "mornings";
+            Host.Ok(tp.Add());
+            Host.Ok(i.SetCallDate(when));
+            Host.Ok(i.SetTimePreference(tp));
+            Host.Ok(i.SetComments("gate locked"));
+            Host.Ok(i.AssignInspector(CaseAssignmentTests.Employee()));
+            back = Reload(i.CaseInspectionKey);
+            Assert.Equal(when, back.CallDateTime);
+            Assert.Equal(Host.User.UserName, back.TakenBy.EmployeeID);
+            Assert.Equal(tp.Code, back.TimePreference.Code);
+            Assert.Equal("gate locked", back.Comments);
+            Assert.True(back.IsAssigned);
+            Assert.Equal(i.AssignedTo.EmployeeID, back.AssignedTo.EmployeeID);
         }
     }
 }
