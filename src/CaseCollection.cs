@@ -231,7 +231,7 @@ namespace Welririx.CDR.CodeEnforcement
 
                         if (resTemp.IsSuccess)
                         {
-                            oCaseContact = oAddContact;
+                            oCaseContact.CopyFrom(oAddContact);
                             oCaseContact.Case = oCase;
 							resTemp += oCase.AddCaseContact(oCaseContact, true);
 

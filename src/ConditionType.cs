@@ -119,12 +119,12 @@ namespace Welririx.CDR.CodeEnforcement
             //Todays date condition is greater than or equals start date or is null start date
             effExpClause.Add(new IDOperativeByCommonID("CDR.CodeEnforcement", "ConditionType.EffectiveDate", ComparisonOperator.IsNull, "null"));
             effExpClause.Add(new IDOperativeByCommonID("CDR.CodeEnforcement", "ConditionType.EffectiveDate", ComparisonOperator.LessThanOrEqual, ServerApplication.GetDateNow()));
-            whereClause.Add(new IDOpNestCollection(effExpClause, Concatinator.And, Concatinator.None));
+            whereClause.Add(new IDOpNestCollection(effExpClause, Concatinator.Or, Concatinator.None));
 
             //Todays date condition is less than or equals end date or is null end date
             effExpClauseVal.Add(new IDOperativeByCommonID("CDR.CodeEnforcement", "ConditionType.ExpireDate", ComparisonOperator.IsNull, "null"));
             effExpClauseVal.Add(new IDOperativeByCommonID("CDR.CodeEnforcement", "ConditionType.ExpireDate", ComparisonOperator.GreaterThanOrEqual, ServerApplication.GetDateNow()));
-            whereClause.Add(new IDOpNestCollection(effExpClauseVal, Concatinator.And, Concatinator.None));
+            whereClause.Add(new IDOpNestCollection(effExpClauseVal, Concatinator.Or, Concatinator.None));
 
             DBOperativeCollection selectKeyCols = new DBOperativeCollection();
             selectKeyCols.Add(new IDOperativeByCommonID("CDR.CodeEnforcement", "ConditionType.CaseConditionTypeKey"));

@@ -582,7 +582,7 @@ namespace Welririx.CDR.CodeEnforcement
 			Result required;
 
 			res = base.CheckAllRequired();
-			if (IsNull("PROCSTATECHKHEARKEY") && (ComponentStatus != Welririx.Core.Data.ComponentProcessStatus.Deleted))
+			if (IsNull("PROCSTATECHKHEARKEY") && (ComponentStatus != Welririx.Core.Data.ComponentProcessStatus.Inserting))
 			{
 				res = res.Add(new Result(3993002, ResultSeverity.Error, LoadLocalString("Component_ErrorRequired", new String[]{"ProcessStateHearingStatusCheckKey", "ProcessStateHearingStatusCheck"})));
 			}

@@ -698,7 +698,7 @@ namespace Welririx.CDR.CodeEnforcement
 				this.ResultDateTime = Welririx.Core.ServerApplication.GetDateNow();
 			}
 			
-			if (ResultBy.EmployeeID.CompareTo("") == 0)
+			if (ResultBy.EmployeeID.Trim().CompareTo("") == 0)
 			{
 				ResultBy.EmployeeID = UserInfo.UserName;
 			}
@@ -764,8 +764,7 @@ namespace Welririx.CDR.CodeEnforcement
 			
 			string strUpdateSQL = @"UPDATE [DBTOWNER].APCASEACT SET RESULTBY = @RESULTBY , RESULTDTTM = @RESULTDTTM, MODBY = @MODBY , MODDTTM = @MODDTTM WHERE APCASEACTKEY = @APCASEACTKEY";
 			DBParameterCollection oParamCollection = new DBParameterCollection();
-			// ResultBy is stored as its string form.
-			oParamCollection.Add(new DBParameter("@RESULTBY", Convert.ToString(ResultBy)));
+			oParamCollection.Add(new DBParameter("@RESULTBY", Convert.ToString(ResultBy.EmployeeID)));
 			oParamCollection.Add(new DBParameter("@RESULTDTTM", ResultDateTime));
 			oParamCollection.Add(new DBParameter("@MODBY", Convert.ToString(LastModifiedBy)));
 			oParamCollection.Add(new DBParameter("@MODDTTM", LastModifiedDateTime));

@@ -126,14 +126,14 @@ namespace Welririx.CDR.CodeEnforcement
 			nestedWhere.Add(new IDOperativeByCommonID("CDR.CodeEnforcement", 
 				"ReviewType.EffectiveDate", ComparisonOperator.LessThan, 
 				ServerApplication.GetDateNow())); 		
-			where.Add(new IDOpNestCollection(nestedWhere, Concatinator.AND, Concatinator.NONE)); 		
+			where.Add(new IDOpNestCollection(nestedWhere, Concatinator.Or, Concatinator.NONE)); 		
 			nestedWhere = new DBOperativeCollection(); 	//Where Clause Nests
 			nestedWhere.Add(new IDOperativeByCommonID("CDR.CodeEnforcement", 
 				"ReviewType.ExpireDate", ComparisonOperator.IsNull, "null")); 		
 			nestedWhere.Add(new IDOperativeByCommonID("CDR.CodeEnforcement", 
 				"ReviewType.ExpireDate", ComparisonOperator.GreaterThan, 
 				ServerApplication.GetDateNow())); 		
-			where.Add(new IDOpNestCollection(nestedWhere, Concatinator.AND, Concatinator.NONE)); 		
+			where.Add(new IDOpNestCollection(nestedWhere, Concatinator.Or, Concatinator.NONE)); 		
 
 			DBOperativeCollection orderBy = new DBOperativeCollection(); 
 			//Specify fields to be sorted in order of importance.			

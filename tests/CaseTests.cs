@@ -1,6 +1,12 @@
 using System.Collections;
+using System.Data;
+using System.IO;
 using System.Linq;
+using System.Xml.Serialization;
 using Welririx.Core;
+using Welririx.Core.BatchManager.BatchTasks;
+using Welririx.Core.Business;
+using Welririx.Core.Data;
 using Xunit;
 
 namespace Welririx.CDR.CodeEnforcement.Tests
@@ -118,6 +124,253 @@ namespace Welririx.CDR.CodeEnforcement.Tests
             Host.Ok(c.ProcessBillingAccountTransfer(approval, BillingAccountChangeTransferType.TransferAllTransactions));
             Assert.Equal(account, Reload(c.CaseKey).Application.Account);
             Assert.Empty(Reload(c.CaseKey).SupervisorApprovals.Cast<object>());
+        }
+            /// <summary>J37: a case entering a milestone gets the conditions, inspections, reviews and details it defines.</summary>
+        [Fact]
+        public void MilestoneWorkItemsAddedOnEntry()
+        {
+            CaseType ct = NewCaseType();
+            CaseProcessState first = NewMilestone(ct, true);
+            IConditionType cond = Host.New<IConditionType>("ConditionType");
+            cond.CaseType = ct; cond.AddOnProcessState = first; cond.Code = Host.Code(8); cond.Description = "cond";
+            Host.Ok(cond.Add());
+            IInspectionType insp = Host.New<IInspectionType>("InspectionType");
+            insp.CaseType = ct; insp.AddOnProcessState = first; insp.Code = Host.Code(8); insp.Description = "insp";
+            Host.Ok(insp.Add());
+            IReviewType review = Host.New<IReviewType>("ReviewType");
+            review.CaseType = ct; review.AddOnProcessState = first; review.Code = Host.Code(8); review.Description = "rev";
+            Host.Ok(review.Add());
+            ICaseDetailType detail = Host.New<ICaseDetailType>("CaseDetailType");
+            detail.CaseType = ct; detail.AddOnProcessState = first; detail.Description = "detail";
+            Host.Ok(detail.Add());
+            ICaseHearingType hearing = Host.New<ICaseHearingType>("CaseHearingType");
+            hearing.CaseType = ct; hearing.AddOnProcessState = first; hearing.HearingType = Host.Code(8); hearing.Description = "board";
+            Host.Ok(hearing.Add());
+            Welririx.CDR.IFeeType lib = Host.New<Welririx.CDR.IFeeType>("Welririx.CDR.FeeType");
+            lib.FeeCode = Host.Code(8); lib.FeeDescription = "fee"; lib.FeeClass = ApplicationFeeType.Regular;
+            Host.Ok(lib.Add());
+            IFeeTypeVersion version = Host.New<IFeeTypeVersion>("Welririx.CDR.FeeTypeVersion");
+            version.SetDataValue("FEETYPEKEY", lib.FeeTypeKey);
+            Host.Ok(version.Add());
+            FeeType fee = Host.New<FeeType>("FeeType");
+            fee.CaseType = ct; fee.FeeLibraryType = lib; fee.AddOnProcessState = first;
+            Host.Ok(fee.Add());
+            Case c = NewCase(ct);
+            Host.Ok(c.AddCase(1));
+
+            Case again = Reload(c.CaseKey);
+            Assert.Equal(cond.Code, again.Conditions.Cast<ICondition>().Single().ConditionType.Code);
+            Assert.Equal(insp.Code, again.Inspections.Cast<IInspection>().Single().InspectionType.Code);
+            Assert.Equal(review.Code, again.Reviews.Cast<IReview>().Single().ReviewType.Code);
+            Assert.Equal(detail.CaseDetailTypeKey, again.Details.Cast<ICaseDetail>().Single().CaseDetailType.CaseDetailTypeKey);
+            Assert.Equal(hearing.HearingTypeKey, again.Hearings.Cast<ICaseHearing>().Single().HearingType.HearingTypeKey);
+            Assert.Equal(fee.FeeTypeKey, again.Application.Fees.Cast<Welririx.CDR.IFee>().Single().FeeType);
+        }
+            /// <summary>A case held at the first of three milestones by the unapproved condition that
+        /// milestone adds and its status check waits for. ms holds the three milestones.</summary>
+        static Case BlockedCase(out CaseProcessState[] ms)
+        {
+            CaseType ct = NewCaseType();
+            CaseProcessState third = NewMilestone(ct, false);
+            CaseProcessState second = NewMilestone(ct, false, third);
+            CaseProcessState first = NewMilestone(ct, true, second);
+            ms = new[] { first, second, third };
+            IConditionType cond = Host.New<IConditionType>("ConditionType");
+            cond.CaseType = ct; cond.AddOnProcessState = first; cond.Code = Host.Code(8); cond.Description = "cond";
+            Host.Ok(cond.Add());
+            ProcessStateStatusCheck check = Host.New<ProcessStateStatusCheck>("ProcessStateStatusCheck");
+            check.ProcessState = first; check.CheckTitle = "complied";
+            check.CheckType = CodeEnforcementProcessStateCheckType.Conditions_Workflow;
+            IProcessStateConditionStatusCheck entry = Host.New<IProcessStateConditionStatusCheck>("ProcessStateConditionStatusCheck");
+            entry.ConditionType = cond;
+            check.ProcessStateConditionStatusChecks.Add(entry);
+            Host.Ok(check.Add());
+            Case c = NewCase(ct);
+            Host.Ok(c.AddCase(1));
+            return Reload(c.CaseKey);
+        }
+
+        static void Approve(Case c)
+        {
+            IComponentCode code = Host.New<IComponentCode>("ConditionApproval");
+            code.Code = Host.Code(6); code.Description = "complied";
+            Host.Ok(code.Add());
+            ICondition cond = c.Conditions.Cast<ICondition>().Single();
+            cond.ApprovalCode = (IConditionApproval)code;
+            cond.IsApproved = true;
+            Host.Ok(cond.Update());
+        }
+
+        /// <summary>J32: an unmet status check blocks the milestone and is listed as failed; once met, the case moves on.</summary>
+        [Fact]
+        public void StatusCheckBlocksUntilMet()
+        {
+            CaseProcessState[] ms;
+            Case c = BlockedCase(out ms);
+            Assert.Equal(ms[0].Code, c.ProcessState.Code);
+            DataTable dt = new DataTable();
+            Assert.True(c.CheckCaseStatus(true, ref dt, new ArrayList()));
+            Assert.Contains(dt.Rows.Cast<DataRow>(), r => (string)r["gcStatus"] == "Failed" && (string)r["gcType"] == "Condition");
+
+            Approve(c);
+            c = Reload(c.CaseKey);
+            dt = new DataTable();
+            Assert.False(c.CheckCaseStatus(true, ref dt, new ArrayList()));
+            Host.Ok(c.ProcessNextState());
+            Assert.Equal(ms[2].Code, Reload(c.CaseKey).ProcessState.Code);
+        }
+
+        /// <summary>J33: a supervisor override moves a blocked case one milestone on and records the approval.</summary>
+        [Fact]
+        public void SupervisorOverrideAdvancesBlockedCase()
+        {
+            CaseProcessState[] ms;
+            Case c = BlockedCase(out ms);
+            ISupervisorApproval approval = Host.New<ISupervisorApproval>("SupervisorApproval");
+            Welririx.Core.AccessControl.IAccessUser boss = Host.New<Welririx.Core.AccessControl.IAccessUser>("Welririx.Core.AccessControl.AccessUser");
+            boss.UserName = "boss" + Host.Code(4);
+            boss.Employee = Host.User.Employee;
+            Host.Ok(boss.Add());
+            approval.Supervisor = boss;
+            Host.Ok(c.ProcessNextState(approval));
+
+            Case again = Reload(c.CaseKey);
+            Assert.Equal(ms[1].Code, again.ProcessState.Code);
+            Assert.Single(again.SupervisorApprovals.Cast<object>());
+            Assert.Contains(again.StatusLog.Cast<IStatusLog>(), l => l.ProcessState.Code == ms[1].Code && !l.IsComputerGenerated);
+        }
+
+        /// <summary>Rule: an override without a supervisor is refused and the case stays.</summary>
+        [Fact]
+        public void OverrideWithoutSupervisorIsRefused()
+        {
+            CaseProcessState[] ms;
+            Case c = BlockedCase(out ms);
+            Assert.False(c.ProcessNextState(Host.New<ISupervisorApproval>("SupervisorApproval")).IsSuccess);
+            Assert.Equal(ms[0].Code, Reload(c.CaseKey).ProcessState.Code);
+        }
+
+        static WelririxBatchTask Task(BatchTaskType type, object config)
+        {
+            StringWriter w = new StringWriter();
+            new XmlSerializer(config.GetType()).Serialize(w, config);
+            WelririxBatchTask task = new WelririxBatchTask();
+            task.Schedule.Task.TaskType = ((int)type).ToString();
+            task.Schedule.Task.Condition = w.ToString();
+            return task;
+        }
+
+        /// <summary>J34: the next-state batch run moves the case type's cases on; after Halt a run moves none.</summary>
+        [Fact]
+        public void BatchRunMovesCasesOn()
+        {
+            CaseProcessState[] ms;
+            Case c = BlockedCase(out ms);
+            Approve(c);
+            WelririxBatchTask task = Task(BatchTaskType.NextState, new CaseNextStateBatchConfig { CaseType = c.CaseType.CaseType, nNumOfRecsToCommit = 1 });
+
+            Case halted = Host.New<Case>("Case");
+            Host.Ok(halted.Halt(task));
+            Host.Ok(halted.Run(task));
+            Assert.Equal(ms[0].Code, Reload(c.CaseKey).ProcessState.Code);
+
+            Case runner = Host.New<Case>("Case");
+            Host.Ok(runner.Run(task));
+            Host.Ok(runner.Complete(task));
+            Assert.Equal(ms[2].Code, Reload(c.CaseKey).ProcessState.Code);
+        }
+
+        /// <summary>J34: the fee update run recalculates the listed fee types' fees on their cases.</summary>
+        [Fact]
+        public void BatchRunRecalculatesFees()
+        {
+            CaseType ct = NewCaseType();
+            CaseProcessState first = NewMilestone(ct, true);
+            Welririx.CDR.IFeeType lib = Host.New<Welririx.CDR.IFeeType>("Welririx.CDR.FeeType");
+            lib.FeeCode = Host.Code(8); lib.FeeDescription = "fee"; lib.FeeClass = ApplicationFeeType.Regular;
+            Host.Ok(lib.Add());
+            IFeeTypeVersion version = Host.New<IFeeTypeVersion>("Welririx.CDR.FeeTypeVersion");
+            version.SetDataValue("FEETYPEKEY", lib.FeeTypeKey);
+            version.Value = 10; version.Quantity = 1;
+            Host.Ok(version.Add());
+            FeeType fee = Host.New<FeeType>("FeeType");
+            fee.CaseType = ct; fee.FeeLibraryType = lib; fee.AddOnProcessState = first;
+            Host.Ok(fee.Add());
+            Case c = NewCase(ct);
+            Host.Ok(c.AddCase(1));
+            Assert.Equal(10m, Reload(c.CaseKey).Application.Fees.Cast<Welririx.CDR.IFee>().Single().TotalAmount);
+
+            version.Value = 25;
+            Host.Ok(version.Update());
+            Host.Ok(Host.New<Case>("Case").Run(Task(BatchTaskType.UpdateFees, new CaseRecalculateFeeBatchConfig { AllFeeTypeKeys = fee.FeeTypeKey + "_x", nNumOfRecsToCommit = 5 })));
+            Assert.Equal(25m, Reload(c.CaseKey).Application.Fees.Cast<Welririx.CDR.IFee>().Single().TotalAmount);
+        }
+
+        /// <summary>J35: status and milestone set by hand, with the milestone's resolution code and a log entry.</summary>
+        [Fact]
+        public void StatusAndMilestoneSetByHand()
+        {
+            CaseType ct = NewCaseType();
+            NewMilestone(ct, true);
+            IComponentCode res = Host.New<IComponentCode>("ResolutionCode");
+            res.Code = Host.Code(6); res.Description = "resolved";
+            Host.Ok(res.Add());
+            CaseProcessState closed = Host.New<CaseProcessState>("CaseProcessState");
+            closed.CaseType = ct; closed.Code = Host.Code();
+            closed.CaseResolutionCode.Code = res.Code;
+            Host.Ok(closed.Add());
+            IStatusCode status = Host.New<IStatusCode>("StatusCode");
+            status.Code = Host.Code(6); status.Description = "closed";
+            Host.Ok(status.Add());
+            Case c = NewCase(ct);
+            Host.Ok(c.AddCase(1));
+
+            Host.Ok(Reload(c.CaseKey).UpdateCaseStatusAndProcessState(status, closed));
+            Case again = Reload(c.CaseKey);
+            Assert.Equal(status.Code, again.CaseInfoStatus.Code);
+            Assert.Equal(closed.Code, again.ProcessState.Code);
+            Assert.Equal(res.Code, again.ResolutionCode.Code);
+            Assert.Contains(again.StatusLog.Cast<IStatusLog>(), l => l.CaseInfoStatus.Code == status.Code && l.ProcessState.Code == closed.Code);
+        }
+
+        /// <summary>Rule: an unknown resolution code is not found, and the case carrying it is not saved.</summary>
+        [Fact]
+        public void UnknownResolutionCodeIsNotSaved()
+        {
+            Case c = NewCase(NewCaseType());
+            Host.Ok(c.AddCase(1));
+            Assert.True(c.UpdateResolutionCode("NOSUCH").IsNoDataFound);
+            Assert.False(c.Update().IsSuccess);
+            Assert.NotEqual("NOSUCH", Reload(c.CaseKey).ResolutionCode.Code);
+        }
+
+        /// <summary>J30: a case opened from a service request takes its request type's case type, comments and link.</summary>
+        [Fact]
+        public void CaseFromServiceRequest()
+        {
+            CaseType ct = NewCaseType();
+            CaseProcessState first = NewMilestone(ct, true);
+            IComponent rt = Host.New<IComponent>("Welririx.CRM.RequestType");
+            string code = Host.Code(8);
+            rt.SetDataValue("CODE", code); rt.SetDataValue("APCASEDEFNKEY", ct.CaseTypeKey); rt.SetDataValue("INCLCMNT", "Y");
+            Host.Ok(rt.Add());
+            Welririx.CRM.IServiceRequest sr = Host.New<Welririx.CRM.IServiceRequest>("Welririx.CRM.ServiceRequest");
+            sr.SetDataValue("REQTYPE", code);
+            sr.Comments = "dog barking";
+            Host.Ok(sr.Add());
+
+            Case c = NewCase(NewCaseType());
+            Host.Ok(c.CopyFrom(sr));
+            Host.Ok(c.Add(sr, false));
+
+            Case again = Reload(c.CaseKey);
+            Assert.Equal(ct.CaseTypeKey, again.CaseType.CaseTypeKey);
+            Assert.Equal("dog barking", again.Comments);
+            Assert.Equal(first.Code, again.ProcessState.Code);
+            DataSet ds = null;
+            Host.Ok(DataServices.ExecSQL(Host.User.UsersDefaultProvider, "SELECT SERVREQNO FROM CDR.APSERVREQ WHERE APKEY = @A",
+                new DBParameterCollection { new DBParameter("@A", again.Application.ApplicationKey) }, ref ds));
+            Assert.Equal(sr.ServiceRequestNumber, System.Convert.ToInt32(ds.Tables[0].Rows[0][0]));
         }
     }
 }

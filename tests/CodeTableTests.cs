@@ -101,6 +101,36 @@ namespace Welririx.CDR.CodeEnforcement.Tests
             Host.Ok(loaded.Delete());
         }
 
+        /// <summary>J2: the effective fee groups of a case type's fee types, each listed once.</summary>
+        [Fact]
+        public void FeeGroupsOfCaseTypeFeeTypes()
+        {
+            FeeGroup group = Host.New<FeeGroup>("FeeGroup");
+            group.Code = Host.Code(6);
+            group.Description = "group";
+            Host.Ok(group.Add());
+            ICaseType ct = Host.New<ICaseType>("CaseType");
+            ct.CaseType = Host.Code();
+            ct.Description = "case type";
+            Host.Ok(ct.Add());
+            for (int i = 0; i < 2; i++)
+            {
+                Welririx.CDR.IFeeType lib = Host.New<Welririx.CDR.IFeeType>("Welririx.CDR.FeeType");
+                lib.FeeCode = Host.Code(8);
+                Host.Ok(lib.Add());
+                IFeeType ft = Host.New<IFeeType>("FeeType");
+                ft.CaseType = ct;
+                ft.FeeLibraryType = lib;
+                Host.Ok(ft.Add());
+                DataSet none = null;
+                Host.Ok(DataServices.ExecSQL(Host.User.UsersDefaultProvider, "UPDATE CDR_CodeEnforcement.CASEFEETYPE SET FEEGROUP = @G WHERE APCASEFEETYPEKEY = @K",
+                    new DBParameterCollection { new DBParameter("@G", group.Code), new DBParameter("@K", ft.FeeTypeKey) }, ref none));
+            }
+            DataSet ds;
+            Host.Ok(group.GetFeeGroupsByApplicationType(out ds, ct.CaseTypeKey.ToString()));
+            Assert.Equal(group.Code, ds.Tables[0].Rows.Cast<DataRow>().Single()["CODE"]);
+        }
+
         private static int Count(int source)
         {
             DataSet ds = null;

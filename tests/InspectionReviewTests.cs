@@ -2,6 +2,7 @@ using System;
 using System.Collections;
 using System.Linq;
 using Welririx.Core;
+using Welririx.Core.Attachments;
 using Welririx.Core.Business;
 using Xunit;
 
@@ -134,6 +135,16 @@ namespace Welririx.CDR.CodeEnforcement.Tests
     /// <summary>Part 4: inspections (J18-J22, J26).</summary>
     public class InspectionTests
     {
+        static CaseProcessState NewMilestone(ICaseType ct, bool initial)
+        {
+            CaseProcessState ps = Host.New<CaseProcessState>("CaseProcessState");
+            ps.CaseType = ct;
+            ps.Code = Host.Code();
+            ps.IsInitialProcessState = initial;
+            Host.Ok(ps.Add());
+            return ps;
+        }
+
         /// <summary>A case in the initial milestone of a new case type.</summary>
         internal static Case NewCase()
         {
@@ -141,11 +152,7 @@ namespace Welririx.CDR.CodeEnforcement.Tests
             ct.CaseType = Host.Code();
             ct.Description = "case type";
             Host.Ok(ct.Add());
-            CaseProcessState ps = Host.New<CaseProcessState>("CaseProcessState");
-            ps.CaseType = ct;
-            ps.Code = Host.Code();
-            ps.IsInitialProcessState = true;
-            Host.Ok(ps.Add());
+            NewMilestone(ct, true);
             IApplication ap = Host.New<IApplication>("Welririx.CDR.Application");
             ap.CDRProductFamily = CDRProductFamily.CodeEnforcement;
             Host.Ok(ap.Add());
@@ -153,7 +160,7 @@ namespace Welririx.CDR.CodeEnforcement.Tests
             c.Application = ap;
             c.CaseType = ct;
             c.CaseNumber = Host.Code();
-            Host.Ok(c.AddCase(1));
+            Host.Ok(c.Add(null, false));
             return c;
         }
 
@@ -176,7 +183,7 @@ namespace Welririx.CDR.CodeEnforcement.Tests
             return d;
         }
 
-        internal static Inspection NewInspection(Case c, IInspectionType t)
+        static Inspection NewInspection(Case c, IInspectionType t)
         {
             Inspection i = Host.New<Inspection>("Inspection");
             i.Case = c;
@@ -199,7 +206,8 @@ namespace Welririx.CDR.CodeEnforcement.Tests
             Host.Ok(details.Load());
             Assert.Equal(live.InspectionDetailTypeKey, details.Cast<IInspectionDetail>().Single().InspectionDetailType.InspectionDetailTypeKey);
         }
-        internal static Inspection Reload(int key)
+
+        static Inspection Reload(int key)
         {
             Inspection i = Host.New<Inspection>("Inspection");
             i.CaseInspectionKey = key;
@@ -236,6 +244,336 @@ namespace Welririx.CDR.CodeEnforcement.Tests
             Assert.Equal("gate locked", back.Comments);
             Assert.True(back.IsAssigned);
             Assert.Equal(i.AssignedTo.EmployeeID, back.AssignedTo.EmployeeID);
+        }
+
+        internal static ICodeViolationStatus NewStatus()
+        {
+            ICodeViolationStatus st = Host.New<ICodeViolationStatus>("CodeViolationStatus");
+            st.Code = Host.Code(6);
+            st.Description = "closed";
+            Host.Ok(st.Add());
+            return st;
+        }
+
+        static IInspectionResult NewResult(CaseInspectionResultAction action, ICodeViolationStatus close)
+        {
+            IInspectionResult r = Host.New<IInspectionResult>("InspectionResult");
+            r.Code = Host.Code(6);
+            r.Description = "result";
+            r.ResultAction = action;
+            if (close != null) r.AutoComplianceCodeViolationStatus = close;
+            Host.Ok(r.Add());
+            return r;
+        }
+
+        internal static ICodeViolation NewCodeViolation()
+        {
+            ICodeViolationGroup grp = Host.New<ICodeViolationGroup>("CodeViolationGroup");
+            grp.Code = Host.Code(8);
+            grp.Description = "yard";
+            Host.Ok(grp.Add());
+            ICodeViolation cv = Host.New<ICodeViolation>("CodeViolation");
+            cv.CodeViolationGroup = grp;
+            cv.Code = Host.Code(8);
+            cv.Description = "weeds";
+            Host.Ok(cv.Add());
+            return cv;
+        }
+
+        /// <summary>An inspection (relevant, with the given result) holding one open violation.</summary>
+        static Inspection WithOpenViolation(Case c, IInspectionType t, IInspectionResult r)
+        {
+            Inspection i = Host.New<Inspection>("Inspection");
+            i.Case = c;
+            i.InspectionType = t;
+            i.IsRelevantInspection = true;
+            i.InspectionTypeNumber = 1;
+            if (r != null) i.InspectionResult = r;
+            Host.Ok(i.Add());
+            IViolatedCode v = Host.New<IViolatedCode>("ViolatedCode");
+            v.Case = c;
+            v.Inspection = i;
+            v.ViolationCode = NewCodeViolation();
+            v.ViolationDateTime = DateTime.Today;
+            Host.Ok(v.Add());
+            return Reload(i.CaseInspectionKey);
+        }
+
+        static IViolatedCode[] Violations(int inspectionKey)
+        {
+            return Reload(inspectionKey).InspectionCodeViolations.Cast<IViolatedCode>().ToArray();
+        }
+
+        /// <summary>J20: a re-inspection result closes the open violations with its status, adds the follow-up and stamps the case.</summary>
+        [Fact]
+        public void RecordResultClosesViolationsAndAddsFollowUp()
+        {
+            Case c = NewCase();
+            IInspectionType t = NewType();
+            ICodeViolationStatus closed = NewStatus();
+            IInspectionResult r = NewResult(CaseInspectionResultAction.ReInspection, closed);
+            Inspection i = WithOpenViolation(c, t, null);
+            ICaseProcessState first = c.ProcessState, next = NewMilestone(c.CaseType, false);
+            first.DefaultNextState = next;
+            Host.Ok(first.Update());
+
+            Inspection entered = Host.New<Inspection>("Inspection");
+            entered.InspectionResult = r;
+            entered.CompletedDateTime = DateTime.Today;
+            Inspection follow = Host.New<Inspection>("Inspection");
+            Host.Ok(i.RecordInspectionResult(entered, null, follow, false, true));
+
+            Inspection back = Reload(i.CaseInspectionKey);
+            Assert.Equal(r.Code, back.InspectionResult.Code);
+            Assert.Equal(Host.User.UserName, back.ResultBy.EmployeeID);
+            Assert.False(back.IsRelevantInspection);
+            Assert.Equal(closed.Code, Violations(i.CaseInspectionKey).Single().ViolationStatus.Code);
+            ICase again = Host.New<ICase>("Case");
+            again.CaseKey = c.CaseKey;
+            IInspection[] all = again.Inspections.Cast<IInspection>().ToArray();
+            Assert.Equal(2, all.Length);
+            Assert.True(all.Single(x => x.CaseInspectionKey != i.CaseInspectionKey).IsRelevantInspection);
+            Assert.True(again.LastActivityDateTime > DateTime.Today.AddDays(-1));
+            Assert.Equal(next.Code, again.ProcessState.Code);
+        }
+
+        /// <summary>J21: a follow-up is numbered on from the relevant inspection and takes over its open violations; they are counted and closed.</summary>
+        [Fact]
+        public void ReInspectionCopiesOpenViolations()
+        {
+            Case c = NewCase();
+            IInspectionType t = NewType();
+            Inspection i = WithOpenViolation(c, t, NewResult(CaseInspectionResultAction.ReInspection, null));
+            Assert.Equal(1u, i.GetOpenCodeViolationCount());
+
+            Inspection follow = Host.New<Inspection>("Inspection");
+            Host.Ok(follow.AddReInspection(c, i));
+            Assert.Equal(2, follow.InspectionTypeNumber);
+            Assert.False(Reload(i.CaseInspectionKey).IsRelevantInspection);
+            IViolatedCode copy = Violations(follow.CaseInspectionKey).Single();
+            Assert.Equal(Violations(i.CaseInspectionKey).Single().ViolationCode.Code, copy.ViolationCode.Code);
+            Assert.Equal(1u, Reload(follow.CaseInspectionKey).GetOpenCodeViolationCount());
+
+            ICodeViolationStatus closed = NewStatus();
+            Host.Ok(i.CloseAllOpenCodeViolations(closed.Code, DateTime.Today));
+            Assert.Equal(0u, Reload(i.CaseInspectionKey).GetOpenCodeViolationCount());
+            Assert.Equal(closed.Code, Violations(i.CaseInspectionKey).Single().ViolationStatus.Code);
+        }
+
+        /// <summary>J21: without a follow-up action, no re-inspection is added.</summary>
+        [Fact]
+        public void NoReInspectionWithoutFollowUpAction()
+        {
+            Case c = NewCase();
+            Inspection i = WithOpenViolation(c, NewType(), NewResult(CaseInspectionResultAction.Compliance, null));
+            Inspection follow = Host.New<Inspection>("Inspection");
+            Host.Ok(follow.AddReInspection(c, i));
+            Assert.True(follow.CaseInspectionKey <= 1);
+            Assert.True(Reload(i.CaseInspectionKey).IsRelevantInspection);
+        }
+
+        /// <summary>J20: a result that calls for a follow-up is refused unless it was the stored one; compliance needs its closing status.</summary>
+        [Fact]
+        public void ResultValidationBeforeSave()
+        {
+            Case c = NewCase();
+            IInspectionResult again = NewResult(CaseInspectionResultAction.ReInspection, null);
+            Inspection i = WithOpenViolation(c, NewType(), again);
+            Assert.Equal(3507995L, i.RecordInspectionResult("OTHER").Code);
+            Host.Ok(i.RecordInspectionResult(again.Code));
+
+            Inspection comply = WithOpenViolation(c, NewType(), NewResult(CaseInspectionResultAction.Compliance, null));
+            Assert.Equal(3507994L, comply.RecordInspectionResult((string)null).Code);
+        }
+
+        /// <summary>J22: deleting an inspection deletes its attachment links with it.</summary>
+        [Fact]
+        public void DeleteInspectionRemovesAttachments()
+        {
+            Inspection i = NewInspection(NewCase(), NewType());
+            IAttachment file = Host.New<IAttachment>("Welririx.Core.Attachments.Attachment");
+            file.FileName = "photo.jpg";
+            Host.Ok(file.Add());
+            IInspectionAttachment link = Host.New<IInspectionAttachment>("InspectionAttachment");
+            link.Inspection = i;
+            link.Attachment = file;
+            Host.Ok(link.Add());
+
+            Host.Ok(Reload(i.CaseInspectionKey).Delete());
+            IInspectionAttachmentCollection left = Host.New<IInspectionAttachmentCollection>("InspectionAttachmentCollection");
+            left.Inspection = i.CaseInspectionKey;
+            Assert.True(left.Load().IsNoDataFound);
+            Inspection gone = Host.New<Inspection>("Inspection");
+            gone.CaseInspectionKey = i.CaseInspectionKey;
+            Assert.True(gone.LoadByKey().IsNoDataFound);
+        }
+
+        static IInspectionDetailLog[] Logs(int detailKey)
+        {
+            IInspectionDetailLogCollection logs = Host.New<IInspectionDetailLogCollection>("InspectionDetailLogCollection");
+            logs.InspectionDetail = detailKey;
+            logs.Load();
+            return logs.Cast<IInspectionDetailLog>().ToArray();
+        }
+
+        /// <summary>J26: every save of an inspection detail writes an audit-log row; the delete takes the log with it.</summary>
+        [Fact]
+        public void InspectionDetailKeepsAuditLog()
+        {
+            IInspectionType t = NewType();
+            NewDetailType(t, DateTime.MinValue);
+            Inspection i = NewInspection(NewCase(), t);
+            InspectionDetail d = (InspectionDetail)Reload(i.CaseInspectionKey).InspectionDetails.Cast<IInspectionDetail>().Single();
+            Assert.Single(Logs(d.InspDetailKey));
+            d.Comments = "fence down";
+            Host.Ok(d.Update());
+            Assert.Equal(2, Logs(d.InspDetailKey).Length);
+            Assert.Equal(Host.User.UserName, Logs(d.InspDetailKey)[1].DetailLastModifiedBy);
+
+            Host.Ok(d.DeleteInspectionDetail());
+            Assert.Empty(Logs(d.InspDetailKey));
+        }
+    }
+
+    /// <summary>Part 4: reviews (J23, J24, J26).</summary>
+    public class ReviewTests
+    {
+        static IReviewType NewType(int dueByDays)
+        {
+            IReviewType t = Host.New<IReviewType>("ReviewType");
+            t.Code = Host.Code(8);
+            t.Description = "plan review";
+            t.DueByDays = dueByDays;
+            Host.Ok(t.Add());
+            IReviewDetailType d = Host.New<IReviewDetailType>("ReviewDetailType");
+            d.ReviewType = t;
+            d.Description = "drawings";
+            Host.Ok(d.Add());
+            return t;
+        }
+
+        static Review NewReview(Case c, IReviewType t)
+        {
+            Review rv = Host.New<Review>("Review");
+            rv.Case = c;
+            rv.ReviewType = t;
+            rv.IssuedDateTime = DateTime.Today;
+            rv.IsRelevantReview = true;
+            rv.ReviewTypeNumber = 1;
+            Host.Ok(rv.Add());
+            return rv;
+        }
+
+        static Review Reload(int key)
+        {
+            Review rv = Host.New<Review>("Review");
+            rv.ReviewKey = key;
+            Host.Ok(rv.LoadByKey());
+            return rv;
+        }
+
+        /// <summary>J23: a review gets its due date and details, a department and reviewer; the flags are written; it is deleted.</summary>
+        [Fact]
+        public void ReviewAssignStartCompleteAndDelete()
+        {
+            Review rv = NewReview(InspectionTests.NewCase(), NewType(10));
+            Review back = Reload(rv.ReviewKey);
+            Assert.Equal(DateTime.Today.AddDays(10), back.DueDate);
+            Assert.Equal(1, back.ReviewDetails.Count);
+
+            IDepartment dept = Host.New<IDepartment>("Department");
+            dept.Code = Host.Code(6);
+            dept.Description = "planning";
+            Host.Ok(dept.Add());
+            Host.Ok(rv.AssignDepartment(dept));
+            Host.Ok(rv.AssignReview(CaseAssignmentTests.Employee()));
+            back = Reload(rv.ReviewKey);
+            Assert.Equal(dept.Code, back.Department.Code);
+            Assert.True(back.IsAssigned);
+            Assert.Equal(rv.AssignedTo.EmployeeID, back.AssignedTo.EmployeeID);
+
+            back.IsAssigned = false;
+            Host.Ok(back.UpdateAssign());
+            back.StartDateTime = DateTime.Today;
+            Host.Ok(back.StartReview());
+            Host.Ok(back.CompleteReview());
+            Review done = Reload(rv.ReviewKey);
+            Assert.False(done.IsAssigned);
+            Assert.True(done.IsReviewStarted);
+            Assert.Equal(Host.User.UserName, done.ResultBy.EmployeeID);
+            Assert.True(done.ResultDateTime > DateTime.Today.AddDays(-1));
+
+            Host.Ok(done.Delete());
+            Review gone = Host.New<Review>("Review");
+            gone.ReviewKey = rv.ReviewKey;
+            Assert.True(gone.LoadByKey().IsNoDataFound);
+        }
+
+        /// <summary>J24: a re-review result closes the open violations and adds the next relevant review of the type.</summary>
+        [Fact]
+        public void RecordReviewResultAddsReReview()
+        {
+            Case c = InspectionTests.NewCase();
+            IReviewType t = NewType(0);
+            ICodeViolationStatus closed = InspectionTests.NewStatus();
+            IReviewResult r = Host.New<IReviewResult>("ReviewResult");
+            r.Code = Host.Code(6);
+            r.Description = "revise";
+            r.ResultAction = CaseReviewResultAction.ReReview;
+            r.AutoComplianceCodeViolationStatus = closed;
+            Host.Ok(r.Add());
+            Review rv = NewReview(c, t);
+            IViolatedCode v = Host.New<IViolatedCode>("ViolatedCode");
+            v.Case = c;
+            v.ReviewKey = rv;
+            v.ViolationCode = InspectionTests.NewCodeViolation();
+            Host.Ok(v.Add());
+
+            Review entered = Host.New<Review>("Review");
+            entered.ReviewResult = r;
+            entered.CompletedDateTime = DateTime.Today;
+            Host.Ok(Reload(rv.ReviewKey).RecordReviewResult(entered, null, Host.New<Review>("Review"), false, true));
+
+            Review back = Reload(rv.ReviewKey);
+            Assert.Equal(r.Code, back.ReviewResult.Code);
+            Assert.False(back.IsRelevantReview);
+            Assert.Equal(closed.Code, back.ReviewCodeViolations.Cast<IViolatedCode>().Single().ViolationStatus.Code);
+            ICase again = Host.New<ICase>("Case");
+            again.CaseKey = c.CaseKey;
+            IReview next = again.Reviews.Cast<IReview>().Single(x => x.ReviewKey != rv.ReviewKey);
+            Assert.True(next.IsRelevantReview);
+            Assert.Equal(2, next.ReviewTypeNumber);
+        }
+
+        /// <summary>A completed review needs its start date, on or before completion.</summary>
+        [Fact]
+        public void CompletedReviewNeedsStartDate()
+        {
+            Review rv = Host.New<Review>("Review");
+            rv.CompletedDateTime = DateTime.Today;
+            Assert.Equal(7310996L, rv.DataValidation().Code);
+            rv.StartDateTime = DateTime.Today.AddDays(1);
+            Assert.Equal(7310997L, rv.DataValidation().Code);
+            rv.StartDateTime = DateTime.Today;
+            Host.Ok(rv.DataValidation());
+        }
+
+        /// <summary>J26: a review detail's saves are logged; deleting the detail deletes its log.</summary>
+        [Fact]
+        public void ReviewDetailKeepsAuditLog()
+        {
+            Review rv = NewReview(InspectionTests.NewCase(), NewType(0));
+            IReviewDetail d = Reload(rv.ReviewKey).ReviewDetails.Cast<IReviewDetail>().Single();
+            d.Comments = "stamped";
+            Host.Ok(d.Update());
+            IReviewDetailLogCollection logs = Host.New<IReviewDetailLogCollection>("ReviewDetailLogCollection");
+            logs.ReviewDetail = d.ReviewDetailKey;
+            Host.Ok(logs.Load());
+            Assert.Equal(2, logs.Count);
+            Host.Ok(d.Delete());
+            logs = Host.New<IReviewDetailLogCollection>("ReviewDetailLogCollection");
+            logs.ReviewDetail = d.ReviewDetailKey;
+            Assert.True(logs.Load().IsNoDataFound);
         }
     }
 }

@@ -194,9 +194,12 @@ namespace Welririx.CDR
         public Result RecalculateFees(ArrayList fees, CDRProductFamily family, IFeeRecalc recalc)
         {
             Result r = Result.Success;
-            foreach (IFee fee in Items(fees).OfType<IFee>())
+            foreach (object o in Items(fees))
             {
-                if (fee.FeeStatus == FeeStatus.Paid || fee.IsWaived) continue;
+                // Callers pass fees or their keys (ApplicationFeeKey).
+                IFee fee = o as IFee;
+                if (o is int k) { Fee f = new Fee { UserInfo = UserInfo }; f.ApplicationFeeKey = k; if (f.LoadByKey().IsSuccess) fee = f; }
+                if (fee == null || fee.FeeStatus == FeeStatus.Paid || fee.IsWaived) continue;
                 r += fee.CalculateAllFeeAmounts(recalc, true);
                 ((Fee)fee).RefreshStatus();
                 r += fee.Update();

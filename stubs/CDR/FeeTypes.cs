@@ -119,11 +119,10 @@ namespace Welririx.CDR
         public bool UseMaximumFeeAmount { get { return Get<string>("USEMAXFEE") == "Y"; } set { Set("USEMAXFEE", value ? "Y" : "N"); } }
         public decimal MaximumFeeAmount { get { return Amount("MAXFEE"); } set { Set("MAXFEE", value); } }
 
-        /// <summary>The agency event handler held in a formula column; none (null) when the key is 1 or less.</summary>
+        /// <summary>The agency event handler held in a formula column; a key of 1 or less means none configured.</summary>
         private IEventHandler Handler(string column)
         {
-            int key = Get<int>(column);
-            if (key <= 1) return null;
+            int key = Math.Max(1, Get<int>(column));
             IEventHandler h = ServerApplication.NewComponent("Welririx.Core.EventHandler", this, UserInfo) as IEventHandler;
             if (h != null) h.SetProperty("HandlerKey", key);
             return h;

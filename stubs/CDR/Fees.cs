@@ -35,6 +35,8 @@ namespace Welririx.CDR
 
         private bool Flag(string c) { return Get<string>(c) == "Y"; }
         private void Flag(string c, bool v) { Set(c, v ? "Y" : "N"); }
+        /// <summary>A copy stays the same fee: callers key their fee lists by the copy's key.</summary>
+        public override Result CopyFrom(IComponent source) { Result r = base.CopyFrom(source); if (source is IFee f) ApplicationFeeKey = f.ApplicationFeeKey; return r; }
         private int Key(string c) { int v = Get<int>(c); return v < 1 ? 1 : v; }
 
         public int ApplicationFeeKey { get { return Get<int>("APFEEKEY"); } set { Set("APFEEKEY", value); } }
@@ -194,13 +196,15 @@ namespace Welririx.CDR
             return CalculateTotalAmount(applyLimits);
         }
 
-        /// <summary>Takes the current at-cost fee's quantity and value and recalculates the total.</summary>
+        /// <summary>Takes the current at-cost fee's quantity and value where unset, recalculates the total and stores the fee.</summary>
         public Result ModifyAtCostFee(IFee currentFee)
         {
             if (currentFee == null) return Result.NoDataFound;
             if (Quantity == 0) Quantity = currentFee.Quantity;
             if (Value == 0) Value = currentFee.Value;
-            return CalculateTotalAmount(true);
+            Result r = CalculateTotalAmount(true);
+            RefreshStatus();
+            return ApplicationFeeKey > 1 ? r + Update() : r;
         }
         #endregion
     }
@@ -212,6 +216,14 @@ namespace Welririx.CDR
         public int Application { get { return Filter<int>("APKEY"); } set { SetFilter("APKEY", value); } }
         public int InitialDepositFee { get { return Filter<int>("INITDEPFEEKEY"); } set { SetFilter("INITDEPFEEKEY", value); } }
         public Result FindByKey(int key, ref IComponent found) { found = FindByKey(key); return Result.Success; }
+
+        /// <summary>A new fee added to an application's fees is stored at once (its callers save nothing after).</summary>
+        public new Result Add(IComponent item)
+        {
+            int stored = Count; // the stored fees are loaded first, so the new one is not listed twice
+            Result r = item is Fee f && f.ApplicationFeeKey <= 1 && Application > 1 ? f.Add() : Result.Success;
+            return r.IsSuccess ? base.Add(item) : r;
+        }
     }
 
     [Serializable]

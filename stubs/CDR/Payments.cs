@@ -57,6 +57,9 @@ namespace Welririx.CDR
         public IEscrowAccount EscrowAccount { get { return Child<IEscrowAccount>("Welririx.Resources.EscrowAccount", "EscrowAccount", "ESCROWACCTKEY", "ESCROWACCTKEY"); } }
         public IEscrowTransaction EscrowTransaction { get { return Child<IEscrowTransaction>("Welririx.Resources.EscrowTransaction", "EscrowTransaction", "ESCROWTRNNO", "ESCROWTRNNO"); } }
 
+        /// <summary>As in the generated components, a save takes the key of an application set through its getter.</summary>
+        protected override Result CheckChildrenInDatabase() { return Application == null ? Result.Success : base.CheckChildrenInDatabase(); }
+
         public Result ConfirmPayment(CDRProductFamily family)
         {
             if (PaymentKey <= 1) return Result.NoDataFound;

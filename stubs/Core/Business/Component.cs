@@ -117,7 +117,18 @@ namespace Welririx.Core.Business
         /// <summary>Marks the parent as holding a changed child.</summary>
         protected void NotifyParent()
         {
-            if (Parent is Component p) p.ChildChanged = true;
+            if (!(Parent is Component p)) return;
+            p.ChildChanged = true;
+            // A key set on a one-to-one child reaches the parent's FK column.
+            foreach (KeyValuePair<string, IComponent> e in p.Children)
+            {
+                SchemaColumn c = e.Value == this && p.Schema != null ? p.Schema.ByCommonID(e.Key) : null;
+                if (c == null || string.IsNullOrEmpty(c.FKeyColName) || ComponentSql.TypeOf(UnderlyingDataStore, c.FKeyColName) != ComponentSql.TypeOf(p.UnderlyingDataStore, c.Name)) continue;
+                object key = ComponentSql.Get(UnderlyingDataStore, c.FKeyColName);
+                if (Equals(key, ComponentSql.Get(p.UnderlyingDataStore, c.Name))) continue;
+                ComponentSql.Set(p.UnderlyingDataStore, c.Name, key);
+                p.InternalOnPropertyChanged(c.Name, key);
+            }
         }
         internal bool ChildChanged { get; set; }
 
@@ -216,7 +227,7 @@ namespace Welririx.Core.Business
             catch (Exception e) { return new Result(2021, ResultSeverity.Error, e); }
         }
 
-        /// <summary>Takes a row's values (values the caller has set and not saved win).</summary>
+        /// <summary>Takes a row's values (values the caller has set and not saved win, except the key).</summary>
         public void FillFrom(DataRow row)
         {
             m_Loading = true;
@@ -448,9 +459,10 @@ namespace Welririx.Core.Business
             catch (FormatException) { return text; }
         }
 
+        /// <summary>The localized text of the key; a key with no text here keeps the caller's text.</summary>
         public Result LoadLocalString(ref string text, string key, params string[] args)
         {
-            text = LoadLocalString(key, args);
+            if (s_Messages.ContainsKey(key ?? "") || string.IsNullOrEmpty(text)) text = LoadLocalString(key, args);
             return Result.Success;
         }
 

@@ -47,12 +47,23 @@ namespace Welririx.Core.Business
             if (Parent is Component p && p.UnderlyingDataStore != null)
                 foreach (DBParentLinkage l in ParentLinkages)
                 {
+                    if (!string.Equals(p.TableName, l.ParentTable, StringComparison.OrdinalIgnoreCase) || ActiveLinkage(l.ParentTable) != l) continue;
                     if (list.Any(f => string.Equals(f.Key, l.ChildColumn, StringComparison.OrdinalIgnoreCase))) continue;
-                    if (!string.Equals(p.TableName, l.ParentTable, StringComparison.OrdinalIgnoreCase)) continue;
                     object v = ComponentSql.Get(p.UnderlyingDataStore, l.ParentColumn);
                     if (!IsEmptyValue(v)) list.Add(new KeyValuePair<string, object>(l.ChildColumn, v));
                 }
             return list;
+        }
+
+        /// <summary>
+        /// The linkage to a parent table that this collection follows: the one whose column carries a
+        /// filter (a case's ParentRelationships and ChildRelationships link the same table twice), else the first.
+        /// </summary>
+        private DBParentLinkage ActiveLinkage(string parentTable)
+        {
+            List<DBParentLinkage> links = ParentLinkages.Where(l => string.Equals(l.ParentTable, parentTable, StringComparison.OrdinalIgnoreCase)).ToList();
+            IComponentData d = UnderlyingDataStore;
+            return links.FirstOrDefault(l => d != null && !d.IsNull(l.ChildColumn) && !IsEmptyValue(ComponentSql.Get(d, l.ChildColumn))) ?? links.FirstOrDefault();
         }
 
         public override Result LoadByKey() { return Load(); }
@@ -154,11 +165,16 @@ namespace Welririx.Core.Business
                 if (Parent is Component p && p.UnderlyingDataStore != null)
                     foreach (DBParentLinkage l in ParentLinkages)
                     {
-                        if (!string.Equals(p.TableName, l.ParentTable, StringComparison.OrdinalIgnoreCase)) continue;
+                        if (!string.Equals(p.TableName, l.ParentTable, StringComparison.OrdinalIgnoreCase) || ActiveLinkage(l.ParentTable) != l) continue;
                         object v = ComponentSql.Get(p.UnderlyingDataStore, l.ParentColumn);
                         object cur = ComponentSql.Get(c.UnderlyingDataStore, l.ChildColumn);
                         if (!Equals(v, cur)) { ComponentSql.Set(c.UnderlyingDataStore, l.ChildColumn, v); c.UnderlyingDataStore.SetDirty(l.ChildColumn); }
                     }
+                // A new item's preset single int key (e.g. a staged NextAvailableKey) is a placeholder: the database draws the key.
+                string kc = c.KeyColumns.Count == 1 ? c.KeyColumns[0].Column : null;
+                if (!c.IsLoaded && kc != null && ComponentSql.TypeOf(c.UnderlyingDataStore, kc) == typeof(int)
+                    && !ParentLinkages.Any(l => string.Equals(l.ChildColumn, kc, StringComparison.OrdinalIgnoreCase)))
+                    ComponentSql.Set(c.UnderlyingDataStore, kc, null);
                 if (!c.IsLoaded) r = r.Add(c.Add());
                 else if (c.UnderlyingDataStore.AnyDirty) r = r.Add(c.Update());
             }

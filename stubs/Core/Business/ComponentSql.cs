@@ -121,7 +121,7 @@ namespace Welririx.Core.Data
             {
                 string name = c.Name.ToUpperInvariant();
                 if (!row.Table.Columns.Contains(name)) continue;
-                if (keepDirty && data.IsDirty(c.Name)) continue;
+                if (keepDirty && data.IsDirty(c.Name) && !table.PrimaryKeyColl.Contains(c.Name, StringComparer.OrdinalIgnoreCase)) continue;
                 Set(data, c.Name, row[name]);
             }
         }

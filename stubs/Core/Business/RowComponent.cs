@@ -53,6 +53,7 @@ namespace Welririx.Core.Business
     {
         private readonly RowData m_Data;
         private readonly SchemaTable m_Table;
+        private readonly Dictionary<string, KeyValuePair<string, string>> m_ChildKeys = new Dictionary<string, KeyValuePair<string, string>>();
 
         protected RowComponent(SchemaTable table)
         {
@@ -93,6 +94,7 @@ namespace Welririx.Core.Business
         protected T Child<T>(string moniker, string property, string column, string childKeyColumn) where T : class
         {
             if (CanAutoLoad(column)) LoadByKey();
+            m_ChildKeys[property] = new KeyValuePair<string, string>(column, childKeyColumn);
             IComponent c = null;
             Result r = GetChild(moniker, property, ref c, true);
             if (c == null) return null;
@@ -100,6 +102,17 @@ namespace Welririx.Core.Business
             if (r[0].Code == 30) c.SetDataValue(childKeyColumn, m_Data[column]);
             else if (!Equals(c.GetDataValue(childKeyColumn), m_Data[column])) Set(column, c.GetDataValue(childKeyColumn));
             return c as T;
+        }
+
+        /// <summary>Before a save, the FK children's keys are copied into their columns (as the generated components do).</summary>
+        protected override Result CheckAllRequired()
+        {
+            foreach (KeyValuePair<string, KeyValuePair<string, string>> k in m_ChildKeys.ToList())
+            {
+                IComponent c = null;
+                if (GetChild(null, k.Key, ref c, false).IsSuccess && c != null) Set(k.Value.Key, c.GetDataValue(k.Value.Value));
+            }
+            return base.CheckAllRequired();
         }
 
         protected void SetChildValue(string moniker, string property, string column, IComponent child, string childKeyColumn)

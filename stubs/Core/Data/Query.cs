@@ -37,9 +37,14 @@ namespace Welririx.Core.Data
         public List<string> OrderBy { get; } = new List<string>();
         public string From { get { return Root.SqlName + " t0" + m_Joins; } }
 
-        public string Param(object value)
+        /// <summary>The column the last Column() call resolved.</summary>
+        public SchemaColumn LastColumn { get; private set; }
+
+        /// <summary>A parameter; an enum compared with a text column is its one-letter code.</summary>
+        public string Param(object value, SchemaColumn column = null)
         {
             string name = "p" + Parameters.Count;
+            if (value is Enum && column != null && column.DataType == "V") value = ((char)Convert.ToInt32(value)).ToString();
             Parameters.Add(new DBParameter(name, ComponentSql.ToDb(value)));
             return "@" + name;
         }
@@ -57,6 +62,7 @@ namespace Welririx.Core.Data
             {
                 SchemaColumn col = table.ByCommonID(parts[i]) ?? table.Columns[parts[i]];
                 if (col == null) throw new ArgumentException("Unknown field " + parts[i] + " in " + path + " of " + table.Name);
+                LastColumn = col;
                 if (i == parts.Length - 1) return alias + "." + ComponentSql.Quote(col.Name);
                 SchemaTable target; string targetCol;
                 if (!SchemaRegistry.Target(table, col, out target, out targetCol))
@@ -122,6 +128,7 @@ namespace Welririx.Core.Data
         public override string ToSql(QueryBuilder q)
         {
             string col = q.Column(ProductFamily, Path);
+            SchemaColumn c = q.LastColumn;
             if (!HasValue || Operator == ComparisonOperator.Ascending || Operator == ComparisonOperator.Descending)
             {
                 q.OrderBy.Add(col + (Operator == ComparisonOperator.Descending ? " DESC" : ""));
@@ -130,14 +137,14 @@ namespace Welririx.Core.Data
             switch (Operator)
             {
                 case ComparisonOperator.IsNull: return col + " IS NULL";
-                case ComparisonOperator.NotEqual: return col + " <> " + q.Param(Value);
-                case ComparisonOperator.GreaterThan: return col + " > " + q.Param(Value);
-                case ComparisonOperator.GreaterOrEqual: return col + " >= " + q.Param(Value);
-                case ComparisonOperator.LessThan: return col + " < " + q.Param(Value);
-                case ComparisonOperator.LessOrEqual: return col + " <= " + q.Param(Value);
+                case ComparisonOperator.NotEqual: return col + " <> " + q.Param(Value, c);
+                case ComparisonOperator.GreaterThan: return col + " > " + q.Param(Value, c);
+                case ComparisonOperator.GreaterOrEqual: return col + " >= " + q.Param(Value, c);
+                case ComparisonOperator.LessThan: return col + " < " + q.Param(Value, c);
+                case ComparisonOperator.LessOrEqual: return col + " <= " + q.Param(Value, c);
                 case ComparisonOperator.Like: return col + " LIKE " + q.Param(Convert.ToString(Value));
                 case ComparisonOperator.StartsWith: return col + " LIKE " + q.Param(Convert.ToString(Value) + "%");
-                default: return Value == null ? col + " IS NULL" : col + " = " + q.Param(Value);
+                default: return Value == null ? col + " IS NULL" : col + " = " + q.Param(Value, c);
             }
         }
     }
