@@ -25,6 +25,8 @@ namespace Welririx.CDR.CodeEnforcement
 
 		Result CloseAllOpenCodeViolations(String sStatus, DateTime dtStatusDtTm);
 
+		Result RecordInspectionResult(IInspection oInspection, IViolatedCode oCodeViolation, IInspection oReInspection, bool bAutoResolve, bool bReInspection);
+
 		Result CheckAddAtCostFees();
 
 		double GPSXCoordinate

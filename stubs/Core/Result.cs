@@ -30,7 +30,12 @@ namespace Welririx.Core
         public string Description { get; set; }
         public Exception Exception { get; set; }
         public string Source { get; set; }
-        public override string ToString() { return Code + " " + Severity + ": " + Description; }
+        public override string ToString()
+        {
+            string level = (Severity & ResultSeverity.Fatal) != 0 ? "Fatal" : (Severity & ResultSeverity.Critical) != 0 ? "Critical"
+                : (Severity & ResultSeverity.Error) != 0 ? "Error" : (Severity & ResultSeverity.Warning) != 0 ? "Warning" : "Information";
+            return Code + " " + level + ": " + Description;
+        }
     }
 
     [Serializable]
