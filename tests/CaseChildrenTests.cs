@@ -404,6 +404,21 @@ namespace Welririx.CDR.CodeEnforcement.Tests
             Assert.Equal(2287989L, Host.New<CaseCollection>("CaseCollection").LoadByLinkedAssociatedAddress(select, byType, where("Case.Address.AddressKey"), where("Case.Parcel.ParcelKey"), 2).Code);
         }
 
+        /// <summary>J42: cases are found through a site associated with them (a child-collection filter).</summary>
+        [Fact]
+        public void CasesFoundByAssociatedSite()
+        {
+            Welririx.Property.IAddress a = NewSite<Welririx.Property.IAddress>("Address");
+            Case c = NewCase();
+            IAssociatedProperty site = Host.New<IAssociatedProperty>("AssociatedProperty");
+            site.Case = c;
+            site.Address = a;
+            Host.Ok(site.Add());
+            CaseCollection cases = Host.New<CaseCollection>("CaseCollection");
+            Host.Ok(cases.LoadAssociatedApplications("Address", a.AddressKey.ToString()));
+            Assert.Equal(c.CaseKey, cases.Cast<ICase>().Single(x => x.CaseKey == c.CaseKey).CaseKey);
+        }
+
         /// <summary>J43: parent and child links are added in a group (never to the case itself) and deleted.</summary>
         [Fact]
         public void ParentChildLinksAddedAndDeleted()

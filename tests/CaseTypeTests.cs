@@ -301,7 +301,7 @@ namespace Welririx.CDR.CodeEnforcement.Tests
             return f;
         }
 
-        /// <summary>J9: CloneCaseType copies the status codes and violation groups.</summary>
+        /// <summary>J9: CloneCaseType copies the status codes, violation groups and at-cost fee links.</summary>
         [Fact]
         public void CloneCopiesStatusCodesAndGroups()
         {
@@ -315,6 +315,10 @@ namespace Welririx.CDR.CodeEnforcement.Tests
             ICaseTypeCodeViolationGroup cvg = Host.New<ICaseTypeCodeViolationGroup>("CaseTypeCodeViolationGroup");
             cvg.CaseType = ct; cvg.CodeViolationGroup = grp;
             Host.Ok(cvg.Add());
+            FeeInspectionTypeLink link = Host.New<FeeInspectionTypeLink>("FeeInspectionTypeLink");
+            link.FeeType = NewFeeType(ct, ApplicationFeeType.AtCost);
+            link.InspectionType = NewInspectionType(ct);
+            Host.Ok(link.Add());
 
             CloningRule rule = new CloningRule("Welririx.CDR.CodeEnforcement.CaseType");
             rule.m_oReplacementRules.Add("CaseType.CaseType", Host.Code(), false);
@@ -328,6 +332,9 @@ namespace Welririx.CDR.CodeEnforcement.Tests
             groups.CaseType = copy.CaseTypeKey;
             Host.Ok(groups.Load());
             Assert.Equal(grp.Code, groups.Cast<ICaseTypeCodeViolationGroup>().Single().CodeViolationGroup.Code);
+            IFeeInspectionTypeLink copied = copy.AtCostFeeTypes.Cast<IFeeType>().Single().InspectionTypes.Cast<IFeeInspectionTypeLink>().Single();
+            Assert.Equal(link.InspectionType.Code, copied.InspectionType.Code);
+            Assert.Equal(copy.CaseTypeKey, copied.InspectionType.CaseType.CaseTypeKey);
         }
 
         /// <summary>J11: a milestone's hearing status check is saved with its entries, summarised, updated and deleted.</summary>

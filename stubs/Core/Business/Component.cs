@@ -520,7 +520,10 @@ namespace Welririx.Core.Business
 
         public virtual Result CopyFrom(IComponent source, bool retainState) { return CopyFrom(source); }
 
-        /// <summary>Adds a copy of this component with a new key, the rule's replacements applied.</summary>
+        /// <summary>
+        /// Adds a copy of this component with a new key, the rule's replacements applied, and copies
+        /// of the rows of its owned child collections (not of its links to other components).
+        /// </summary>
         public virtual Result Clone(CloningRule rule, ref IComponent clone)
         {
             Component c = (Component)ServerApplication.NewComponent(GetType().FullName, null, UserInfo);
@@ -528,6 +531,36 @@ namespace Welririx.Core.Business
             if (rule != null) rule.Apply(c);
             Result r = c.AddInternal();
             clone = c;
+            return r.IsSuccess ? r.Add(CloneChildren(c)) : r;
+        }
+
+        private Result CloneChildren(Component target)
+        {
+            Result r = Result.Success;
+            foreach (PropertyInfo p in GetType().GetProperties(BindingFlags.Public | BindingFlags.Instance)
+                .Where(x => typeof(IComponentCollection).IsAssignableFrom(x.PropertyType) && x.GetIndexParameters().Length == 0))
+            {
+                IComponent child;
+                try { p.GetValue(this); } catch (Exception) { continue; }
+                if (!Children.TryGetValue(p.Name, out child) || !(child is ComponentCollection)) continue;
+                foreach (IComponent item in (ComponentCollection)child)
+                {
+                    Component source = item as Component;
+                    if (source == null || source is LinkComponent) continue;
+                    Component copy = (Component)ServerApplication.NewComponent(source.GetType().FullName, null, UserInfo);
+                    copy.CopyFrom(source);
+                    if (copy.KeyColumns.Count > 1)
+                        foreach (DBRef k in copy.KeyColumns) ComponentSql.Set(copy.UnderlyingDataStore, k.Column, ComponentSql.Get(source.UnderlyingDataStore, k.Column));
+                    foreach (DBParentLinkage l in copy.ParentLinkages.Where(l => string.Equals(l.ParentTable, TableName, StringComparison.OrdinalIgnoreCase)))
+                    {
+                        ComponentSql.Set(copy.UnderlyingDataStore, l.ChildColumn, ComponentSql.Get(target.UnderlyingDataStore, l.ParentColumn));
+                        copy.UnderlyingDataStore.SetDirty(l.ChildColumn);
+                    }
+                    r = r.Add(copy.AddInternal());
+                    if (!r.IsSuccess) return r;
+                    r = r.Add(source.CloneChildren(copy));
+                }
+            }
             return r;
         }
 

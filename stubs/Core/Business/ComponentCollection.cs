@@ -93,9 +93,9 @@ namespace Welririx.Core.Business
                 if (sort != null) q.Where(sort);
                 string whereSql = conditions.Count == 0 ? "" : " WHERE " + string.Join(" AND ", conditions.Select(c => "(" + c + ")"));
                 string order = q.OrderBy.Count > 0 ? string.Join(", ", q.OrderBy) : string.Join(", ", KeyColumns.Select(k => "t0." + ComponentSql.Quote(k.Column)));
-                m_TotalCount = Convert.ToInt32(Db.Scalar("SELECT COUNT(*) FROM " + q.From + whereSql, q.Parameters));
+                m_TotalCount = Convert.ToInt32(Db.Scalar("SELECT COUNT(" + (q.Distinct ? "DISTINCT t0.*" : "*") + ") FROM " + q.From + whereSql, q.Parameters));
                 int max = maxRecords > 0 ? maxRecords : MaxRecords;
-                string sql = "SELECT t0.* FROM " + q.From + whereSql + (order.Length > 0 ? " ORDER BY " + order : "")
+                string sql = "SELECT " + (q.Distinct ? "DISTINCT " : "") + "t0.* FROM " + q.From + whereSql + (order.Length > 0 ? " ORDER BY " + order : "")
                     + (max > 0 ? " LIMIT " + max + (page > 1 ? " OFFSET " + ((page - 1) * max) : "") : "");
                 DataTable dt = Db.Query(sql, q.Parameters);
                 foreach (DataRow row in dt.Rows) m_Items.Add(MakeItem(row));

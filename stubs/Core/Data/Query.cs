@@ -36,6 +36,8 @@ namespace Welririx.Core.Data
         public List<DBParameter> Parameters { get; } = new List<DBParameter>();
         public List<string> OrderBy { get; } = new List<string>();
         public string From { get { return Root.SqlName + " t0" + m_Joins; } }
+        /// <summary>A child collection was joined, so a row of the root may come more than once.</summary>
+        public bool Distinct { get; private set; }
 
         /// <summary>The column the last Column() call resolved.</summary>
         public SchemaColumn LastColumn { get; private set; }
@@ -61,6 +63,20 @@ namespace Welririx.Core.Data
             for (int i = start; i < parts.Length; i++)
             {
                 SchemaColumn col = table.ByCommonID(parts[i]) ?? table.Columns[parts[i]];
+                SchemaTable child = col == null && i < parts.Length - 1 ? SchemaRegistry.ChildTable(table, parts[i]) : null;
+                if (child != null)
+                {
+                    // A child collection: its rows join on their FK to this table (the query then reads distinct rows).
+                    SchemaColumn fk = child.Columns.FirstOrDefault(c => string.Equals(c.FKey, table.FullName, StringComparison.OrdinalIgnoreCase));
+                    if (fk == null) throw new ArgumentException("No link from " + child.Name + " to " + table.Name);
+                    string childAlias = "t" + (m_Aliases.Count + 1);
+                    m_Aliases[alias + "." + parts[i]] = childAlias;
+                    m_Joins.Append(" LEFT JOIN " + child.SqlName + " " + childAlias + " ON " + childAlias + "." + ComponentSql.Quote(fk.Name) + " = " + alias + "." + ComponentSql.Quote(fk.FKeyColName));
+                    Distinct = true;
+                    alias = childAlias;
+                    table = child;
+                    continue;
+                }
                 if (col == null) throw new ArgumentException("Unknown field " + parts[i] + " in " + path + " of " + table.Name);
                 LastColumn = col;
                 if (i == parts.Length - 1) return alias + "." + ComponentSql.Quote(col.Name);
@@ -142,8 +158,8 @@ namespace Welririx.Core.Data
                 case ComparisonOperator.GreaterOrEqual: return col + " >= " + q.Param(Value, c);
                 case ComparisonOperator.LessThan: return col + " < " + q.Param(Value, c);
                 case ComparisonOperator.LessOrEqual: return col + " <= " + q.Param(Value, c);
-                case ComparisonOperator.Like: return col + " LIKE " + q.Param(Convert.ToString(Value));
-                case ComparisonOperator.StartsWith: return col + " LIKE " + q.Param(Convert.ToString(Value) + "%");
+                case ComparisonOperator.Like: return "CAST(" + col + " AS TEXT) LIKE " + q.Param(Convert.ToString(Value));
+                case ComparisonOperator.StartsWith: return "CAST(" + col + " AS TEXT) LIKE " + q.Param(Convert.ToString(Value) + "%");
                 default: return Value == null ? col + " IS NULL" : col + " = " + q.Param(Value, c);
             }
         }

@@ -149,6 +149,7 @@ namespace Welririx.Core.Data
         private static Dictionary<string, SchemaTable> s_ByCommonID;
         private static RelationPool s_Relations;
         private static HashSet<Assembly> s_Seen;
+        private static Dictionary<string, MethodInfo> s_ChildTables;
 
         public static SchemaTable ForType(Type type)
         {
@@ -170,6 +171,7 @@ namespace Welririx.Core.Data
                     s_ByCommonID = new Dictionary<string, SchemaTable>(StringComparer.OrdinalIgnoreCase);
                     s_Relations = new RelationPool();
                     s_Seen = new HashSet<Assembly>();
+                    s_ChildTables = new Dictionary<string, MethodInfo>(StringComparer.OrdinalIgnoreCase);
                 }
                 foreach (Assembly a in AppDomain.CurrentDomain.GetAssemblies())
                 {
@@ -191,6 +193,8 @@ namespace Welririx.Core.Data
                         if (!s_ByFullName.ContainsKey(st.FullName)) s_ByFullName[st.FullName] = st;
                         string cid = st.ProductFamily + ":" + st.CommonID;
                         if (!s_ByCommonID.ContainsKey(cid) || t.Name.EndsWith("Base")) s_ByCommonID[cid] = st;
+                        MethodInfo child = t.GetMethod("GetTableNameOfChildCollection", BindingFlags.Public | BindingFlags.Static | BindingFlags.DeclaredOnly);
+                        if (child != null && !s_ChildTables.ContainsKey(st.FullName)) s_ChildTables[st.FullName] = child;
                         MethodInfo rel = t.GetMethod("GetFKRelationships", BindingFlags.Public | BindingFlags.Static | BindingFlags.DeclaredOnly);
                         if (rel != null)
                         {
@@ -223,6 +227,19 @@ namespace Welririx.Core.Data
         {
             Scan();
             return s_ByFullName.Values.FirstOrDefault(t => string.Equals(t.Name, tableName, StringComparison.OrdinalIgnoreCase));
+        }
+
+        /// <summary>The table of a child collection property ("Family.CommonID" from the parent's GetTableNameOfChildCollection).</summary>
+        public static SchemaTable ChildTable(SchemaTable parent, string property)
+        {
+            Scan();
+            MethodInfo m;
+            if (!s_ChildTables.TryGetValue(parent.FullName, out m)) return null;
+            string name = null;
+            try { name = m.Invoke(null, new object[] { property }) as string; } catch (Exception) { }
+            if (string.IsNullOrEmpty(name)) return null;
+            int dot = name.LastIndexOf('.');
+            return ByCommonID(name.Substring(0, dot), name.Substring(dot + 1));
         }
 
         /// <summary>The table and column a column of <paramref name="table"/> points at, from the column or the FK relations.</summary>
