@@ -419,6 +419,25 @@ namespace Welririx.CDR.CodeEnforcement.Tests
             Assert.Equal(c.CaseKey, cases.Cast<ICase>().Single(x => x.CaseKey == c.CaseKey).CaseKey);
         }
 
+        /// <summary>J43: the case's related-application links, on either side, are deleted.</summary>
+        [Fact]
+        public void RelatedApplicationLinksDeleted()
+        {
+            Case c = NewCase(), other = NewCase();
+            foreach (int[] pair in new[] { new[] { c.CaseKey, other.CaseKey }, new[] { other.CaseKey, c.CaseKey }, new[] { other.CaseKey, other.CaseKey } })
+            {
+                IComponent link = Host.New<IComponent>("Welririx.CDR.ApplicationRelatedLink");
+                link.SetDataValue("APKEY1", pair[0]);
+                link.SetDataValue("APKEY2", pair[1]);
+                Host.Ok(link.Add());
+            }
+            Host.Ok(c.DeleteAssociatedApplications());
+            IApplicationRelatedLinkCollection links = Host.New<IApplicationRelatedLinkCollection>("Welririx.CDR.ApplicationRelatedLinkCollection");
+            links.Application1 = other.CaseKey;
+            links.Load();
+            Assert.Equal(1, links.Count);
+        }
+
         /// <summary>J43: parent and child links are added in a group (never to the case itself) and deleted.</summary>
         [Fact]
         public void ParentChildLinksAddedAndDeleted()

@@ -150,8 +150,6 @@ namespace Welririx.CDR
         public ApplicationRelatedLinkCollection() : base(ApplicationRelatedLink.s_Table, "Welririx.CDR.ApplicationRelatedLink") { }
         public int Application1 { get { return Filter<int>("APKEY1"); } set { SetFilter("APKEY1", value); } }
         public int Application2 { get { return Filter<int>("APKEY2"); } set { SetFilter("APKEY2", value); } }
-        /// <summary>Clearing also drops the filters, so the next load uses only the filter set after it.</summary>
-        public override Result Clear() { Result r = base.Clear(); SetFilter("APKEY1", null); SetFilter("APKEY2", null); return r; }
     }
 
     /// <summary>Plain stand-in: filter-code groups are not rebuilt, so every code passes.</summary>

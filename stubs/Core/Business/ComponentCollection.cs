@@ -144,7 +144,8 @@ namespace Welririx.Core.Business
 
         public IComponent FindByKey(int key) { EnsureLoaded(); return m_Items.FirstOrDefault(i => i is Component c && Equals(c.PrimaryKey, key)); }
 
-        public override Result Clear() { m_Items.Clear(); IsLoaded = false; return Result.Success; }
+        /// <summary>Drops the items and the filters.</summary>
+        public override Result Clear() { m_Items.Clear(); return base.Clear(); }
 
         public int Count { get { EnsureLoaded(); return m_Items.Count; } }
         public IComponent this[int index] { get { EnsureLoaded(); return m_Items[index]; } }
