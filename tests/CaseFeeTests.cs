@@ -35,6 +35,7 @@ namespace Welririx.CDR.CodeEnforcement.Tests
             lib.FeeCode = Host.Code(8);
             lib.FeeDescription = "fee " + lib.FeeCode;
             lib.FeeClass = feeClass;
+            lib.CDRProductFamily = CDRProductFamily.CodeEnforcement;
             lib.IsWaivable = lib.IsRefundable = true;
             Host.Ok(lib.Add());
             IFeeTypeVersion v = Host.New<IFeeTypeVersion>("Welririx.CDR.FeeTypeVersion");
@@ -81,12 +82,12 @@ namespace Welririx.CDR.CodeEnforcement.Tests
             Host.Ok(c.RecalculateFees(c.Application.Fees));
             Assert.Equal(60m, Fees(c).Single().TotalAmount);
 
-            // A fee priced by the caller keeps its amount.
+            // A fee priced by the caller keeps its amount and is tied to the case type's fee type.
             IFee own = Host.New<IFee>("Welririx.CDR.Fee");
             own.FeeDescription = ft.FeeLibraryType.FeeDescription;
             own.TotalAmount = 12m;
             Host.Ok(c.AddFee(own, ft.FeeLibraryType.FeeCode));
-            Assert.Contains(Fees(c), f => f.TotalAmount == 12m && f.FeeStatus == FeeStatus.NotPaid);
+            Assert.Contains(Fees(c), f => f.TotalAmount == 12m && f.FeeStatus == FeeStatus.NotPaid && f.FeeType == ft.FeeTypeKey);
         }
 
         static IFeePayment Payment(decimal amount)

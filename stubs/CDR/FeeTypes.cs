@@ -23,7 +23,11 @@ namespace Welririx.CDR
             "SRCBUDGETKEY:SourceBudgetNumber:I", "SRCBUDGETCODE:SourceBudgetNumberCode", "DESTBUDGETKEY:DestinationBudgetNumber:I", "DESTBUDGETCODE:DestinationBudgetNumberCode",
             "EFFDATE:EffectiveDate:T", "EXPDATE:ExpireDate:T", "ADDBY:AddedBy", "ADDDTTM:AddedDateTime:T", "MODBY:ModifiedBy", "MODDTTM:ModifiedDateTime:T");
 
-        public FeeType() : base(s_Table) { }
+        public FeeType() : base(s_Table)
+        {
+            IDColumns.Add(new DBRef(s_Table.Name, "FEEDESC"));
+            IDColumns.Add(new DBRef(s_Table.Name, "CDRPRODFAMILY"));
+        }
         public static Result GetSchemaTable(out SchemaTable oTable) { oTable = s_Table; return Result.Success; }
 
         private bool Flag(string c) { return Get<string>(c) == "Y"; }

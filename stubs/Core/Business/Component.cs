@@ -182,9 +182,20 @@ namespace Welririx.Core.Business
         /// <summary>Loads the component by its key (a collection loads its items).</summary>
         public virtual Result Load() { return LoadByKey(); }
 
+        /// <summary>Loads by the ID columns; an unset ID column held by an FK child is first resolved by the child's own IDs.</summary>
         public virtual Result LoadByID()
         {
             if (m_IDColumns.Count == 0) return LoadByKey();
+            SchemaTable t = Schema;
+            foreach (KeyValuePair<string, IComponent> e in Children.ToList())
+            {
+                SchemaColumn c = t?.ByCommonID(e.Key);
+                Component child = e.Value as Component;
+                if (c == null || child == null || string.IsNullOrEmpty(c.FKeyColName) || !m_IDColumns.Any(k => string.Equals(k.Column, c.Name, StringComparison.OrdinalIgnoreCase))) continue;
+                object v = ComponentSql.Get(UnderlyingDataStore, c.Name);
+                if (!(IsEmptyValue(v) || v is int i && i == 1) || child.IDColumns.Count == 0 || !child.LoadByID().IsSuccess || !child.IsLoaded) continue;
+                ComponentSql.Set(UnderlyingDataStore, c.Name, ComponentSql.Get(child.UnderlyingDataStore, c.FKeyColName));
+            }
             return LoadWhere(m_IDColumns.Select(k => k.Column));
         }
 
@@ -427,8 +438,10 @@ namespace Welririx.Core.Business
         /// <summary>The record exists (the null record always does).</summary>
         public virtual Result CheckInDatabase()
         {
-            if (IsNullRec || m_IsLoaded) return Result.Success;
-            Result r = LoadByKey();
+            if (m_IsLoaded) return Result.Success;
+            bool byID = !KeysSet && m_IDColumns.Count > 0 && m_IDColumns.All(k => !IsEmptyValue(ComponentSql.Get(UnderlyingDataStore, k.Column)));
+            if (!byID && IsNullRec) return Result.Success;
+            Result r = byID ? LoadByID() : LoadByKey();
             if (r.IsNoDataFound) return new Result(2028, ResultSeverity.Error, LoadLocalString("Component_ErrorInvalidRecord", GetType().Name));
             return r;
         }
