@@ -1,6 +1,5 @@
 using System;
 using System.Collections;
-using System.Data;
 using System.Linq;
 using Welririx.Core;
 using Welririx.Core.Business;
@@ -35,20 +34,10 @@ namespace Welririx.CDR.CodeEnforcement.Tests
             return ht;
         }
 
-        /// <summary>A case row for the hearings to hang on (creating a case is part 6's job).</summary>
-        private static ICase NewCase()
-        {
-            DataSet ds = null;
-            Host.Ok(DataServices.ExecSQL(Host.User.UsersDefaultProvider, "INSERT INTO CDR_CodeEnforcement.CASEINFO (APKEY) VALUES (1) RETURNING APCASEKEY AS K", null, ref ds));
-            ICase c = Host.New<ICase>("Case");
-            c.CaseKey = Convert.ToInt32(ds.Tables[0].Rows[0]["K"]);
-            return c;
-        }
-
         private static CaseHearing NewHearing(ICaseHearingType ht, DateTime scheduleOn)
         {
             CaseHearing h = Host.New<CaseHearing>("CaseHearing");
-            h.Case = NewCase();
+            h.Case = InspectionTests.NewCase();
             Host.Ok(h.PopulateHearingfromType(ht, DateTime.Now));
             h.ScheduleDateTime = scheduleOn;
             Host.Ok(h.AddHearing());
@@ -127,7 +116,7 @@ namespace Welririx.CDR.CodeEnforcement.Tests
             Host.Ok(logType.Add());
 
             CaseHearing h = Host.New<CaseHearing>("CaseHearing");
-            h.Case = NewCase();
+            h.Case = InspectionTests.NewCase();
             Host.Ok(h.PopulateHearingfromType(ht, DateTime.Now));
             ICaseHearingLog log = Host.New<ICaseHearingLog>("CaseHearingLog");
             log.LogType = logType;
