@@ -114,11 +114,10 @@ namespace Welririx.Core.Business
             PropertyChanged?.Invoke(this, new PropertyChangedEventArgs(column));
         }
 
-        /// <summary>Marks the parent as holding a changed child.</summary>
+        /// <summary>Called when a key column changes: the key reaches the parent's FK column.</summary>
         protected void NotifyParent()
         {
             if (!(Parent is Component p)) return;
-            p.ChildChanged = true;
             // A key set on a one-to-one child reaches the parent's FK column.
             foreach (KeyValuePair<string, IComponent> e in p.Children)
             {
@@ -130,7 +129,6 @@ namespace Welririx.Core.Business
                 p.InternalOnPropertyChanged(c.Name, key);
             }
         }
-        internal bool ChildChanged { get; set; }
 
         public object[] KeyValues
         {

@@ -54,7 +54,6 @@ namespace Welririx.Core.Business
         void SetNotNull(string column);
         void ClearDirty();
         bool AnyDirty { get; }
-        IEnumerable<string> DirtyColumns { get; }
         IEnumerable<string> NotNullColumns { get; }
     }
 
@@ -153,10 +152,8 @@ namespace Welririx.Core.Business
         public bool IsDirty(string column) { return m_Dirty.Contains(column); }
         public bool IsNull(string column) { return !m_NotNull.Contains(column); }
         public bool AnyDirty { get { return m_Dirty.Count > 0; } }
-        public IEnumerable<string> DirtyColumns { get { return m_Dirty; } }
         public IEnumerable<string> NotNullColumns { get { return m_NotNull; } }
         public void ClearDirty() { m_Dirty.Clear(); }
-        public void ClearNotNull() { m_NotNull.Clear(); }
     }
 }
 

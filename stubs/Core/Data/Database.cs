@@ -79,8 +79,6 @@ namespace Welririx.Core.Data
             }
         }
 
-        public static bool InTransaction { get { return t_Transaction != null; } }
-
         private static string Savepoint(int depth) { return "sp" + depth; }
 
         public static Result Begin(string name)

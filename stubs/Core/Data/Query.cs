@@ -20,8 +20,7 @@ namespace Welririx.Core.Data
         Like = 6,
         StartsWith = 7,
         IsNull = 8,
-        Ascending = 9,
-        Descending = 10
+        Ascending = 9
     }
 
     public enum Concatinator { None = 0, NONE = 0, And = 1, and = 1, AND = 1, Or = 2, or = 2 }
@@ -145,9 +144,9 @@ namespace Welririx.Core.Data
         {
             string col = q.Column(ProductFamily, Path);
             SchemaColumn c = q.LastColumn;
-            if (!HasValue || Operator == ComparisonOperator.Ascending || Operator == ComparisonOperator.Descending)
+            if (!HasValue || Operator == ComparisonOperator.Ascending)
             {
-                q.OrderBy.Add(col + (Operator == ComparisonOperator.Descending ? " DESC" : ""));
+                q.OrderBy.Add(col);
                 return null;
             }
             switch (Operator)

@@ -183,7 +183,6 @@ namespace Welririx.Core.Data
                     try { types = a.GetTypes(); } catch (ReflectionTypeLoadException e) { types = e.Types.Where(t => t != null).ToArray(); }
                     foreach (Type t in types)
                     {
-                        if (t.IsAbstract && !t.IsSealed) { /* abstract bases hold the schema too */ }
                         if (!t.IsClass) continue;
                         MethodInfo own = t.GetMethod("GetSchemaTable", BindingFlags.Public | BindingFlags.Static | BindingFlags.DeclaredOnly,
                             null, new[] { typeof(SchemaTable).MakeByRefType() }, null);
@@ -206,8 +205,6 @@ namespace Welririx.Core.Data
             }
         }
 
-        public static IEnumerable<SchemaTable> Tables { get { Scan(); return s_ByFullName.Values.Distinct().ToList(); } }
-
         public static SchemaTable ByFullName(string productFamilyAndTable)
         {
             Scan();
@@ -221,12 +218,6 @@ namespace Welririx.Core.Data
             SchemaTable t;
             if (s_ByCommonID.TryGetValue(productFamily + ":" + commonId, out t)) return t;
             return s_ByCommonID.Where(kv => kv.Key.EndsWith(":" + commonId, StringComparison.OrdinalIgnoreCase)).Select(kv => kv.Value).FirstOrDefault();
-        }
-
-        public static SchemaTable ByName(string tableName)
-        {
-            Scan();
-            return s_ByFullName.Values.FirstOrDefault(t => string.Equals(t.Name, tableName, StringComparison.OrdinalIgnoreCase));
         }
 
         /// <summary>The table of a child collection property ("Family.CommonID" from the parent's GetTableNameOfChildCollection).</summary>
