@@ -11,7 +11,7 @@ namespace Welririx.CDR.CodeEnforcement.Tests
 {
     public class CaseTypeTests
     {
-        static CaseType NewCaseType()
+        internal static CaseType NewCaseType()
         {
             CaseType ct = Host.New<CaseType>("CaseType");
             ct.CaseType = Host.Code();
@@ -41,7 +41,7 @@ namespace Welririx.CDR.CodeEnforcement.Tests
         }
 
         /// <summary>A case fee type over a new library fee type of the given class.</summary>
-        static FeeType NewFeeType(CaseType ct, ApplicationFeeType feeClass, short order = 1, bool surcharge = false)
+        internal static FeeType NewFeeType(CaseType ct, ApplicationFeeType feeClass, short order = 1, bool surcharge = false)
         {
             Welririx.CDR.IFeeType lib = Host.New<Welririx.CDR.IFeeType>("Welririx.CDR.FeeType");
             lib.FeeCode = Host.Code(8);

@@ -97,12 +97,18 @@ namespace Welririx.CDR.CodeEnforcement.Tests
             Assert.True(unknown.CaseInspTypeKey <= 1);
         }
 
-        /// <summary>J14: nothing blocks deleting an unused type.</summary>
+        /// <summary>J14: nothing blocks deleting an unused type; a fee link to it is named.</summary>
         [Fact]
-        public void UnusedTypeHasNoDeleteConstraints()
+        public void DeleteConstraintsNameWhatUsesTheType()
         {
-            Assert.Equal("", ((InspectionType)NewInspectionType(Host.Code(8))).CheckCollectionConstraints());
+            InspectionType t = (InspectionType)NewInspectionType(Host.Code(8));
+            Assert.Equal("", t.CheckCollectionConstraints());
             Assert.Equal("", ((ReviewType)NewReviewType(Host.Code(8))).CheckCollectionConstraints());
+            FeeInspectionTypeLink link = Host.New<FeeInspectionTypeLink>("FeeInspectionTypeLink");
+            link.FeeType = CaseTypeTests.NewFeeType(CaseTypeTests.NewCaseType(), ApplicationFeeType.AtCost);
+            link.InspectionType = t;
+            Host.Ok(link.Add());
+            Assert.Equal("Unable to delete Inspection Type. Must first delete associated Inspection fee types.", t.CheckCollectionConstraints());
         }
 
         /// <summary>J15: a second condition type with the same code and description is refused.</summary>
