@@ -30,7 +30,7 @@ namespace Welririx.AssetManagement
     {
         private static readonly SchemaTable s_Table = StubSchema.Table("AssetManagement", "AssetManagement", "COMP", "Asset", "Welririx.AssetManagement.Asset", true,
             "COMPKEY:AssetKey:I:key", "ASSETID:AssetID", "ASSETTYPE:AssetType:I", "ASSETTYPEDESC:AssetTypeDescription", "ADDRKEY:Address:I:fk=Property.ADDRESS.ADDRKEY",
-            "PRCLKEY:Parcel:I:fk=Property.PARCEL.PRCLKEY", "EFFDATE:EffectiveDate:T", "EXPDATE:ExpireDate:T");
+            "PRCLKEY:Parcel:I:fk=Property.PARCEL.PRCLKEY");
         public Asset() : base(s_Table) { }
         public static Result GetSchemaTable(out SchemaTable oTable) { oTable = s_Table; return Result.Success; }
 

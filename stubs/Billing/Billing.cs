@@ -10,7 +10,7 @@ using Welririx.Core.Data;
 
 namespace Welririx.Billing
 {
-    public enum BillingFamily { None = 0, CdrCodeEnforcement = 1 }
+    public enum BillingFamily { CdrCodeEnforcement = 1 }
     public enum LineItemSetupTypeIndicator { Fee = 1, InvoiceFee = 2, LicenseFee = 3 }
 
     /// <summary>A budget number as its owner keeps it: a key and a code in two of the owner's columns.</summary>

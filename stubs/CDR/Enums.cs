@@ -33,24 +33,24 @@ namespace Welririx.CDR
     /// <summary>A case or application status letter; a blank status is Null (SpaceStatus).</summary>
     public enum ApplicationStatus { Null = ' ', SpaceStatus = ' ', Draft = 'D', DELETED = 'X' }
 
-    public enum FeeTypeUsedFor { None = 0, Inspection = 1, Review = 2, ReviewResult = 3 }
+    public enum FeeTypeUsedFor { Inspection = 1, Review = 2, ReviewResult = 3 }
 
     /// <summary>A payment's status letter (APPAYMENT.STAT).</summary>
-    public enum PaymentStatus { Unconfirmed = 'U', Accepted = 'A', Confirmed = 'C', CONFIRMED = 'C', Reversed = 'R', Voided = 'V' }
+    public enum PaymentStatus { Unconfirmed = 'U', Accepted = 'A', Confirmed = 'C', Reversed = 'R', Voided = 'V' }
 
-    public enum ApplicationPaymentMethod { Cash = 1, Check = 2, Credit = 3, Debit = 4, Escrow = 5, TransferDeposited = 6 }
+    public enum ApplicationPaymentMethod { Cash = 1, Escrow = 5, TransferDeposited = 6 }
 
     public enum BillingAccountChangeTransferType { NoTransfer = 0, ChangeAccountOnly = 1, TransferUnpaidBalancesOnly = 2, TransferAll = 3, TransferAllTransactions = 3 }
     /// <summary>Named by src with no member used.</summary>
     public enum DPLevel { }
     public enum CaseStatusDate { }
 
-    public enum CDRAccountTypeConfiguration { NotUsed = 0, Optional = 1, Required = 2 }
+    public enum CDRAccountTypeConfiguration { Required = 2 }
     public enum CDRFilterCodeGroupType { None = 0, Group = 1, Hearing = 2 }
-    public enum CDRRespAccountHolder { None = 0, Enumerated = 1 }
-    public enum CDRFeeValueCalcType { None = 0, Amount = 1, Formula = 2 }
-    public enum CDRFeeQuantityCalcType { None = 0, Amount = 1, Formula = 2 }
-    public enum CDRFeeMinBalanceCalcType { None = 0, Amount = 1, Formula = 2 }
+    public enum CDRRespAccountHolder { Enumerated = 1 }
+    public enum CDRFeeValueCalcType { Amount = 1, Formula = 2 }
+    public enum CDRFeeQuantityCalcType { Amount = 1, Formula = 2 }
+    public enum CDRFeeMinBalanceCalcType { }
 
     /// <summary>Value-list codes src casts to the status enums.</summary>
     public static class ValList

@@ -157,7 +157,6 @@ namespace Welririx.CDR
         public FeeTypeLineItemSetupLink() : base(s_Table) { }
         public static Result GetSchemaTable(out SchemaTable oTable) { oTable = s_Table; return Result.Success; }
 
-        public int FeeTypeLineItemSetupLinkKey { get { return Get<int>("FEETYPELISLINKKEY"); } set { Set("FEETYPELISLINKKEY", value); } }
         /// <summary>The key of the family's fee type the line item was set up for.</summary>
         public int FeeType { get { return Get<int>("FEETYPEKEY"); } set { Set("FEETYPEKEY", value); } }
         public CDRProductFamily CDRProductFamily { get { return (CDRProductFamily)Math.Max(0, Get<int>("CDRPRODFAMILY")); } set { Set("CDRPRODFAMILY", (int)value); } }

@@ -126,7 +126,6 @@ namespace Welririx.CDR
 
     public interface IFeeTransaction : IComponent
     {
-        int FeeTransactionKey { get; set; }
         IApplication Application { get; }
         IFee Fee { get; }
         IFeePayment AssociatedPayment { get; }
@@ -218,13 +217,11 @@ namespace Welririx.CDR
     public interface IRefundTransactionBase : IComponent { int RefundTransactionNumber { get; set; } }
     public interface IRefundTransaction : IRefundTransactionBase
     {
-        IApplication Application { get; }
         decimal RefundAmount { get; set; }
     }
 
     public interface IFeeTypeLineItemSetupLink : IComponent
     {
-        int FeeTypeLineItemSetupLinkKey { get; set; }
         int FeeType { get; set; }
         CDRProductFamily CDRProductFamily { get; set; }
         ILineItemSetup LineItemSetup { get; }

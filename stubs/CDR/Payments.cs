@@ -1,5 +1,5 @@
 // Stand-in for the CDR module's fee payments and refunds (Welririx.CDR.FeePayment(Base),
-// FeePaymentCollection, RefundTransaction; tables CDR.APPAYMENT and CDR.APREFUNDTRN). Confirming
+// RefundTransaction; tables CDR.APPAYMENT and CDR.APREFUNDTRN). Confirming
 // sets the confirmed amount; reversing or voiding takes the payment's money back off the fees it
 // paid (CDR.APFEETRN rows) and off the overpayment credit it left.
 using System;
@@ -109,13 +109,6 @@ namespace Welririx.CDR
     public class FeePayment : FeePaymentBase { }
 
     [Serializable]
-    public class FeePaymentCollection : RowCollection, IFeePaymentCollection
-    {
-        public FeePaymentCollection() : base(FeePaymentBase.s_Table, "Welririx.CDR.FeePayment") { }
-        public int Application { get { return Filter<int>("APKEY"); } set { SetFilter("APKEY", value); } }
-    }
-
-    [Serializable]
     public class RefundTransaction : RowComponent, IRefundTransaction
     {
         private static readonly SchemaTable s_Table = StubSchema.Table("CDR", "CDR", "APREFUNDTRN", "RefundTransaction", "Welririx.CDR.RefundTransaction", true,
@@ -126,7 +119,6 @@ namespace Welririx.CDR
         public static Result GetSchemaTable(out SchemaTable oTable) { oTable = s_Table; return Result.Success; }
 
         public int RefundTransactionNumber { get { return Get<int>("APRFNDTRNNO"); } set { Set("APRFNDTRNNO", value); } }
-        public IApplication Application { get { return Child<IApplication>("Welririx.CDR.Application", "Application", "APKEY", "APKEY"); } }
         public decimal RefundAmount { get { return Math.Max(0m, Get<decimal>("AMOUNT")); } set { Set("AMOUNT", value); } }
     }
 }

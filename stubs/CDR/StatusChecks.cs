@@ -14,7 +14,7 @@ namespace Welririx.CDR
     public abstract class FamilyStatusCheck : RowComponent
     {
         internal static readonly SchemaTable s_Table = StubSchema.Table("CDR", "CDR", "PROCSTATECHECK", "ProcessStateStatusCheck", "Welririx.CDR.Building.ProcessStateStatusCheck", false,
-            "PROCSTATECHKKEY:ProcessStateStatusCheckKey:I:key", "CDRPRODFAMILY:CDRProductFamily:I", "DESCRIPT:Description");
+            "PROCSTATECHKKEY:ProcessStateStatusCheckKey:I:key");
         internal static readonly SchemaTable s_Statuses = StubSchema.Table("CDR", "CDR", "PROCSTATECASESTATCHK", "ProcessStateCaseStatusCheck", "Welririx.CDR.Building.ProcessStateCaseStatusCheck", false,
             "PROCSTATECASESTATCHKKEY:ProcessStateCaseStatusCheckKey:I:key", "PROCSTATECHKKEY:ProcessStateStatusCheck:I:fk=CDR.PROCSTATECHECK.PROCSTATECHKKEY", "CASEINFOSTATUS:CaseInfoStatus");
 

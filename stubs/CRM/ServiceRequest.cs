@@ -61,7 +61,7 @@ namespace Welririx.CRM
     public class RequestType : RowComponent, IRequestType
     {
         private static readonly SchemaTable s_Table = StubSchema.Table("CRM", "CRM", "REQTYPE", "RequestType", "Welririx.CRM.RequestType", true,
-            "CODE:RequestType:V:key", "DESCRIPT:Description", "APCASEDEFNKEY:CaseType:I", "INCLADDR:InclAddrInCase", "INCLLOC:InclLocInCase", "INCLCMNT:InclCommentsInCase", "INCLCNTCT:InclContactInCase");
+            "CODE:RequestType:V:key", "APCASEDEFNKEY:CaseType:I", "INCLADDR:InclAddrInCase", "INCLLOC:InclLocInCase", "INCLCMNT:InclCommentsInCase", "INCLCNTCT:InclContactInCase");
         public RequestType() : base(s_Table) { }
         public static Result GetSchemaTable(out SchemaTable oTable) { oTable = s_Table; return Result.Success; }
 

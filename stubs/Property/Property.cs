@@ -13,7 +13,7 @@ using Welririx.GISLib;
 
 namespace Welririx.Property
 {
-    public enum AddressType { None = 0, Physical = 1, Mailing = 2 }
+    public enum AddressType { None = 0 }
 
     /// <summary>Effective/expiry helpers shared by the site records.</summary>
     [Serializable]
@@ -287,7 +287,7 @@ namespace Welririx.Property
     public class PropertyVessels : SiteRow, IPropertyVessels
     {
         private static readonly SchemaTable s_Table = StubSchema.Table("Property", "Property", "PVESSEL", "PropertyVessels", "Welririx.Property.PropertyVessels", true,
-            "PVESSELKEY:PropertyVesselKey:I:key", "PROPKEY:Property:I:fk=Property.PROPERTYINFORMATION.PROPKEY", "DESCRIPT:Description", "EFFDATE:EffectiveDate:T", "EXPDATE:ExpireDate:T");
+            "PVESSELKEY:PropertyVesselKey:I:key", "PROPKEY:Property:I:fk=Property.PROPERTYINFORMATION.PROPKEY", "EFFDATE:EffectiveDate:T", "EXPDATE:ExpireDate:T");
         public PropertyVessels() : base(s_Table) { }
         public static Result GetSchemaTable(out SchemaTable oTable) { oTable = s_Table; return Result.Success; }
         public int PropertyVesselKey { get { return Get<int>("PVESSELKEY"); } set { Set("PVESSELKEY", value); } }
@@ -299,7 +299,7 @@ namespace Welririx.Property
     public class PropertyOccupancy : SiteRow, IPropertyOccupancy
     {
         private static readonly SchemaTable s_Table = StubSchema.Table("Property", "Property", "POCCUP", "PropertyOccupancy", "Welririx.Property.PropertyOccupancy", true,
-            "POCCUPKEY:PropertyOccupancyKey:I:key", "PROPKEY:Property:I:fk=Property.PROPERTYINFORMATION.PROPKEY", "DESCRIPT:Description", "EFFDATE:EffectiveDate:T", "EXPDATE:ExpireDate:T");
+            "POCCUPKEY:PropertyOccupancyKey:I:key", "PROPKEY:Property:I:fk=Property.PROPERTYINFORMATION.PROPKEY", "EFFDATE:EffectiveDate:T", "EXPDATE:ExpireDate:T");
         public PropertyOccupancy() : base(s_Table) { }
         public static Result GetSchemaTable(out SchemaTable oTable) { oTable = s_Table; return Result.Success; }
         public int PropertyOccupancyKey { get { return Get<int>("POCCUPKEY"); } set { Set("POCCUPKEY", value); } }
@@ -311,7 +311,7 @@ namespace Welririx.Property
     public class PropertyMaterial : SiteRow, IPropertyMaterial
     {
         private static readonly SchemaTable s_Table = StubSchema.Table("Property", "Property", "PMATERIAL", "PropertyMaterial", "Welririx.Property.PropertyMaterial", true,
-            "PMATERIALKEY:PropertyMaterialKey:I:key", "PROPKEY:Property:I:fk=Property.PROPERTYINFORMATION.PROPKEY", "DESCRIPT:Description", "EFFDATE:EffectiveDate:T", "EXPDATE:ExpireDate:T");
+            "PMATERIALKEY:PropertyMaterialKey:I:key", "PROPKEY:Property:I:fk=Property.PROPERTYINFORMATION.PROPKEY", "EFFDATE:EffectiveDate:T", "EXPDATE:ExpireDate:T");
         public PropertyMaterial() : base(s_Table) { }
         public static Result GetSchemaTable(out SchemaTable oTable) { oTable = s_Table; return Result.Success; }
         public int PropertyMaterialKey { get { return Get<int>("PMATERIALKEY"); } set { Set("PMATERIALKEY", value); } }
@@ -323,7 +323,7 @@ namespace Welririx.Property
     public class PropertyFacade : SiteRow, IPropertyFacade
     {
         private static readonly SchemaTable s_Table = StubSchema.Table("Property", "Property", "PFACADE", "PropertyFacade", "Welririx.Property.PropertyFacade", true,
-            "PFACADEKEY:PropertyFacadeKey:I:key", "PROPKEY:Property:I:fk=Property.PROPERTYINFORMATION.PROPKEY", "DESCRIPT:Description", "EFFDATE:EffectiveDate:T", "EXPDATE:ExpireDate:T");
+            "PFACADEKEY:PropertyFacadeKey:I:key", "PROPKEY:Property:I:fk=Property.PROPERTYINFORMATION.PROPKEY", "EFFDATE:EffectiveDate:T", "EXPDATE:ExpireDate:T");
         public PropertyFacade() : base(s_Table) { }
         public static Result GetSchemaTable(out SchemaTable oTable) { oTable = s_Table; return Result.Success; }
         public int PropertyFacadeKey { get { return Get<int>("PFACADEKEY"); } set { Set("PFACADEKEY", value); } }
@@ -335,7 +335,7 @@ namespace Welririx.Property
     public class PropertyEquipment : SiteRow, IPropertyEquipment
     {
         private static readonly SchemaTable s_Table = StubSchema.Table("Property", "Property", "PEQUIP", "PropertyEquipment", "Welririx.Property.PropertyEquipment", true,
-            "PEQUIPKEY:PropertyEquipmentKey:I:key", "PROPKEY:Property:I:fk=Property.PROPERTYINFORMATION.PROPKEY", "DESCRIPT:Description", "EFFDATE:EffectiveDate:T", "EXPDATE:ExpireDate:T");
+            "PEQUIPKEY:PropertyEquipmentKey:I:key", "PROPKEY:Property:I:fk=Property.PROPERTYINFORMATION.PROPKEY", "EFFDATE:EffectiveDate:T", "EXPDATE:ExpireDate:T");
         public PropertyEquipment() : base(s_Table) { }
         public static Result GetSchemaTable(out SchemaTable oTable) { oTable = s_Table; return Result.Success; }
         public int PropertyEquipmentKey { get { return Get<int>("PEQUIPKEY"); } set { Set("PEQUIPKEY", value); } }
@@ -347,7 +347,7 @@ namespace Welririx.Property
     public class PropertyCraneDerrick : SiteRow, IPropertyCraneDerrick
     {
         private static readonly SchemaTable s_Table = StubSchema.Table("Property", "Property", "PCRANEDERRICK", "PropertyCraneDerrick", "Welririx.Property.PropertyCraneDerrick", true,
-            "PCRANEDERRICKKEY:PropertyCraneDerrickKey:I:key", "PROPKEY:Property:I:fk=Property.PROPERTYINFORMATION.PROPKEY", "DESCRIPT:Description", "EFFDATE:EffectiveDate:T", "EXPDATE:ExpireDate:T");
+            "PCRANEDERRICKKEY:PropertyCraneDerrickKey:I:key", "PROPKEY:Property:I:fk=Property.PROPERTYINFORMATION.PROPKEY", "EFFDATE:EffectiveDate:T", "EXPDATE:ExpireDate:T");
         public PropertyCraneDerrick() : base(s_Table) { }
         public static Result GetSchemaTable(out SchemaTable oTable) { oTable = s_Table; return Result.Success; }
         public int PropertyCraneDerrickKey { get { return Get<int>("PCRANEDERRICKKEY"); } set { Set("PCRANEDERRICKKEY", value); } }
@@ -359,7 +359,7 @@ namespace Welririx.Property
     public class PropertyConveyance : SiteRow, IPropertyConveyance
     {
         private static readonly SchemaTable s_Table = StubSchema.Table("Property", "Property", "PCONVEY", "PropertyConveyance", "Welririx.Property.PropertyConveyance", true,
-            "PCONVEYKEY:PropertyConveyanceKey:I:key", "PROPKEY:Property:I:fk=Property.PROPERTYINFORMATION.PROPKEY", "DESCRIPT:Description", "EFFDATE:EffectiveDate:T", "EXPDATE:ExpireDate:T");
+            "PCONVEYKEY:PropertyConveyanceKey:I:key", "PROPKEY:Property:I:fk=Property.PROPERTYINFORMATION.PROPKEY", "EFFDATE:EffectiveDate:T", "EXPDATE:ExpireDate:T");
         public PropertyConveyance() : base(s_Table) { }
         public static Result GetSchemaTable(out SchemaTable oTable) { oTable = s_Table; return Result.Success; }
         public int PropertyConveyanceKey { get { return Get<int>("PCONVEYKEY"); } set { Set("PCONVEYKEY", value); } }
@@ -371,7 +371,7 @@ namespace Welririx.Property
     public class PropertyGroup : SiteRow, IPropertyGroup
     {
         private static readonly SchemaTable s_Table = StubSchema.Table("Property", "Property", "PGROUP", "PropertyGroup", "Welririx.Property.PropertyGroup", true,
-            "GROUPKEY:GroupKey:I:key", "PROPKEY:Property:I:fk=Property.PROPERTYINFORMATION.PROPKEY", "DESCRIPT:Description", "EFFDATE:EffectiveDate:T", "EXPDATE:ExpireDate:T");
+            "GROUPKEY:GroupKey:I:key", "PROPKEY:Property:I:fk=Property.PROPERTYINFORMATION.PROPKEY", "EFFDATE:EffectiveDate:T", "EXPDATE:ExpireDate:T");
         public PropertyGroup() : base(s_Table) { }
         public static Result GetSchemaTable(out SchemaTable oTable) { oTable = s_Table; return Result.Success; }
         public int GroupKey { get { return Get<int>("GROUPKEY"); } set { Set("GROUPKEY", value); } }

@@ -21,7 +21,7 @@ namespace Welririx.Resources
     public class Contact : RowComponent, IContact, IIdentity
     {
         private static readonly SchemaTable s_Table = StubSchema.Table("Resources", "Resources", "CONTACT", "Contact", "Welririx.Resources.Contact", true,
-            "CNTCTKEY:ContactKey:I:key", "IDENTKEY:IdentityKey:I", "NAME:Name", "DBANAME:PrimaryDbaName", "EFFDATE:EffectiveDate:T", "EXPDATE:ExpireDate:T");
+            "CNTCTKEY:ContactKey:I:key", "IDENTKEY:IdentityKey:I", "NAME:Name", "DBANAME:PrimaryDbaName");
         public Contact() : base(s_Table) { }
         public static Result GetSchemaTable(out SchemaTable oTable) { oTable = s_Table; return Result.Success; }
 
@@ -77,9 +77,9 @@ namespace Welririx.Resources
     /// <summary>Rate tables are not rebuilt; fee type versions hold no rate code.</summary>
     public interface IRateCode : IComponent { }
 
-    public enum EscrowTransactionType { Deposit = 1, Withdrawl = 2 }
+    public enum EscrowTransactionType { Withdrawl = 2 }
 
-    public interface IEscrowAccount : IComponent { int EscrowAccountKey { get; set; } decimal AccountBalance { get; } decimal MinimumAccountBalanceValue { get; set; } }
+    public interface IEscrowAccount : IComponent { decimal AccountBalance { get; } decimal MinimumAccountBalanceValue { get; set; } }
 
     [Serializable]
     public class EscrowAccount : RowComponent, IEscrowAccount

@@ -12,24 +12,18 @@ namespace Welririx.Resources
         string EmployeeID { get; set; }
     }
 
-    public interface IEmployee : IEmployeeBase
-    {
-        string FirstName { get; set; }
-        string LastName { get; set; }
-    }
+    public interface IEmployee : IEmployeeBase { }
 
     [Serializable]
     public class Employee : RowComponent, IEmployee
     {
         private static readonly SchemaTable s_Table = StubSchema.Table("Resources", "Resources", "EMPLOYEE", "Employee", "Welririx.Resources.Employee", true,
-            "EMPID:EmployeeID:V:key", "FNAME:FirstName", "LNAME:LastName", "EFFDATE:EffectiveDate:T", "EXPDATE:ExpireDate:T");
+            "EMPID:EmployeeID:V:key", "EFFDATE:EffectiveDate:T", "EXPDATE:ExpireDate:T");
 
         public Employee() : base(s_Table) { }
         public static Result GetSchemaTable(out SchemaTable oTable) { oTable = s_Table; return Result.Success; }
 
         public string EmployeeID { get { return Get<string>("EMPID"); } set { Set("EMPID", value); } }
-        public string FirstName { get { return Get<string>("FNAME"); } set { Set("FNAME", value); } }
-        public string LastName { get { return Get<string>("LNAME"); } set { Set("LNAME", value); } }
         public DateTime EffectiveDate { get { return Get<DateTime>("EFFDATE"); } set { Set("EFFDATE", value); } }
         public DateTime ExpireDate { get { return Get<DateTime>("EXPDATE"); } set { Set("EXPDATE", value); } }
         /// <summary>Employed today: not before the effective date, not at or after the expiry date (the null record always is).</summary>

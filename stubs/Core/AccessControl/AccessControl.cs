@@ -16,21 +16,19 @@ namespace Welririx.Core.AccessControl
     public interface IAccessItem : IAccessItemBase
     {
         int SourceId { get; set; }
-        string Description { get; set; }
     }
 
     [Serializable]
     public class AccessItem : RowComponent, IAccessItem
     {
         private static readonly SchemaTable s_Table = StubSchema.Table("CORE_ACCESSCONTROL", "Core.AccessControl", "ACCESSITEMS", "AccessItem", "Welririx.Core.AccessControl.AccessItem", true,
-            "ACCESSID:AccessId:I:key", "SOURCEID:SourceId:I", "DESCRIPT:Description");
+            "ACCESSID:AccessId:I:key", "SOURCEID:SourceId:I");
 
         public AccessItem() : base(s_Table) { }
         public static Result GetSchemaTable(out SchemaTable oTable) { oTable = s_Table; return Result.Success; }
 
         public int AccessId { get { return Get<int>("ACCESSID"); } set { Set("ACCESSID", value); } }
         public int SourceId { get { return Get<int>("SOURCEID"); } set { Set("SOURCEID", value); } }
-        public string Description { get { return Get<string>("DESCRIPT"); } set { Set("DESCRIPT", value); } }
     }
 
     public interface IAccessUserBase : IComponent

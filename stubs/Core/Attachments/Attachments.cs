@@ -12,21 +12,19 @@ namespace Welririx.Core.Attachments
     {
         int AttachmentKey { get; set; }
         string FileName { get; set; }
-        string Description { get; set; }
     }
 
     [Serializable]
     public class Attachment : RowComponent, IAttachment
     {
         private static readonly SchemaTable s_Table = StubSchema.Table("CORE_ATTACHMENTS", "Core.Attachments", "ATTCHMT", "Attachment", "Welririx.Core.Attachments.Attachment", true,
-            "ATTCHMTKEY:AttachmentKey:I:key", "FILENAME:FileName", "DESCRIPT:Description", "ADDBY:AddBy", "ADDDTTM:AddDateTime:T");
+            "ATTCHMTKEY:AttachmentKey:I:key", "FILENAME:FileName", "ADDBY:AddBy", "ADDDTTM:AddDateTime:T");
 
         public Attachment() : base(s_Table) { }
         public static Result GetSchemaTable(out SchemaTable oTable) { oTable = s_Table; return Result.Success; }
 
         public int AttachmentKey { get { return Get<int>("ATTCHMTKEY"); } set { Set("ATTCHMTKEY", value); } }
         public string FileName { get { return Get<string>("FILENAME"); } set { Set("FILENAME", value); } }
-        public string Description { get { return Get<string>("DESCRIPT"); } set { Set("DESCRIPT", value); } }
     }
 
     /// <summary>A component that links an attachment to a record; it behaves as any component.</summary>

@@ -9,7 +9,7 @@ using Welririx.Core.Data;
 
 namespace Welririx.Core.BatchProcessing
 {
-    public enum BatchTaskStatus { None = 0, Scheduled = 1, Running = 2, Pause = 3, RequestedStop = 4, Stopped = 5, Completed = 6, Failed = 7 }
+    public enum BatchTaskStatus { Running = 2, Pause = 3, RequestedStop = 4 }
 
     /// <summary>A component that a scheduled task calls.</summary>
     public interface IBatchProcess
@@ -31,7 +31,6 @@ namespace Welririx.Core.BatchProcessing
         public TaskLog() : base(s_Table) { }
         public static Result GetSchemaTable(out SchemaTable oTable) { oTable = s_Table; return Result.Success; }
 
-        public int TaskLogKey { get { return Get<int>("TASKLOGKEY"); } set { Set("TASKLOGKEY", value); } }
         public int ScheduleKey { get { return Get<int>("SCHEDULEKEY"); } set { Set("SCHEDULEKEY", value); } }
         public string Status { get { return Get<string>("LOGSTATUS"); } set { Set("LOGSTATUS", value); } }
         public string Message { get { return Get<string>("LOGMESSAGE"); } set { Set("LOGMESSAGE", value); } }

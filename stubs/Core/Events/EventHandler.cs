@@ -12,23 +12,17 @@ namespace Welririx.Core
         int HandlerKey { get; set; }
     }
 
-    public interface IEventHandler : IEventHandlerBase
-    {
-        string HandlerName { get; set; }
-        string Description { get; set; }
-    }
+    public interface IEventHandler : IEventHandlerBase { }
 
     [Serializable]
     public class EventHandler : RowComponent, IEventHandler
     {
         private static readonly SchemaTable s_Table = StubSchema.Table("CORE", "Core", "EVENTHANDLER", "EventHandler", "Welririx.Core.EventHandler", true,
-            "HANDLERKEY:HandlerKey:I:key", "HANDLERNAME:HandlerName", "DESCRIPT:Description");
+            "HANDLERKEY:HandlerKey:I:key");
 
         public EventHandler() : base(s_Table) { }
         public static Result GetSchemaTable(out SchemaTable oTable) { oTable = s_Table; return Result.Success; }
 
         public int HandlerKey { get { return Get<int>("HANDLERKEY"); } set { Set("HANDLERKEY", value); } }
-        public string HandlerName { get { return Get<string>("HANDLERNAME"); } set { Set("HANDLERNAME", value); } }
-        public string Description { get { return Get<string>("DESCRIPT"); } set { Set("DESCRIPT", value); } }
     }
 }

@@ -68,7 +68,7 @@ namespace Welririx.Core
     /// <summary>A named string table; the code passes it to Result with a message key.</summary>
     public class StringLocalizer
     {
-        public enum ErrorType { Warning = 2029, Error = 2030 }
+        public enum ErrorType { Error = 2030 }
         public static readonly StringLocalizer CDRCoreLocalizer = new StringLocalizer("CDR.Core");
         public StringLocalizer(string name) { Name = name; }
         public string Name { get; private set; }

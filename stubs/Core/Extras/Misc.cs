@@ -6,7 +6,6 @@ using System;
 using System.Collections;
 using System.Collections.Generic;
 using System.ComponentModel;
-using System.Diagnostics;
 using System.Globalization;
 using System.Reflection;
 using Welririx.Core.Business;
@@ -40,7 +39,6 @@ namespace Welririx.Core
     /// <summary>One page extension: the component that extends a detail record, and how they link.</summary>
     public class AgencyPageExtension
     {
-        public string ClassName { get; set; }
         public string ChildMoniker { get; set; } = "";
         public string ChildProperty { get; set; } = "";
         public string ParentProperty { get; set; } = "";
@@ -77,11 +75,6 @@ namespace Welririx.Core
         public static bool MetricSystem { get; set; }
     }
 
-    public static class ExceptionHandler
-    {
-        public static void LogHandledException(Exception e) { if (e != null) Trace.TraceWarning(e.ToString()); }
-    }
-
     public static class SortingUtils
     {
         /// <summary>The list without repeated values, first occurrences kept in order.</summary>
@@ -95,7 +88,7 @@ namespace Welririx.Core
     }
 
     /// <summary>Kinds of scheduled batch task (the task's TaskType holds the number).</summary>
-    public enum BatchTaskType { None = 0, UpdateFees = 1, NextState = 2 }
+    public enum BatchTaskType { UpdateFees = 1, NextState = 2 }
 
     /// <summary>A query over CommonID paths: root table, selected fields, filters and order, run as one select.</summary>
     public class SqlBuilder
@@ -158,8 +151,6 @@ namespace Welririx.Core.Business
     public static class NullValues
     {
         public const int NullInt32 = NullDefault.IntDefault;
-        public const short NullInt16 = NullDefault.ShortDefault;
-        public const string NullString = NullDefault.StringDefault;
     }
 }
 
