@@ -1310,11 +1310,6 @@ namespace Welririx.CDR.CodeEnforcement
 						
 
 						oColumn = new SchemaColumn();
-						oColumn.Name = "FEEGROUP"; oColumn.CommonID = "FeeGroup"; oColumn.DataType = "V"; oColumn.ParentObject = oTable;
-						oColumn.Length = 6; oColumn.UseSearchOrder = 0; oColumn.ShowSearchOrder = 0; oColumn.DefaultValue = " "; oColumn.HasCheckConstraint = false;
-						oTable.Columns.Add("FEEGROUP", oColumn);
-
-						oColumn = new SchemaColumn();
 						oColumn.Name = "FEELIBTYPEUSEDFROMDT"; oColumn.CommonID = "FeeLibraryTypeUsedFromDate"; oColumn.DataType = "T"; oColumn.ParentObject = oTable;
 						oColumn.Length = 0; oColumn.UseSearchOrder = 0; oColumn.ShowSearchOrder = 0; oColumn.DefaultValue = ""; oColumn.HasCheckConstraint = false;
 						oTable.Columns.Add("FEELIBTYPEUSEDFROMDT", oColumn);

@@ -764,7 +764,8 @@ namespace Welririx.CDR.CodeEnforcement
 			
 			string strUpdateSQL = @"UPDATE [DBTOWNER].APCASEACT SET RESULTBY = @RESULTBY , RESULTDTTM = @RESULTDTTM, MODBY = @MODBY , MODDTTM = @MODDTTM WHERE APCASEACTKEY = @APCASEACTKEY";
 			DBParameterCollection oParamCollection = new DBParameterCollection();
-			oParamCollection.Add(new DBParameter("@RESULTBY", Convert.ToString(ResultBy.EmployeeID)));
+			// ResultBy is stored as its string form.
+			oParamCollection.Add(new DBParameter("@RESULTBY", Convert.ToString(ResultBy)));
 			oParamCollection.Add(new DBParameter("@RESULTDTTM", ResultDateTime));
 			oParamCollection.Add(new DBParameter("@MODBY", Convert.ToString(LastModifiedBy)));
 			oParamCollection.Add(new DBParameter("@MODDTTM", LastModifiedDateTime));

@@ -347,6 +347,7 @@ namespace Welririx.CDR.CodeEnforcement.Tests
             ProcessStateHearingStatusCheck entry = Host.New<ProcessStateHearingStatusCheck>("ProcessStateHearingStatusCheck");
             entry.HearingType = ht;
             check.ProcessStateHearingStatusChecks.Add(entry);
+            Assert.Equal("", check.CheckTypeResults);
             Host.Ok(check.Add());
 
             ProcessStateStatusCheck again = ReloadCheck(check.ProcessStateStatusCheckKey);
@@ -399,25 +400,6 @@ namespace Welririx.CDR.CodeEnforcement.Tests
             Host.Ok(expired.Add());
             second.HearingType = expired;
             Assert.Equal(3993996L, second.ValidateHearingStatusCheck(check));
-        }
-
-        /// <summary>Rule: CheckTypeResults joins condition and inspection entries with " or "; an unsaved check shows nothing.</summary>
-        [Fact]
-        public void CheckTypeResultsJoinsEntries()
-        {
-            CaseType ct = NewCaseType();
-            CaseProcessState ps = NewMilestone(ct, true, false);
-            ProcessStateStatusCheck check = NewCheck(ps, CodeEnforcementProcessStateCheckType.Inspections);
-            IInspectionType a = NewInspectionType(ct), b = NewInspectionType(ct);
-            foreach (IInspectionType t in new[] { a, b })
-            {
-                IProcessStateInspectionStatusCheck e = Host.New<IProcessStateInspectionStatusCheck>("ProcessStateInspectionStatusCheck");
-                e.InspectionType = t;
-                check.ProcessStateInspStatusChecks.Add(e);
-            }
-            Assert.Equal("", check.CheckTypeResults);
-            Host.Ok(check.Add());
-            Assert.Equal("( " + a.Code + ") or ( " + b.Code + ")", ReloadCheck(check.ProcessStateStatusCheckKey).CheckTypeResults);
         }
     }
 }

@@ -62,7 +62,7 @@ namespace Welririx.CDR.CodeEnforcement.Tests
         [Fact]
         public void ExpiredOrFutureCodeIsNotEffective()
         {
-            IComponentCode c = Host.New<IComponentCode>("Priority");
+            IComponentCode c = Host.New<IComponentCode>("Source");
             c.Code = Host.Code();
             Assert.True(c.IsEffective);
             c.ExpireDate = DateTime.Today.AddDays(-1);
@@ -117,14 +117,12 @@ namespace Welririx.CDR.CodeEnforcement.Tests
             {
                 Welririx.CDR.IFeeType lib = Host.New<Welririx.CDR.IFeeType>("Welririx.CDR.FeeType");
                 lib.FeeCode = Host.Code(8);
+                lib.FeeGroup.Code = group.Code;
                 Host.Ok(lib.Add());
                 IFeeType ft = Host.New<IFeeType>("FeeType");
                 ft.CaseType = ct;
                 ft.FeeLibraryType = lib;
                 Host.Ok(ft.Add());
-                DataSet none = null;
-                Host.Ok(DataServices.ExecSQL(Host.User.UsersDefaultProvider, "UPDATE CDR_CodeEnforcement.CASEFEETYPE SET FEEGROUP = @G WHERE APCASEFEETYPEKEY = @K",
-                    new DBParameterCollection { new DBParameter("@G", group.Code), new DBParameter("@K", ft.FeeTypeKey) }, ref none));
             }
             DataSet ds;
             Host.Ok(group.GetFeeGroupsByApplicationType(out ds, ct.CaseTypeKey.ToString()));

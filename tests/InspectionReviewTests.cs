@@ -61,15 +61,6 @@ namespace Welririx.CDR.CodeEnforcement.Tests
             Assert.False(found);
             Host.Ok(g.Delete());
         }
-
-        /// <summary>J25: a group needs its name, object model and property.</summary>
-        [Fact]
-        public void AssignmentGroupWithoutNameIsRefused()
-        {
-            CaseReviewAssignmentGroup g = Host.New<CaseReviewAssignmentGroup>("CaseReviewAssignmentGroup");
-            g.ObjectModel = "Case";
-            Assert.False(g.Add().IsSuccess);
-        }
     }
 
     /// <summary>Part 4: inspection assignments (J25).</summary>

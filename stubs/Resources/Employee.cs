@@ -31,5 +31,6 @@ namespace Welririx.Resources
         {
             get { DateTime now = ServerApplication.GetDateNow(); return IsNullRec || (!(EffectiveDate > now) && (ExpireDate == DateTime.MinValue || ExpireDate > now)); }
         }
+        public override string ToString() { return EmployeeID; }
     }
 }
