@@ -92,7 +92,8 @@ namespace Welririx.CDR.CodeEnforcement.Tests
             Assert.Equal(second.Code, Reload(c.CaseKey).ProcessState.Code);
         }
 
-        /// <summary>J36: the milestone set by hand on the listed cases, logged with the given comment.</summary>
+        /// <summary>J36: the milestone set by hand on the listed cases, logged with the given comment; a bulk case group
+        /// not in the filter group linked to a case's type skips that case and returns its key (a type with no group takes any).</summary>
         [Fact]
         public void MilestoneSetForMultipleCases()
         {
@@ -111,6 +112,37 @@ namespace Welririx.CDR.CodeEnforcement.Tests
             Case again = Reload(a.CaseKey);
             Assert.Equal(other.Code, again.ProcessState.Code);
             Assert.Contains(again.StatusLog.Cast<IStatusLog>(), l => l.Comments == "moved by hand");
+
+            ICaseGroup allowed = Host.New<ICaseGroup>("CaseGroup"), barred = Host.New<ICaseGroup>("CaseGroup");
+            allowed.Code = Host.Code(6);
+            barred.Code = Host.Code(6);
+            Host.Ok(allowed.Add());
+            Host.Ok(barred.Add());
+            IFilterGroup grp = Host.New<IFilterGroup>("FilterGroup");
+            grp.Name = Host.Code(8);
+            Host.Ok(grp.Add());
+            ICaseTypeGroupLink typeLink = Host.New<ICaseTypeGroupLink>("CaseTypeGroupLink");
+            typeLink.CaseType = ct;
+            typeLink.FilterGroup = grp;
+            Host.Ok(typeLink.Add());
+            ICaseGroupGroupLink groupLink = Host.New<ICaseGroupGroupLink>("CaseGroupGroupLink");
+            groupLink.CaseGroup = allowed;
+            groupLink.FilterGroup = grp;
+            Host.Ok(groupLink.Add());
+            Case free = NewCase(NewCaseType());
+            Host.Ok(free.AddCase(1));
+
+            Case bulk = Host.New<Case>("Case");
+            bulk.CaseGroup.Code = barred.Code;
+            ArrayList keys = new ArrayList { a.CaseKey, free.CaseKey };
+            Host.Ok(bulk.UpdateMultipleCases(ref keys));
+            Assert.Equal(new[] { a.CaseKey }, keys.Cast<int>().ToArray());
+            Assert.Equal(barred.Code, Reload(free.CaseKey).CaseGroup.Code);
+            bulk.CaseGroup.Code = allowed.Code;
+            keys = new ArrayList { a.CaseKey };
+            Host.Ok(bulk.UpdateMultipleCases(ref keys));
+            Assert.Empty(keys);
+            Assert.Equal(allowed.Code, Reload(a.CaseKey).CaseGroup.Code);
         }
 
         /// <summary>J47: without the billing licence the account transfer returns without effect.</summary>

@@ -146,7 +146,8 @@ namespace Welririx.CDR.CodeEnforcement.Tests
             Assert.True(gone.LoadByKey().IsNoDataFound);
         }
 
-        /// <summary>J28: a bulk "Result" update completes each listed hearing with the code, recorder and notes (the case is then moved on by part 6).</summary>
+        /// <summary>J28: a bulk "Result" update completes each listed hearing with the code, recorder and notes (the case is then moved on by part 6);
+        /// a hearing whose type's filter group lacks the code is left and its key returned. The scheduler defaults to the current employee.</summary>
         [Fact]
         public void BulkRecordResult()
         {
@@ -154,12 +155,22 @@ namespace Welririx.CDR.CodeEnforcement.Tests
             res.Code = Host.Code(6);
             Host.Ok(res.Add());
             CaseHearing h = NewHearing(NewHearingType(0), DateTime.Today);
-            ArrayList keys = new ArrayList { h.CaseHearingKey };
+            ICaseHearingType limited = NewHearingType(0);
+            IFilterGroup grp = Host.New<IFilterGroup>("FilterGroup");
+            grp.Name = Host.Code(8);
+            Host.Ok(grp.Add());
+            IHearingTypeGroupLink link = Host.New<IHearingTypeGroupLink>("HearingTypeGroupLink");
+            link.FilterGroup = grp;
+            link.HearingType = limited;
+            Host.Ok(link.Add());
+            CaseHearing refused = NewHearing(limited, DateTime.Today);
+            ArrayList keys = new ArrayList { h.CaseHearingKey, refused.CaseHearingKey };
             Host.Ok(h.UpdateMutlipleHearingsWithDetails(ref keys, "Result", res.Code, DateTime.Today.ToString(), "ADMIN", "upheld"));
-            Assert.Empty(keys);
+            Assert.Equal(new[] { refused.CaseHearingKey }, keys.Cast<int>().ToArray());
             ICaseHearing done = Host.New<ICaseHearing>("CaseHearing");
             done.CaseHearingKey = h.CaseHearingKey;
             Host.Ok(done.LoadByKey());
+            Assert.Equal(Host.User.UserName, done.ScheduledBy.EmployeeID);
             Assert.True(done.IsCompleted);
             Assert.Equal(res.Code, done.HearingResult.Code);
             Assert.Equal("ADMIN", done.RecordedBy.EmployeeID);

@@ -509,7 +509,7 @@ namespace Welririx.CDR.CodeEnforcement.Tests
             Assert.True(gone.LoadByKey().IsNoDataFound);
         }
 
-        /// <summary>J24: a re-review result closes the open violations and adds the next relevant review of the type.</summary>
+        /// <summary>J24: a re-review result closes the open violations and adds the next relevant review of the type; who started and completed it is filled.</summary>
         [Fact]
         public void RecordReviewResultAddsReReview()
         {
@@ -531,11 +531,14 @@ namespace Welririx.CDR.CodeEnforcement.Tests
 
             Review entered = Host.New<Review>("Review");
             entered.ReviewResult = r;
+            entered.StartDateTime = DateTime.Today;
             entered.CompletedDateTime = DateTime.Today;
             Host.Ok(Reload(rv.ReviewKey).RecordReviewResult(entered, null, Host.New<Review>("Review"), false, true));
 
             Review back = Reload(rv.ReviewKey);
             Assert.Equal(r.Code, back.ReviewResult.Code);
+            Assert.Equal(Host.User.UserName, back.StartedBy.EmployeeID);
+            Assert.Equal(Host.User.UserName, back.CompletedBy.EmployeeID);
             Assert.False(back.IsRelevantReview);
             Assert.Equal(closed.Code, back.ReviewCodeViolations.Cast<IViolatedCode>().Single().ViolationStatus.Code);
             ICase again = Host.New<ICase>("Case");

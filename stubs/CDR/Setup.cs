@@ -1,8 +1,8 @@
 // Stand-in for the CDR module's setup and link records (Welririx.CDR): the code tables FeeGroup,
 // RelationCapacity, SiteStatus and SiteRelationship; TemplateSetup (one row per product family);
-// ApplicationAccountChangeLog, ApplicationServiceRequest and ApplicationRelatedLink(Collection).
-// CDRUtils.ValidateFilterCode and CashieringUtils are plain stand-ins (no filter-code groups and no
-// cashiering are rebuilt), named as such below.
+// ApplicationAccountChangeLog, ApplicationServiceRequest and ApplicationRelatedLink(Collection);
+// CDRUtils.ValidateFilterCode over the library's filter-group link tables. CashieringUtils is a
+// plain stand-in (no cashiering is rebuilt), named as such below.
 using System;
 using System.Collections;
 using Welririx.Billing;
@@ -152,10 +152,20 @@ namespace Welririx.CDR
         public int Application2 { get { return Filter<int>("APKEY2"); } set { SetFilter("APKEY2", value); } }
     }
 
-    /// <summary>Plain stand-in: filter-code groups are not rebuilt, so every code passes.</summary>
     public static class CDRUtils
     {
-        public static bool ValidateFilterCode(CDRProductFamily family, CDRFilterCodeGroupType groupType, object mainComponent, string code, UserInfo user) { return true; }
+        /// <summary>Is the code (a case group for a case type code, a hearing result for a hearing type key) allowed for the
+        /// main component: one linked to no filter group restricts nothing; else a linked group holds the code or shows all codes.</summary>
+        public static bool ValidateFilterCode(CDRProductFamily family, CDRFilterCodeGroupType groupType, object mainComponent, string code, UserInfo user)
+        {
+            bool hearing = groupType == CDRFilterCodeGroupType.Hearing;
+            return (bool)Db.Scalar("SELECT COUNT(*) = 0 OR COUNT(*) FILTER (WHERE c.FILTERGRP IS NOT NULL OR g.SHOWALLCODE = 'Y') > 0 FROM " + (hearing
+                ? "CDR_CodeEnforcement.CASEHEARTYPEGRPLINK l LEFT JOIN CDR_CodeEnforcement.CASEHEARRESGRPLINK c ON c.FILTERGRP = l.FILTERGRP AND c.HEARRES = @c"
+                : "CDR_CodeEnforcement.CASETYPEGRPLINK l LEFT JOIN CDR_CodeEnforcement.CASEGROUPGRPLINK c ON c.FILTERGRP = l.FILTERGRP AND c.CASEGROUP = @c")
+                + " LEFT JOIN CDR_CodeEnforcement.CASEFILTERGRP g ON g.CASEFILTERGRPKEY = l.FILTERGRP WHERE " + (hearing ? "l.HEARTYPE = @m"
+                : "l.CASETYPEKEY IN (SELECT APCASEDEFNKEY FROM CDR_CodeEnforcement.CASETYPE WHERE CASETYPE = @m)"),
+                new[] { new DBParameter("@m", mainComponent), new DBParameter("@c", code) });
+        }
     }
 
     /// <summary>Plain stand-in for cashiering: adds the selected and filtered CommonID paths to the query schema.</summary>

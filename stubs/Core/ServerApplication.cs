@@ -40,6 +40,7 @@ namespace Welririx.Core
         /// <summary>Licence server stand-in: no server licence is ever purchased here.</summary>
         public bool HasPurchasedServerLicense(string licence) { return false; }
 
+        /// <summary>Sign-in/security service stand-in: every access right is granted.</summary>
         public bool HaveAccRight(string path, string right) { return true; }
     }
 

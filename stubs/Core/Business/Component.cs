@@ -95,12 +95,14 @@ namespace Welririx.Core.Business
             if (value is decimal dc) return dc == NullDefault.DecimalDefault;
             if (value is float f) return f == float.MinValue;
             if (value is long l) return l == long.MinValue;
+            if (value is IComponent c) return c.IsNullRec;
             return false;
         }
 
         public bool IsDirty(string column) { return UnderlyingDataStore != null && UnderlyingDataStore.IsDirty(column); }
         public bool IsNull(string column) { return UnderlyingDataStore == null || UnderlyingDataStore.IsNull(column); }
-        public bool IsDataChanged(string column) { return IsDirty(column); }
+        /// <summary>Is the column, or the column of the property named (its CommonID), changed.</summary>
+        public bool IsDataChanged(string column) { return IsDirty(Schema?.ByCommonID(column)?.Name ?? column); }
         protected void SetDirty(string column) { UnderlyingDataStore?.SetDirty(column); }
         /// <summary>Marks every column changed, so the next update writes the whole row.</summary>
         public void SetDirty() { SchemaTable t = Schema; if (t != null && UnderlyingDataStore != null) foreach (SchemaColumn c in ComponentSql.Columns(t, UnderlyingDataStore)) UnderlyingDataStore.SetDirty(c.Name); }
