@@ -360,6 +360,8 @@ namespace Welririx.CDR.CodeEnforcement
 				        // The hearing row must exist before details and logs, because both refer
 				        // to its key.
 				        oResult += base.AddInternal();
+				        // Attendees not already saved with the hearing's collections are saved now.
+				        if (oResult.IsSuccess) oResult += HearingAttendees.Update();
 				    }
 
                     if (oResult.IsSuccess)
@@ -371,6 +373,8 @@ namespace Welririx.CDR.CodeEnforcement
 					{
 						foreach (ICaseHearingLog oCaseHearingLog in oCaseHearingLogs)
 						{
+							// A log already saved with the hearing's collections is not added again.
+							if (oCaseHearingLog.IsLoaded) continue;
 							// Each log gets the new hearing key just assigned by the insert before
 							// it is saved.
 							oCaseHearingLog.CaseHearing.CaseHearingKey = CaseHearingKey;

@@ -36,7 +36,8 @@ namespace Welririx.CDR.CodeEnforcement
 					{
 					  
 					  // Every current attendee is marked dirty first so that UpdateInternal writes
-					  // all of them back, not only the ones whose fields changed.
+					  // all of them back, not only the ones whose fields changed; the deleted ones are
+					  // dropped from the collection below.
 					  foreach (ICaseHearingTypeAttendee oAttendee in HearingTypeAttendees)
 						{
 						  oAttendee.SetDirty();
@@ -64,6 +65,7 @@ namespace Welririx.CDR.CodeEnforcement
                     if(oResult.IsSuccess && !oResult.IsNoDataFound)
                     {
                       oResult = oAttendeeHolder.Delete();
+                      HearingTypeAttendees.RemoveByKey((int)oAttendee);
                     }
                     if(oResult.HasFailed)
                     {
@@ -115,7 +117,7 @@ namespace Welririx.CDR.CodeEnforcement
         {
           oHearingType.HearingTypeKey = nKey;
           oHearingType.CaseType = oCaseType;
-          oHearingType.Load();
+          oResult = oHearingType.Load();
         }
       }					
 			catch (Exception oException)

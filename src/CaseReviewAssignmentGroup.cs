@@ -69,6 +69,8 @@ namespace Welririx.CDR.CodeEnforcement
                 WhereClause.Add(new IDOperativeByCommonID("CDR.CodeEnforcement", "CaseReviewAssignmentGroup"));
 
                 DateTime dateNow = Welririx.Core.ServerApplication.GetDateNow();
+                WhereClause.Add(new DBOperativeByFormula((SystemUserInfo.MetricSystem == true ? ":EFFDATE <= `dd/mm/yyyy hh:mi:ss`" : ":EFFDATE <= `mm/dd/yyyy hh:mi:ss`"), dateNow));
+                WhereClause.Add(new DBOperativeByFormula((SystemUserInfo.MetricSystem == true ? ":EXPDATE is null or :EXPDATE >= `dd/mm/yyyy hh:mi:ss`" : ":EXPDATE is null or :EXPDATE >= `mm/dd/yyyy hh:mi:ss`"), dateNow));
                
                 // The pager is passed by ref because the data source creates it. If the select
                 // finds no rows, the caller still has to check for null and for zero rows.

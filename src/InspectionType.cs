@@ -282,7 +282,7 @@ namespace Welririx.CDR.CodeEnforcement
                     strRetValue += ", ";
                     for (int i = 1; i < constraints.Count - 1; i++)
                     {
-                        strRetValue += constraints[i].ToString() + ", ";
+                        strRetValue += constraints[i].ToString() + ",";
                     }
                 }
 

@@ -67,7 +67,7 @@ namespace Welririx.CDR.CodeEnforcement
 			// Keys of 1 or less are treated as no process state filter.
 			if ( ProcessStateKey > 1 )
 			{
-				sb += " AND R.APLICPROCESSSTATEKEY = " + ProcessStateKey.ToString(); 
+				sb += " AND R.APCASEPROCESSSTATEKEY = " + ProcessStateKey.ToString(); 
 			}
 			sb += " ORDER BY R.REVIEWTYPE";
 
@@ -207,7 +207,7 @@ namespace Welririx.CDR.CodeEnforcement
 			}
 			if (nProcessStateKey > 1)
 			{
-				sb += " AND R.APLICPROCESSSTATEKEY = " + nProcessStateKey.ToString(); 
+				sb += " AND R.APCASEPROCESSSTATEKEY = " + nProcessStateKey.ToString(); 
 			}
 			sb += " ORDER BY R.APCASEREVIEWTYPEKEY"; 
 
@@ -305,7 +305,7 @@ namespace Welririx.CDR.CodeEnforcement
 			if ( res.IsSuccess && tableList.Count > 0 )
 			{
 				// Builds an English list, e.g. all three found gives "Review Assignments, fee
-				// types and status checks." with a middle comma only when three or more entries
+				// types, and status checks." with a middle comma only when three or more entries
 				// exist.
 				errStr = "Unable to delete Review Type. Must first delete associated Review " + tableList[0];
 				if(tableList.Count > 2)
@@ -313,7 +313,7 @@ namespace Welririx.CDR.CodeEnforcement
 					errStr += ", ";
 					for( int ii = 1; ii < tableList.Count-1; ii++ )
 					{
-						errStr += tableList[ii] + ", ";
+						errStr += tableList[ii] + ",";
 					}
 				}
 				if(tableList.Count > 1)

@@ -20,7 +20,7 @@ namespace Welririx.CDR.CodeEnforcement.Tests
             return ct;
         }
 
-        static CaseProcessState NewMilestone(CaseType ct, bool initial, bool completed)
+        internal static CaseProcessState NewMilestone(CaseType ct, bool initial, bool completed)
         {
             CaseProcessState ps = Host.New<CaseProcessState>("CaseProcessState");
             ps.CaseType = ct;
@@ -358,7 +358,7 @@ namespace Welririx.CDR.CodeEnforcement.Tests
             Assert.True(ReloadCheck(check.ProcessStateStatusCheckKey).LoadByKey().IsNoDataFound);
         }
 
-        static ProcessStateStatusCheck NewCheck(ICaseProcessState ps, CodeEnforcementProcessStateCheckType type)
+        internal static ProcessStateStatusCheck NewCheck(ICaseProcessState ps, CodeEnforcementProcessStateCheckType type)
         {
             ProcessStateStatusCheck check = Host.New<ProcessStateStatusCheck>("ProcessStateStatusCheck");
             check.ProcessState = ps;

@@ -100,11 +100,14 @@ namespace Welririx.CDR.CodeEnforcement.Tests
             Assert.True(ok);
         }
 
-        /// <summary>J28: adding a hearing writes its template's details (each with a detail log) and its logs; bulk delete removes it.</summary>
-        [Fact]
-        public void AddHearingWithDetailsAndLogs()
+        /// <summary>J28: adding a hearing, directly or as the case does (collections saved recursively), writes its
+        /// attendees, its template's details (each with a detail log) and its logs once each; bulk delete removes it.</summary>
+        [Theory]
+        [InlineData(false)]
+        [InlineData(true)]
+        public void AddHearingWithDetailsAndLogs(bool asTheCaseDoes)
         {
-            ICaseHearingType ht = NewHearingType(0);
+            ICaseHearingType ht = NewHearingType(0, "Judge");
             IHearingDetailType dt = Host.New<IHearingDetailType>("HearingDetailType");
             dt.HearingType = ht;
             dt.CaseType = ht.CaseType;
@@ -116,6 +119,7 @@ namespace Welririx.CDR.CodeEnforcement.Tests
             Host.Ok(logType.Add());
 
             CaseHearing h = Host.New<CaseHearing>("CaseHearing");
+            h.ProcessCollectionsRecursively = asTheCaseDoes;
             h.Case = InspectionTests.NewCase();
             Host.Ok(h.PopulateHearingfromType(ht, DateTime.Now));
             ICaseHearingLog log = Host.New<ICaseHearingLog>("CaseHearingLog");
@@ -124,6 +128,11 @@ namespace Welririx.CDR.CodeEnforcement.Tests
             h.HearingLogs.Add(log);
             Host.Ok(h.Add());
             Assert.False(h.IsScheduled);
+
+            ICaseHearingAttendeeCollection attendees = Host.New<ICaseHearingAttendeeCollection>("CaseHearingAttendeeCollection");
+            attendees.CaseHearing = h.CaseHearingKey;
+            attendees.Load();
+            Assert.Equal("Judge", attendees.Cast<ICaseHearingAttendee>().Single().Name);
 
             ICaseHearingLogCollection logs = Host.New<ICaseHearingLogCollection>("CaseHearingLogCollection");
             logs.CaseHearing = h.CaseHearingKey;

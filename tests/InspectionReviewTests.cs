@@ -11,7 +11,7 @@ namespace Welririx.CDR.CodeEnforcement.Tests
     /// <summary>Part 4: assignment groups (J25).</summary>
     public class AssignmentGroupTests
     {
-        /// <summary>J25: a review assignment group is found by name, whatever its case, and listed.</summary>
+        /// <summary>J25: a review assignment group in effect is found by name, whatever its case, and listed; an expired one is not.</summary>
         [Fact]
         public void ReviewAssignmentGroupExistsIgnoringCase()
         {
@@ -20,6 +20,7 @@ namespace Welririx.CDR.CodeEnforcement.Tests
             g.AssignmentGroup = name;
             g.ObjectModel = "Case";
             g.Property = "Address";
+            g.EffectiveDate = DateTime.Today.AddDays(-10);
             Host.Ok(g.Add());
 
             bool found;
@@ -34,6 +35,10 @@ namespace Welririx.CDR.CodeEnforcement.Tests
             Assert.Equal(g.AssignmentGroupKey, byName.AssignmentGroupKey);
             Assert.Equal("Address", byName.Property);
 
+            g.ExpireDate = DateTime.Today.AddDays(-1);
+            Host.Ok(g.Update());
+            Host.Ok(g.CheckAssignmentGroupExist(name, out found));
+            Assert.False(found);
             Host.Ok(g.Delete());
             Host.Ok(g.CheckAssignmentGroupExist(name, out found));
             Assert.False(found);

@@ -19,10 +19,11 @@ namespace Welririx.CDR.CodeEnforcement.Tests
             return t;
         }
 
-        static IReviewType NewReviewType(string code)
+        static IReviewType NewReviewType(string code, ICaseProcessState ps = null)
         {
             IReviewType t = Host.New<IReviewType>("ReviewType");
             t.Code = code;
+            if (ps != null) t.AddOnProcessState = ps;
             t.Description = "rev " + code;
             Host.Ok(t.Add());
             return t;
@@ -38,13 +39,14 @@ namespace Welririx.CDR.CodeEnforcement.Tests
 
         static bool Lists(DataSet ds, string code) { return ds.Tables[0].Rows.Cast<DataRow>().Any(r => r[0] as string == code); }
 
-        /// <summary>J12: the distinct effective types, filtered by the end of the code.</summary>
+        /// <summary>J12: the distinct effective types, filtered by the end of the code and the milestone.</summary>
         [Fact]
         public void DistinctTypesListEffectiveTypes()
         {
             string code = Host.Code(8);
             NewInspectionType(code);
-            NewReviewType(code);
+            CaseProcessState ps = CaseTypeTests.NewMilestone(CaseTypeTests.NewCaseType(), true, false);
+            NewReviewType(code, ps);
             IConditionType cond = NewConditionType(code, "cond");
             Host.Ok(cond.Add());
             IInspectionType expired = Host.New<IInspectionType>("InspectionType");
@@ -56,19 +58,20 @@ namespace Welririx.CDR.CodeEnforcement.Tests
             Assert.True(Lists(ds, code));
             Host.Ok(Host.New<InspectionType>("InspectionType").GetDistinctInspectionTypes(out ds, "", 0));
             Assert.False(Lists(ds, expired.Code));
-            Host.Ok(Host.New<ReviewType>("ReviewType").GetDistinctReviewTypes(out ds, code, 0));
+            Host.Ok(Host.New<ReviewType>("ReviewType").GetDistinctReviewTypes(out ds, code, ps.ProcessStateKey));
             Assert.True(Lists(ds, code));
             Host.Ok(Host.New<ConditionType>("ConditionType").GetDistinctConditionTypes(out ds, code, 0));
             Assert.True(Lists(ds, code));
         }
 
-        /// <summary>J13: a type's key is found from its code; an unknown code finds none.</summary>
+        /// <summary>J13: a type's key is found from its code (and milestone); an unknown code finds none.</summary>
         [Fact]
         public void ValidateResolvesKeyFromCode()
         {
             string code = Host.Code(8);
             int key = NewInspectionType(code).CaseInspTypeKey;
-            IReviewType rev = NewReviewType(code);
+            CaseProcessState ps = CaseTypeTests.NewMilestone(CaseTypeTests.NewCaseType(), true, false);
+            IReviewType rev = NewReviewType(code, ps);
             IConditionType cond = NewConditionType(code, "cond");
             Host.Ok(cond.Add());
 
@@ -83,7 +86,7 @@ namespace Welririx.CDR.CodeEnforcement.Tests
 
             IReviewType r = Host.New<IReviewType>("ReviewType");
             r.Code = code;
-            Host.Ok(r.ValidateReviewType(0));
+            Host.Ok(r.ValidateReviewType(ps.ProcessStateKey));
             Assert.Equal(rev.ReviewTypeKey, r.ReviewTypeKey);
 
             IConditionType c = Host.New<IConditionType>("ConditionType");
@@ -95,20 +98,37 @@ namespace Welririx.CDR.CodeEnforcement.Tests
             unknown.Code = Host.Code(8);
             unknown.ValidateInspectionType(0);
             Assert.True(unknown.CaseInspTypeKey <= 1);
+            ICaseHearingType noHearingType = Host.New<ICaseHearingType>("CaseHearingType");
+            noHearingType.HearingTypeKey = int.MaxValue;
+            Assert.False(noHearingType.ValidateHearingTypeCode());
         }
 
-        /// <summary>J14: nothing blocks deleting an unused type; a fee link to it is named.</summary>
+        /// <summary>J14: nothing blocks deleting an unused type; a fee link to it is named, three uses are listed.</summary>
         [Fact]
         public void DeleteConstraintsNameWhatUsesTheType()
         {
             InspectionType t = (InspectionType)NewInspectionType(Host.Code(8));
             Assert.Equal("", t.CheckCollectionConstraints());
             Assert.Equal("", ((ReviewType)NewReviewType(Host.Code(8))).CheckCollectionConstraints());
+            CaseType ct = CaseTypeTests.NewCaseType();
             FeeInspectionTypeLink link = Host.New<FeeInspectionTypeLink>("FeeInspectionTypeLink");
-            link.FeeType = CaseTypeTests.NewFeeType(CaseTypeTests.NewCaseType(), ApplicationFeeType.AtCost);
+            link.FeeType = CaseTypeTests.NewFeeType(ct, ApplicationFeeType.AtCost);
             link.InspectionType = t;
             Host.Ok(link.Add());
             Assert.Equal("Unable to delete Inspection Type. Must first delete associated Inspection fee types.", t.CheckCollectionConstraints());
+
+            CaseAssignmentGroup g = Host.New<CaseAssignmentGroup>("CaseAssignmentGroup");
+            g.AssignmentGroup = Host.Code(8); g.ObjectModel = "Case"; g.Property = "Address";
+            Host.Ok(g.Add());
+            CaseAssignment a = Host.New<CaseAssignment>("CaseAssignment");
+            a.CaseType = ct; a.InspectionType = t; a.Inspector = CaseAssignmentTests.Employee(); a.AssignmentGroup = g; a.AssignmentArea = "North";
+            Host.Ok(a.AddCaseAssignment());
+            ProcessStateStatusCheck check = CaseTypeTests.NewCheck(CaseTypeTests.NewMilestone(ct, true, false), CodeEnforcementProcessStateCheckType.Inspections);
+            IProcessStateInspectionStatusCheck entry = Host.New<IProcessStateInspectionStatusCheck>("ProcessStateInspectionStatusCheck");
+            entry.InspectionType = t;
+            check.ProcessStateInspStatusChecks.Add(entry);
+            Host.Ok(check.Add());
+            Assert.Equal("Unable to delete Inspection Type. Must first delete associated Inspection Assignments, fee types, and status checks.", t.CheckCollectionConstraints());
         }
 
         /// <summary>J15: a second condition type with the same code and description is refused.</summary>
@@ -153,7 +173,7 @@ namespace Welririx.CDR.CodeEnforcement.Tests
             Host.Ok(rev.Delete());
         }
 
-        /// <summary>J16: a hearing type is added with named attendees only; Update() deletes removed attendees.</summary>
+        /// <summary>J16: a hearing type is added with named attendees only; Update() deletes removed attendees, Update(keys) the listed ones.</summary>
         [Fact]
         public void HearingTypeWithAttendees()
         {
@@ -181,6 +201,15 @@ namespace Welririx.CDR.CodeEnforcement.Tests
             left.HearingType = ht.HearingTypeKey;
             Host.Ok(left.Load());
             Assert.Equal(new[] { "Clerk" }, left.Cast<ICaseHearingTypeAttendee>().Select(a => a.Name).ToArray());
+
+            ICaseHearingType byKey = Host.New<ICaseHearingType>("CaseHearingType");
+            byKey.HearingTypeKey = ht.HearingTypeKey;
+            byKey.Description = "appeals board";
+            Host.Ok(byKey.Update(new ArrayList { left.Cast<ICaseHearingTypeAttendee>().Single().HearingTypeAttendeeKey }));
+            Assert.True(left.Load().IsNoDataFound);
+            ICaseHearingType again = Host.New<ICaseHearingType>("CaseHearingType");
+            again.HearingTypeKey = ht.HearingTypeKey;
+            Assert.Equal("appeals board", again.Description);
         }
     }
 }
