@@ -200,6 +200,18 @@ namespace Welririx.CDR.CodeEnforcement.Tests
             return fee;
         }
 
+        /// <summary>An at-cost fee type (30 an hour) used for <paramref name="use"/>, its fee on the case tied to a paid deposit of 200.</summary>
+        internal static FeeType AtCostOnDeposit(Case c, FeeTypeUsedFor use)
+        {
+            FeeType atCost = NewFeeType(c, ApplicationFeeType.AtCost, 30, 1);
+            atCost.FeeLibraryType.AtCostUsedFor = use;
+            Host.Ok(atCost.FeeLibraryType.Update());
+            AtCostFee(c, atCost, PaidDeposit(c, NewFeeType(c, ApplicationFeeType.Deposit, 200, 1)));
+            return atCost;
+        }
+
+        internal static decimal AtCostTotal(Case c, FeeType atCost) { return Fees(c).Single(f => f.FeeType == atCost.FeeTypeKey).TotalAmount; }
+
         /// <summary>J45: an at-cost fee is requantified from the inspection hours, paid from its deposit, and the rest refunded.</summary>
         [Fact]
         public void AtCostFeePaidFromDepositAndRestRefunded()

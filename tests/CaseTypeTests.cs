@@ -148,10 +148,12 @@ namespace Welririx.CDR.CodeEnforcement.Tests
             CaseProcessState ps = NewMilestone(ct, true, false);
             Host.Ok(ps.AddConstraints());
             Host.Ok(ps.Constraints.Update());
+            ProcessStateStatusCheck check = NewHearingCheck(ps, NewHearingType(ct));
             Host.Ok(ps.Delete());
             IConstraintCollection left = Host.New<IConstraintCollection>("ConstraintCollection");
             left.Milestone = ps.ProcessStateKey;
             Assert.True(left.Load().IsNoDataFound);
+            Assert.True(HearingEntries(check.ProcessStateStatusCheckKey).Load().IsNoDataFound);
 
             NewMilestone(ct, false, false);
             Host.Ok(ct.Delete());
@@ -251,10 +253,12 @@ namespace Welririx.CDR.CodeEnforcement.Tests
 
             FeeType search = Host.New<FeeType>("FeeType");
             search.FeeCode = atCost.FeeCode;
-            search.FeeLibraryType.FeeClass = ApplicationFeeType.AtCost;
             DataSetPager found;
             Host.Ok(search.GetFeeTypes(out found));
             Assert.Equal(atCost.FeeTypeKey, Convert.ToInt32(found.Tables[0].Rows.Cast<DataRow>().Single()["APCASEFEETYPEKEY"]));
+            search.FeeLibraryType.FeeClass = ApplicationFeeType.Regular;
+            Host.Ok(search.GetFeeTypes(out found));
+            Assert.Empty(found.Tables[0].Rows);
         }
 
         /// <summary>J8: a fee's inspection and review type links report themselves as duplicates once saved.</summary>
@@ -343,11 +347,7 @@ namespace Welririx.CDR.CodeEnforcement.Tests
         {
             CaseType ct = NewCaseType();
             ICaseHearingType ht = NewHearingType(ct);
-            ProcessStateStatusCheck check = NewCheck(NewMilestone(ct, true, false), CodeEnforcementProcessStateCheckType.Hearing);
-            ProcessStateHearingStatusCheck entry = Host.New<ProcessStateHearingStatusCheck>("ProcessStateHearingStatusCheck");
-            entry.HearingType = ht;
-            check.ProcessStateHearingStatusChecks.Add(entry);
-            Host.Ok(check.Add());
+            ProcessStateStatusCheck check = NewHearingCheck(NewMilestone(ct, true, false), ht);
 
             ProcessStateStatusCheck again = ReloadCheck(check.ProcessStateStatusCheckKey);
             Assert.Equal("( " + ht.HearingType + ")", again.CheckTypeResults);
@@ -356,6 +356,25 @@ namespace Welririx.CDR.CodeEnforcement.Tests
             Assert.Equal("changed", ReloadCheck(check.ProcessStateStatusCheckKey).CheckTitle);
             Host.Ok(again.Delete());
             Assert.True(ReloadCheck(check.ProcessStateStatusCheckKey).LoadByKey().IsNoDataFound);
+            Assert.True(HearingEntries(check.ProcessStateStatusCheckKey).Load().IsNoDataFound);
+        }
+
+        /// <summary>A stored hearing status check of the milestone with one entry for the hearing type.</summary>
+        static ProcessStateStatusCheck NewHearingCheck(ICaseProcessState ps, ICaseHearingType ht)
+        {
+            ProcessStateStatusCheck check = NewCheck(ps, CodeEnforcementProcessStateCheckType.Hearing);
+            ProcessStateHearingStatusCheck entry = Host.New<ProcessStateHearingStatusCheck>("ProcessStateHearingStatusCheck");
+            entry.HearingType = ht;
+            check.ProcessStateHearingStatusChecks.Add(entry);
+            Host.Ok(check.Add());
+            return check;
+        }
+
+        static IProcessStateHearingStatusCheckCollection HearingEntries(int checkKey)
+        {
+            IProcessStateHearingStatusCheckCollection entries = Host.New<IProcessStateHearingStatusCheckCollection>("ProcessStateHearingStatusCheckCollection");
+            entries.ProcessStateStatusCheck = checkKey;
+            return entries;
         }
 
         static ProcessStateStatusCheck NewCheck(ICaseProcessState ps, CodeEnforcementProcessStateCheckType type)

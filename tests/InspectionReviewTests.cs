@@ -304,7 +304,7 @@ namespace Welririx.CDR.CodeEnforcement.Tests
             return Reload(inspectionKey).InspectionCodeViolations.Cast<IViolatedCode>().ToArray();
         }
 
-        /// <summary>J20: a re-inspection result closes the open violations with its status, adds the follow-up and stamps the case.</summary>
+        /// <summary>J20: a re-inspection result closes the open violations with its status, adds the follow-up, stamps the case and prices the at-cost fee by its hours.</summary>
         [Fact]
         public void RecordResultClosesViolationsAndAddsFollowUp()
         {
@@ -316,10 +316,15 @@ namespace Welririx.CDR.CodeEnforcement.Tests
             ICaseProcessState first = c.ProcessState, next = NewMilestone(c.CaseType, false);
             first.DefaultNextState = next;
             Host.Ok(first.Update());
+            FeeType atCost = CaseFeeTests.AtCostOnDeposit(c, FeeTypeUsedFor.Inspection);
+            FeeInspectionTypeLink link = Host.New<FeeInspectionTypeLink>("FeeInspectionTypeLink");
+            link.FeeType = atCost; link.InspectionType = t;
+            Host.Ok(link.Add());
 
             Inspection entered = Host.New<Inspection>("Inspection");
             entered.InspectionResult = r;
             entered.CompletedDateTime = DateTime.Today;
+            entered.InspectionHours = 2.5;
             Inspection follow = Host.New<Inspection>("Inspection");
             Host.Ok(i.RecordInspectionResult(entered, null, follow, false, true));
 
@@ -335,6 +340,7 @@ namespace Welririx.CDR.CodeEnforcement.Tests
             Assert.True(all.Single(x => x.CaseInspectionKey != i.CaseInspectionKey).IsRelevantInspection);
             Assert.True(again.LastActivityDateTime > DateTime.Today.AddDays(-1));
             Assert.Equal(next.Code, again.ProcessState.Code);
+            Assert.Equal(75m, CaseFeeTests.AtCostTotal(c, atCost));
         }
 
         /// <summary>J21: a follow-up is numbered on from the relevant inspection and takes over its open violations; they are counted and closed.</summary>
@@ -509,7 +515,7 @@ namespace Welririx.CDR.CodeEnforcement.Tests
             Assert.True(gone.LoadByKey().IsNoDataFound);
         }
 
-        /// <summary>J24: a re-review result closes the open violations and adds the next relevant review of the type.</summary>
+        /// <summary>J24: a re-review result closes the open violations, adds the next relevant review of the type and prices the at-cost fee by its time.</summary>
         [Fact]
         public void RecordReviewResultAddsReReview()
         {
@@ -523,6 +529,10 @@ namespace Welririx.CDR.CodeEnforcement.Tests
             r.AutoComplianceCodeViolationStatus = closed;
             Host.Ok(r.Add());
             Review rv = NewReview(c, t);
+            FeeType atCost = CaseFeeTests.AtCostOnDeposit(c, FeeTypeUsedFor.Review);
+            FeeReviewTypeLink link = Host.New<FeeReviewTypeLink>("FeeReviewTypeLink");
+            link.FeeType = atCost; link.ReviewType = t;
+            Host.Ok(link.Add());
             IViolatedCode v = Host.New<IViolatedCode>("ViolatedCode");
             v.Case = c;
             v.ReviewKey = rv;
@@ -532,6 +542,7 @@ namespace Welririx.CDR.CodeEnforcement.Tests
             Review entered = Host.New<Review>("Review");
             entered.ReviewResult = r;
             entered.CompletedDateTime = DateTime.Today;
+            entered.ActualTime = 2;
             Host.Ok(Reload(rv.ReviewKey).RecordReviewResult(entered, null, Host.New<Review>("Review"), false, true));
 
             Review back = Reload(rv.ReviewKey);
@@ -543,6 +554,7 @@ namespace Welririx.CDR.CodeEnforcement.Tests
             IReview next = again.Reviews.Cast<IReview>().Single(x => x.ReviewKey != rv.ReviewKey);
             Assert.True(next.IsRelevantReview);
             Assert.Equal(2, next.ReviewTypeNumber);
+            Assert.Equal(60m, CaseFeeTests.AtCostTotal(c, atCost));
         }
 
         /// <summary>A completed review needs its start date, on or before completion.</summary>

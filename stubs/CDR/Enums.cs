@@ -26,14 +26,14 @@ namespace Welririx.CDR
     /// <summary>A fee type's class (FEETYPE.FEECLASS); the given SQL reads 2 as the initial deposit.</summary>
     public enum ApplicationFeeType
     {
-        Unknown = -1, Unspecified = 0, Regular = 1, Deposit = 2, AdditionalDeposit = 3, AtCost = 4,
+        Unknown = 0, Unspecified = 0, Regular = 1, Deposit = 2, AdditionalDeposit = 3, AtCost = 4,
         AdHocInvoice = 5, StandardInvoice = 6, LicenseApplicationFee = 7
     }
 
     /// <summary>A case or application status letter; a blank status is Null (SpaceStatus).</summary>
     public enum ApplicationStatus { Null = ' ', SpaceStatus = ' ', Draft = 'D', DELETED = 'X' }
 
-    public enum FeeTypeUsedFor { Inspection = 1, Review = 2, ReviewResult = 3 }
+    public enum FeeTypeUsedFor { Inspection = 1, Review = 2, ReviewResult = 2 }
 
     /// <summary>A payment's status letter (APPAYMENT.STAT).</summary>
     public enum PaymentStatus { Unconfirmed = 'U', Accepted = 'A', Confirmed = 'C', Reversed = 'R', Voided = 'V' }

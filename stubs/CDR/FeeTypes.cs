@@ -107,15 +107,14 @@ namespace Welririx.CDR
         public static Result GetSchemaTable(out SchemaTable oTable) { oTable = s_Table; return Result.Success; }
 
         private decimal Amount(string c) { decimal v = Get<decimal>(c); return v == decimal.MinValue ? 0m : v; }
-        private double Number(string c) { double v = Get<double>(c); return v == double.MinValue ? 0 : v; }
 
         public int FeeTypeVersionKey { get { return Get<int>("FEETYPEVERKEY"); } set { Set("FEETYPEVERKEY", value); } }
         public IFeeType FeeType { get { return Child<IFeeType>("Welririx.CDR.FeeType", "FeeType", "FEETYPEKEY", "FEETYPEKEY"); } }
         public DateTime EffectiveDate { get { return Get<DateTime>("EFFDATE"); } set { Set("EFFDATE", value); } }
         public CDRFeeValueCalcType ValueCalculationType { get { return (CDRFeeValueCalcType)Math.Max(0, Get<int>("VALCALCTYPE")); } set { Set("VALCALCTYPE", (int)value); } }
-        public double Value { get { return Number("FEEVALUE"); } set { Set("FEEVALUE", value); } }
+        public double Value { get { return Get<double>("FEEVALUE"); } set { Set("FEEVALUE", value); } }
         public CDRFeeQuantityCalcType QuantityCalculationType { get { return (CDRFeeQuantityCalcType)Math.Max(0, Get<int>("QTYCALCTYPE")); } set { Set("QTYCALCTYPE", (int)value); } }
-        public double Quantity { get { return Number("QTY"); } set { Set("QTY", value); } }
+        public double Quantity { get { return Get<double>("QTY"); } set { Set("QTY", value); } }
         public CDRFeeMinBalanceCalcType MinimumBalanceCalculationType { get { return (CDRFeeMinBalanceCalcType)Math.Max(0, Get<int>("MINBALCALCTYPE")); } set { Set("MINBALCALCTYPE", (int)value); } }
         public decimal MinimumBalance { get { return Amount("MINBAL"); } set { Set("MINBAL", value); } }
         public bool UseMinimumFeeAmount { get { return Get<string>("USEMINFEE") == "Y"; } set { Set("USEMINFEE", value ? "Y" : "N"); } }

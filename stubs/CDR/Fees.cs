@@ -55,7 +55,7 @@ namespace Welririx.CDR
         }
         public string FeeCode { get { return Get<string>("FEECODE"); } set { Set("FEECODE", value); } }
         public string FeeDescription { get { return Get<string>("FEEDESC"); } set { Set("FEEDESC", value); } }
-        public double Quantity { get { double v = Get<double>("QTY"); return v == double.MinValue ? 0 : v; } set { Set("QTY", value); } }
+        public double Quantity { get { return Get<double>("QTY"); } set { Set("QTY", value); } }
         public decimal Value { get { return Amount("FEEVALUE"); } set { Set("FEEVALUE", value); } }
         public decimal TotalAmount { get { return Amount("TOTALAMT"); } set { Set("TOTALAMT", value); } }
         private decimal Amount(string c) { decimal v = Get<decimal>(c); return v == decimal.MinValue ? 0m : v; }
@@ -162,7 +162,7 @@ namespace Welririx.CDR
         {
             IFeeTypeVersion v = Version;
             if (v == null) return Result.NoDataFound;
-            if (v.QuantityCalculationType != CDRFeeQuantityCalcType.Formula && v.Quantity != double.MinValue) Quantity = Math.Max(0, v.Quantity);
+            if (v.QuantityCalculationType != CDRFeeQuantityCalcType.Formula) Quantity = Math.Max(0, v.Quantity);
             return Result.Success;
         }
 

@@ -413,6 +413,7 @@ namespace Welririx.Core.Business
             if (!KeysSet) return Result.NoDataFound;
             try
             {
+                if (ProcessCollectionsRecursively) { Result rc = DeleteChildCollections(); if (!rc.IsSuccess) return rc; }
                 QueryBuilder q = new QueryBuilder(t);
                 string where = string.Join(" AND ", m_KeyColumns.Select(k => ComponentSql.Quote(k.Column) + " = " + q.Param(ComponentSql.Get(d, k.Column))));
                 int n = Db.Execute("DELETE FROM " + t.SqlName + " WHERE " + where, q.Parameters);
@@ -420,6 +421,22 @@ namespace Welririx.Core.Business
                 return n == 0 ? Result.NoDataFound : Result.Success;
             }
             catch (Exception e) { return new Result(2033, ResultSeverity.Error, e); }
+        }
+
+        /// <summary>Deletes the rows of the child collections that the schema names (GetTableNameOfChildCollection).</summary>
+        private Result DeleteChildCollections()
+        {
+            Result r = Result.Success;
+            foreach (PropertyInfo p in GetType().GetProperties(BindingFlags.Public | BindingFlags.Instance)
+                .Where(x => typeof(IComponentCollection).IsAssignableFrom(x.PropertyType) && SchemaRegistry.ChildTable(Schema, x.Name) != null))
+            {
+                ComponentCollection c = p.GetValue(this) as ComponentCollection;
+                if (c == null) continue;
+                c.Load();
+                r = r.Add(c.Delete());
+                if (!r.IsSuccess) break;
+            }
+            return r;
         }
 
         private Result SaveChildCollections()

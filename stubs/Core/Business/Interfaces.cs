@@ -12,7 +12,7 @@ namespace Welririx.Core.Business
         public const int IntDefault = int.MinValue;
         public const string StringDefault = "";
         public static readonly DateTime DateTimeDefault = DateTime.MinValue;
-        public const double DoubleDefault = double.MinValue;
+        public const double DoubleDefault = 0;
         public const short ShortDefault = short.MinValue;
         public const decimal DecimalDefault = decimal.MinValue;
     }
