@@ -29,7 +29,6 @@ namespace Welririx.Property
         }
         public override bool IsEffective { get { return IsNullRec || IsCurrent; } }
         public Result Load() { return LoadByKey(); }
-        protected double Coordinate(string c) { double v = Get<double>(c); return v == double.MinValue ? 0 : v; }
         /// <summary>The link rows whose <paramref name="column"/> holds this record's key.</summary>
         protected IComponentCollection Links(string moniker, string column, object key)
         {
@@ -64,9 +63,9 @@ namespace Welririx.Property
 
         public int AddressKey { get { return Get<int>("ADDRKEY"); } set { Set("ADDRKEY", value); } }
         public AddressType Type { get { return (AddressType)Math.Max(0, Get<int>("ADDRTYPE")); } set { Set("ADDRTYPE", (int)value); } }
-        public double GPSXCoordinate { get { return Coordinate("GPSX"); } }
-        public double GPSYCoordinate { get { return Coordinate("GPSY"); } }
-        public double GPSZCoordinate { get { return Coordinate("GPSZ"); } }
+        public double GPSXCoordinate { get { return Get<double>("GPSX"); } }
+        public double GPSYCoordinate { get { return Get<double>("GPSY"); } }
+        public double GPSZCoordinate { get { return Get<double>("GPSZ"); } }
         public IComponentCollection AddressParcelLinks { get { return Links("Welririx.Property.AddressParcelLinkCollection", "ADDRKEY", AddressKey); } }
         public IComponentCollection PropertyAddressLinks { get { return Links("Welririx.Property.PropertyAddressLinkCollection", "ADDRKEY", AddressKey); } }
         /// <summary>"house street, city state zip", leaving out the empty parts.</summary>
@@ -107,9 +106,9 @@ namespace Welririx.Property
         public int ParcelKey { get { return Get<int>("PRCLKEY"); } set { Set("PRCLKEY", value); } }
         public string ParcelID { get { return Get<string>("PRCLID") ?? ""; } set { Set("PRCLID", value); } }
         public string ParcelName { get { return Get<string>("PRCLNAME") ?? ""; } set { Set("PRCLNAME", value); } }
-        public double GPSXCoordinate { get { return Coordinate("GPSX"); } }
-        public double GPSYCoordinate { get { return Coordinate("GPSY"); } }
-        public double GPSZCoordinate { get { return Coordinate("GPSZ"); } }
+        public double GPSXCoordinate { get { return Get<double>("GPSX"); } }
+        public double GPSYCoordinate { get { return Get<double>("GPSY"); } }
+        public double GPSZCoordinate { get { return Get<double>("GPSZ"); } }
         public IComponentCollection AddressParcelLinks { get { return Links("Welririx.Property.AddressParcelLinkCollection", "PRCLKEY", ParcelKey); } }
         public IComponentCollection Property_Parcels { get { return Links("Welririx.Property.Property_ParcelCollection", "PRCLKEY", ParcelKey); } }
     }
@@ -140,9 +139,9 @@ namespace Welririx.Property
         public int PropertyKey { get { return Get<int>("PROPKEY"); } set { Set("PROPKEY", value); } }
         public string PropertyID { get { return Get<string>("PROPID") ?? ""; } set { Set("PROPID", value); } }
         public string PropertyName { get { return Get<string>("PROPNAME") ?? ""; } set { Set("PROPNAME", value); } }
-        public double GPSXCoordinate { get { return Coordinate("GPSX"); } }
-        public double GPSYCoordinate { get { return Coordinate("GPSY"); } }
-        public double GPSZCoordinate { get { return Coordinate("GPSZ"); } }
+        public double GPSXCoordinate { get { return Get<double>("GPSX"); } }
+        public double GPSYCoordinate { get { return Get<double>("GPSY"); } }
+        public double GPSZCoordinate { get { return Get<double>("GPSZ"); } }
         public IComponentCollection PropertyAddressLinks { get { return Links("Welririx.Property.PropertyAddressLinkCollection", "PROPKEY", PropertyKey); } }
         public IComponentCollection Property_Parcels { get { return Links("Welririx.Property.Property_ParcelCollection", "PROPKEY", PropertyKey); } }
         /// <summary>The hierarchy rows naming this property as the child.</summary>
