@@ -30,8 +30,7 @@ namespace Welririx.Core.Attributes
     [AttributeUsage(AttributeTargets.All, AllowMultiple = true)]
     public class ClientVisibilityAttribute : Attribute
     {
-        public ClientVisibilityAttribute(ClientVisibility.VisibilityLevel level) { Level = level; }
-        public ClientVisibility.VisibilityLevel Level { get; private set; }
+        public ClientVisibilityAttribute(ClientVisibility.VisibilityLevel level) { }
     }
 
     [AttributeUsage(AttributeTargets.All, AllowMultiple = true)]

@@ -165,7 +165,6 @@ namespace Welririx.Core.Data
         None = 0,
         Adding = 1, Add = 1, New = 1, NEW = 1, CPS_NEW = 1, NewComponent = 1, Create = 1, Created = 1, Constructed = 1, Insert = 1, INSERT = 1,
         Inserting = 1, InBeginCreate = 1, InProcess = 1, AutoGenerateNewKey = 1, LegacyImport = 1, Archived = 1, converting = 1, Delete = 1, Load = 1,
-        Updating = 2,
-        Deleting = 3, Deleted = 3
+        Updating = 2
     }
 }

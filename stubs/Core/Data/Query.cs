@@ -23,7 +23,7 @@ namespace Welririx.Core.Data
         Ascending = 9
     }
 
-    public enum Concatinator { None = 0, NONE = 0, And = 1, and = 1, AND = 1, Or = 2, or = 2 }
+    public enum Concatinator { None = 0, NONE = 0, And = 1, and = 1, Or = 2, or = 2 }
 
     /// <summary>Builds the FROM/JOIN/WHERE/ORDER BY of a query rooted at one table.</summary>
     public class QueryBuilder

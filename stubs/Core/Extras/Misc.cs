@@ -49,7 +49,6 @@ namespace Welririx.Core
         public ArrayList List { get; } = new ArrayList();
         public int Count { get { return List.Count; } }
         public AgencyPageExtension this[int index] { get { return (AgencyPageExtension)List[index]; } }
-        public void Add(AgencyPageExtension item) { List.Add(item); }
     }
 
     /// <summary>Display texts of an enumeration: the member's [Description], else its name.</summary>
@@ -128,10 +127,8 @@ namespace Welririx.Core.ConfigurationNew.Derived.CDR
     /// <summary>The CDR module's agency settings; this agency requires no supervisor approvals.</summary>
     public class CDRConfig
     {
-        public bool TransferAllAccountApproval { get; set; }
-        public bool PayWithEscrowApproval { get; set; }
-        public bool TransferAllAccountRequiresApproval(object productFamily) { return TransferAllAccountApproval; }
-        public bool PayWithEscrowRequiresApproval(object productFamily) { return PayWithEscrowApproval; }
+        public bool TransferAllAccountRequiresApproval(object productFamily) { return false; }
+        public bool PayWithEscrowRequiresApproval(object productFamily) { return false; }
     }
 }
 

@@ -1,6 +1,6 @@
 // Stand-in for the framework host's configuration services (Welririx.Core.ServerApplication):
 // module configuration (the CDR settings), enumeration display texts, agency page extensions
-// (a host may register them; none are by default) and moniker look-up.
+// (none are configured) and moniker look-up.
 using System;
 using System.Collections;
 using System.Collections.Generic;
@@ -24,17 +24,10 @@ namespace Welririx.Core
             public static EnumerationUtil GetEnumerationUtil(Type enumType) { return new EnumerationUtil(enumType); }
         }
 
-        /// <summary>Page extensions by the class name of the detail type they extend.</summary>
-        public static readonly Dictionary<string, AgencyPageExtension> PageExtensions = new Dictionary<string, AgencyPageExtension>(StringComparer.OrdinalIgnoreCase);
-
+        /// <summary>The agency's page extensions of the named detail types: this agency configures none.</summary>
         public static Result GetPageExtensionCollection(ArrayList classNames, out AgencyPageExtensionColl extensions)
         {
             extensions = new AgencyPageExtensionColl();
-            foreach (object n in classNames ?? new ArrayList())
-            {
-                AgencyPageExtension e;
-                if (n != null && PageExtensions.TryGetValue(n.ToString().Trim(), out e)) extensions.Add(e);
-            }
             return Result.Success;
         }
 
