@@ -637,8 +637,10 @@ namespace Welririx.CDR.CodeEnforcement
 						if (tRetVal.IsSuccess)
 						{
 							componentToUpdate.CaseKey = key;
+							ICaseContact oCaseContact = (ICaseContact)Welririx.Core.ServerApplication.NewComponent("Welririx.CDR.CodeEnforcement.CaseContact", this.UserInfo);
+							oCaseContact.CopyFrom(CaseContact);
 							if (AddNew)
-								tRetVal = tRetVal + componentToUpdate.AddCaseContact(CaseContact, true);
+								tRetVal = tRetVal + componentToUpdate.AddCaseContact(oCaseContact, true);
 						}
 					}
 				}
@@ -723,12 +725,14 @@ namespace Welririx.CDR.CodeEnforcement
 							LoadLocalString(ref strNone, "None");
 							componentToUpdate.CaseKey = key;
 							tRetVal = componentToUpdate.LoadByKey();
+							IStatusLog oStatusLog = (IStatusLog)Welririx.Core.ServerApplication.NewComponent("Welririx.CDR.CodeEnforcement.StatusLog", this.UserInfo);
+							oStatusLog.CopyFrom(StatusLog);
 							if (tRetVal.IsSuccess)
 							{
                                 if (UpdateStatusOnly)
                                 {
                                     if (this.CaseInfoStatus.Code.Length > 0)
-                                        tRetVal += componentToUpdate.UpdateCaseStatus(this.CaseInfoStatus, StatusLog);
+                                        tRetVal += componentToUpdate.UpdateCaseStatus(this.CaseInfoStatus, oStatusLog);
                                 }
                                 else
                                 {
@@ -736,7 +740,7 @@ namespace Welririx.CDR.CodeEnforcement
                                         componentToUpdate.CaseInfoStatus = this.CaseInfoStatus;
                                     if (this.ProcessState.Code.Length > 0)
                                         componentToUpdate.ProcessState = this.ProcessState;
-                                    tRetVal = componentToUpdate.UpdateProcessState(StatusLog);	//Log should be added to the application.
+                                    tRetVal = componentToUpdate.UpdateProcessState(oStatusLog);	//Log should be added to the application.
                                 }
 							}
 						}

@@ -70,12 +70,9 @@ namespace Welririx.CDR.CodeEnforcement
                             ComparisonOperator.Equals, this.CaseType.CaseTypeKey));
                     }
 
-                    // This is the only check that assigns resRetval instead of accumulating into
-                    // it. Every check after this one adds to it with +=.
+                    // Each check assigns resRetval from its own Load, so a control type with no
+                    // constraint row does not suppress the checks after it.
                     resRetval = objConstraint.Load(attributes);
-                    // The checks from here on test the accumulated result. If any earlier Load or
-                    // Clear fails or reports no data, IsSuccess or IsNoDataFound can suppress the
-                    // later checks even when their own Load succeeded.
                     if (resRetval.IsSuccess && 
                         !resRetval.IsNoDataFound && 
                         objConstraint.Setting == CDRConstraintsEnum.Mandatory)
@@ -114,7 +111,7 @@ namespace Welririx.CDR.CodeEnforcement
                             "Constraint.CaseTypeKey.CaseTypeKey",
                             ComparisonOperator.Equals, this.CaseType.CaseTypeKey));
                     }
-                    resRetval += objConstraint.Load(attributes);
+                    resRetval = objConstraint.Load(attributes);
                     if (resRetval.IsSuccess && 
                         !resRetval.IsNoDataFound && 
                         objConstraint.Setting == CDRConstraintsEnum.Mandatory)
@@ -160,7 +157,7 @@ namespace Welririx.CDR.CodeEnforcement
                             "Constraint.CaseTypeKey.CaseTypeKey",
                             ComparisonOperator.Equals, this.CaseType.CaseTypeKey));
                     }
-                    resRetval += objConstraint.Load(attributes);
+                    resRetval = objConstraint.Load(attributes);
                     if (resRetval.IsSuccess && 
                         !resRetval.IsNoDataFound && 
                         objConstraint.Setting == CDRConstraintsEnum.Mandatory)
@@ -193,7 +190,7 @@ namespace Welririx.CDR.CodeEnforcement
                             "Constraint.CaseTypeKey.CaseTypeKey",
                             ComparisonOperator.Equals, this.CaseType.CaseTypeKey));
                     }
-                    resRetval += objConstraint.Load(attributes);
+                    resRetval = objConstraint.Load(attributes);
                     if (resRetval.IsSuccess && 
                         !resRetval.IsNoDataFound && 
                         objConstraint.Setting == CDRConstraintsEnum.Mandatory)
@@ -226,7 +223,7 @@ namespace Welririx.CDR.CodeEnforcement
                             "Constraint.CaseTypeKey.CaseTypeKey",
                             ComparisonOperator.Equals, this.CaseType.CaseTypeKey));
                     }
-                    resRetval += objConstraint.Load(attributes);
+                    resRetval = objConstraint.Load(attributes);
                     if (resRetval.IsSuccess && 
                         !resRetval.IsNoDataFound && 
                         objConstraint.Setting == CDRConstraintsEnum.Mandatory)
@@ -259,7 +256,7 @@ namespace Welririx.CDR.CodeEnforcement
                             "Constraint.CaseTypeKey.CaseTypeKey",
                             ComparisonOperator.Equals, this.CaseType.CaseTypeKey));
                     }
-                    resRetval += objConstraint.Load(attributes);
+                    resRetval = objConstraint.Load(attributes);
                     if (resRetval.IsSuccess && 
                         !resRetval.IsNoDataFound && 
                         objConstraint.Setting == CDRConstraintsEnum.Mandatory)
@@ -292,7 +289,7 @@ namespace Welririx.CDR.CodeEnforcement
                             "Constraint.CaseTypeKey.CaseTypeKey",
                             ComparisonOperator.Equals, this.CaseType.CaseTypeKey));
                     }
-                    resRetval += objConstraint.Load(attributes);
+                    resRetval = objConstraint.Load(attributes);
                     if (resRetval.IsSuccess && 
                         !resRetval.IsNoDataFound && 
                         objConstraint.Setting == CDRConstraintsEnum.Mandatory)
@@ -325,7 +322,7 @@ namespace Welririx.CDR.CodeEnforcement
                             "Constraint.CaseTypeKey.CaseTypeKey",
                             ComparisonOperator.Equals, this.CaseType.CaseTypeKey));
                     }
-                    resRetval += objConstraint.Load(attributes);
+                    resRetval = objConstraint.Load(attributes);
                     if (resRetval.IsSuccess && 
                         !resRetval.IsNoDataFound && 
                         objConstraint.Setting == CDRConstraintsEnum.Mandatory)
@@ -358,7 +355,7 @@ namespace Welririx.CDR.CodeEnforcement
                             "Constraint.CaseTypeKey.CaseTypeKey",
                             ComparisonOperator.Equals, this.CaseType.CaseTypeKey));
                     }
-                    resRetval += objConstraint.Load(attributes);
+                    resRetval = objConstraint.Load(attributes);
                     if (resRetval.IsSuccess && 
                         !resRetval.IsNoDataFound && 
                         objConstraint.Setting == CDRConstraintsEnum.Mandatory)
@@ -391,7 +388,7 @@ namespace Welririx.CDR.CodeEnforcement
                             "Constraint.CaseTypeKey.CaseTypeKey",
                             ComparisonOperator.Equals, this.CaseType.CaseTypeKey));
                     }
-                    resRetval += objConstraint.Load(attributes);
+                    resRetval = objConstraint.Load(attributes);
                     if (resRetval.IsSuccess && 
                         !resRetval.IsNoDataFound && 
                         objConstraint.Setting == CDRConstraintsEnum.Mandatory)
@@ -405,8 +402,8 @@ namespace Welririx.CDR.CodeEnforcement
                 }
             }
 
-            // This is the combined Load/Clear result, not the validation outcome. It can be
-            // Success while failedControls holds entries.
+            // This is the last Load's result, not the validation outcome. It can be Success
+            // while failedControls holds entries.
             return resRetval;
         }
 

@@ -987,6 +987,7 @@ namespace Welririx.CDR.CodeEnforcement
 
 			if(oConditionType != null)
 			{
+				oConditionType.Code = sConditionType;
 				oConditionType.CaseType = this.CaseType;
 				res = oConditionType.LoadByID();
 			}
@@ -994,9 +995,9 @@ namespace Welririx.CDR.CodeEnforcement
 			if(res.IsSuccess && oConditionType != null)
 			{
 				//check expire/effective dates
-				if(oConditionType.EffectiveDate.Year < 1 ||
+				if(oConditionType.EffectiveDate.Year <= 1 ||
 					(oConditionType.EffectiveDate < ServerApplication.GetDateNow() && 
-					(oConditionType.ExpireDate.Year < 1 || oConditionType.ExpireDate > ServerApplication.GetDateNow()))
+					(oConditionType.ExpireDate.Year <= 1 || oConditionType.ExpireDate > ServerApplication.GetDateNow()))
 					)
 				{
 					

@@ -167,9 +167,9 @@ namespace Welririx.CDR.CodeEnforcement
 			{
 				//create a new inspection only if the inspection type add is true depending
 				//on the current case
-				if(oInspType.EffectiveDate.Year < 1 || 
+				if(oInspType.EffectiveDate.Year <= 1 || 
 					(oInspType.EffectiveDate < ServerApplication.GetDateNow()
-					&& (oInspType.ExpireDate.Year < 1 ||
+					&& (oInspType.ExpireDate.Year <= 1 ||
 					oInspType.ExpireDate > ServerApplication.GetDateNow())))
 				{
 					IInspection oInspection = (IInspection)ServerApplication.NewComponent("Welririx.CDR.CodeEnforcement.Inspection", 

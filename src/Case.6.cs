@@ -493,12 +493,12 @@ namespace Welririx.CDR.CodeEnforcement
             if (res.IsSuccess && reviewType != null)
             {
                 DateTime dtTemp = reviewType.EffectiveDate;
-                // The type is accepted when the effective date is unset (year below 1). It is also
+                // The type is accepted when the effective date is unset (year 1). It is also
                 // accepted when the effective date is already past and the type has no expiry or
                 // expires in the future. An effective date equal to now is rejected.
-                if (dtTemp.Year < 1 ||
+                if (dtTemp.Year <= 1 ||
                     (reviewType.EffectiveDate < Welririx.Core.ServerApplication.GetDateNow() &&
-                    (reviewType.ExpireDate.Year < 1 || reviewType.ExpireDate > Welririx.Core.ServerApplication.GetDateNow())))
+                    (reviewType.ExpireDate.Year <= 1 || reviewType.ExpireDate > Welririx.Core.ServerApplication.GetDateNow())))
                 {
 
                     IReview review = (IReview)ServerApplication.NewComponent("Welririx.CDR.CodeEnforcement.Review", null, UserInfo);

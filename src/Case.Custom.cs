@@ -210,6 +210,7 @@ namespace Welririx.CDR.CodeEnforcement
 			{
 				feeType.FeeLibraryType.FeeCode = sFeeCode;
 				feeType.FeeLibraryType.FeeDescription = sFeeDescription;
+				feeType.CaseType = this.CaseType;
 				// The fee type is looked up by the library code and description. Only when that
 				// load succeeds is the fee added through the key-based overload.
 				result = feeType.LoadByID();
@@ -381,7 +382,8 @@ namespace Welririx.CDR.CodeEnforcement
 						feeType.FeeLibraryType.FeeCode = sFeeCode;
 						feeType.FeeLibraryType.FeeDescription = sFeeDescription;
 						feeType.FeeLibraryType.CDRProductFamily = CDRProductFamily.Enforcement;
-						result += feeType.FeeLibraryType.LoadByID();
+						feeType.CaseType = this.CaseType;
+						result += feeType.LoadByID();
 					}				
 				}
 			

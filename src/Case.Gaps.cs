@@ -66,12 +66,29 @@ namespace Welririx.CDR.CodeEnforcement
 		}
 
 		/// <summary>
-		/// Adds the case row inside AddCase's transaction. The stage progression flag the comment
-		/// there names has no column in CASEINFO, so the row is added as it is.
+		/// Adds the case row and its child collections (the contacts copied from a service request)
+		/// inside AddCase's transaction. A case with no application gets a new one, and a case with
+		/// no number takes the one the application module makes. The stage progression flag the
+		/// comment there names has no column in CASEINFO.
 		/// </summary>
 		private Result AddSkipStageProgression()
 		{
-			return AddInternal();
+			Result res = Result.Success;
+			if (this.Application.ApplicationKey <= 1)
+			{
+				IApplication oApplication = (IApplication)ServerApplication.NewComponent("Welririx.CDR.Application", null, this.UserInfo);
+				oApplication.CDRProductFamily = CDRProductFamily.CodeEnforcement;
+				res = oApplication.Add();
+				this.Application = oApplication;
+			}
+			if (res.IsSuccess && this.CaseNumber.Length == 0)
+			{
+				string sCaseNumber = "";
+				res += this.Application.CDRPrefix(this, CDRProductFamily.CodeEnforcement, ref sCaseNumber);
+				this.CaseNumber = sCaseNumber;
+			}
+			this.ProcessCollectionsRecursively = true;
+			return res.IsSuccess ? res + AddInternal() : res;
 		}
 
 		/// <summary>

@@ -67,6 +67,18 @@ namespace Welririx.CDR.CodeEnforcement.Tests
             Assert.Equal("repair by May", Reload(c.CaseKey).Conditions.Cast<ICondition>().Single().Comments);
             Host.Ok(c.DeleteCondition(cond));
             Assert.Empty(Reload(c.CaseKey).Conditions.Cast<ICondition>());
+
+            // By type code: another type of the case type, in effect with no expiry date.
+            IConditionType t2 = Host.New<IConditionType>("ConditionType");
+            t2.CaseType = c.CaseType;
+            t2.Code = Host.Code(8);
+            t2.Description = "gate";
+            t2.EffectiveDate = DateTime.Today.AddDays(-1);
+            Host.Ok(t2.Add());
+            Case again = Reload(c.CaseKey);
+            Host.Ok(again.AddCondition(t2.Code));
+            Host.Ok(again.Update());
+            Assert.Equal(t2.Code, Reload(c.CaseKey).Conditions.Cast<ICondition>().Single().ConditionType.Code);
         }
 
         /// <summary>J38: a condition of a type unknown to the case type is refused.</summary>
@@ -113,6 +125,14 @@ namespace Welririx.CDR.CodeEnforcement.Tests
 
             Host.Ok(c.DeleteInspection(added[1]));
             Assert.True(Reload(c.CaseKey).Inspections.Cast<IInspection>().Single().IsRelevantInspection);
+
+            // By type code: a type in effect with no expiry date.
+            t.EffectiveDate = DateTime.Today.AddDays(-1);
+            Host.Ok(t.Update());
+            Case again = Reload(c.CaseKey);
+            Host.Ok(again.AddInspection(t.Code));
+            Host.Ok(again.Update());
+            Assert.Equal(2, Reload(c.CaseKey).Inspections.Cast<IInspection>().Single(i => i.IsRelevantInspection).InspectionTypeNumber);
         }
 
         /// <summary>J39: reviews are numbered on per type, unassigned without an assignment formula, and deleted.</summary>
@@ -143,6 +163,14 @@ namespace Welririx.CDR.CodeEnforcement.Tests
 
             Host.Ok(c.DeleteReview(added[1]));
             Assert.True(Reload(c.CaseKey).Reviews.Cast<IReview>().Single().IsRelevantReview);
+
+            // By type code: a type in effect with no expiry date.
+            t.EffectiveDate = DateTime.Today.AddDays(-1);
+            Host.Ok(t.Update());
+            Case again = Reload(c.CaseKey);
+            Host.Ok(again.AddReview(t.Code));
+            Host.Ok(again.Update());
+            Assert.Equal(2, Reload(c.CaseKey).Reviews.Cast<IReview>().Single(r => r.IsRelevantReview).ReviewTypeNumber);
         }
 
         static Welririx.Resources.IContact NewContact()

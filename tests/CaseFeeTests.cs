@@ -62,7 +62,11 @@ namespace Welririx.CDR.CodeEnforcement.Tests
         public void AddFeeCalculatesCountsAndRecalculates()
         {
             Case c = NewCase();
-            FeeType ft = NewFeeType(c, ApplicationFeeType.Regular, 25, 2);
+            // The library fee type is used by another case type's fee type first.
+            FeeType ft = Host.New<FeeType>("FeeType");
+            ft.CaseType = c.CaseType;
+            ft.FeeLibraryType = NewFeeType(NewCase(), ApplicationFeeType.Regular, 25, 2).FeeLibraryType;
+            Host.Ok(ft.Add());
             Host.Ok(c.AddFee(ft.FeeTypeKey));
             IFee fee = Fees(c).Single();
             Assert.Equal(50m, fee.TotalAmount);
@@ -88,6 +92,10 @@ namespace Welririx.CDR.CodeEnforcement.Tests
             own.TotalAmount = 12m;
             Host.Ok(c.AddFee(own, ft.FeeLibraryType.FeeCode));
             Assert.Contains(Fees(c), f => f.TotalAmount == 12m && f.FeeStatus == FeeStatus.NotPaid && f.FeeType == ft.FeeTypeKey);
+
+            // By library code and description: the fee of this case's type, counted with the others unpaid.
+            Host.Ok(c.AddFee(ft.FeeLibraryType.FeeCode, ft.FeeLibraryType.FeeDescription));
+            Assert.Equal(3, Reload(c.CaseKey).CheckFeeStatus(ft.FeeLibraryType.FeeCode, ft.FeeLibraryType.FeeDescription, false));
         }
 
         static IFeePayment Payment(decimal amount)

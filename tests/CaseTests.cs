@@ -70,13 +70,19 @@ namespace Welririx.CDR.CodeEnforcement.Tests
             Assert.Contains(again.StatusLog.Cast<IStatusLog>(), l => l.ProcessState.Code == first.Code);
         }
 
-        /// <summary>J31: a case without its case number is refused and not stored.</summary>
+        /// <summary>J31: with Applicants required by its case type, a case without a contact is refused and not stored.</summary>
         [Fact]
-        public void CaseWithoutNumberIsRefused()
+        public void CaseWithoutRequiredContactIsRefused()
         {
-            Case c = NewCase(NewCaseType());
-            c.CaseNumber = "";
-            Assert.False(c.AddCase(1).IsSuccess);
+            CaseType ct = NewCaseType();
+            IConstraint required = Host.New<IConstraint>("Constraint");
+            required.CaseTypeKey = ct;
+            required.ConstraintControlType = CDRConstraintControlEnum.Applicants;
+            required.Setting = CDRConstraintsEnum.Required;
+            required.ConstraintName = "Applicants";
+            Host.Ok(required.Add());
+            Case c = NewCase(ct);
+            Assert.False(c.Add(null, false).IsSuccess);
             Assert.True(c.CaseKey <= 1);
         }
 
@@ -92,7 +98,7 @@ namespace Welririx.CDR.CodeEnforcement.Tests
             Assert.Equal(second.Code, Reload(c.CaseKey).ProcessState.Code);
         }
 
-        /// <summary>J36: the milestone set by hand on the listed cases, logged with the given comment.</summary>
+        /// <summary>J36: the milestone set by hand on the listed cases, each logged with the given comment; the contact added to each.</summary>
         [Fact]
         public void MilestoneSetForMultipleCases()
         {
@@ -102,15 +108,28 @@ namespace Welririx.CDR.CodeEnforcement.Tests
             Case a = NewCase(ct);
             Host.Ok(a.AddCase(1));
 
+            Case b = NewCase(ct);
+            Host.Ok(b.AddCase(1));
+
             Case setter = Host.New<Case>("Case");
             setter.ProcessState = other;
             IStatusLog log = Host.New<IStatusLog>("StatusLog");
             log.Comments = "moved by hand";
-            Host.Ok(setter.UpdateStatusMilestoneForMultipleCases(new ArrayList { a.CaseKey }, log, false));
+            Host.Ok(setter.UpdateStatusMilestoneForMultipleCases(new ArrayList { a.CaseKey, b.CaseKey }, log, false));
+            Welririx.Resources.IContact k = Host.New<Welririx.Resources.IContact>("Welririx.Resources.Contact");
+            k.Name = "neighbour";
+            Host.Ok(k.Add());
+            ICaseContact contact = Host.New<ICaseContact>("CaseContact");
+            contact.Contact = k;
+            contact.ContactType = CaseContactType.Applicant;
+            Host.Ok(setter.UpdateContactsForMultipleCases(new ArrayList { a.CaseKey, b.CaseKey }, contact, true));
 
-            Case again = Reload(a.CaseKey);
-            Assert.Equal(other.Code, again.ProcessState.Code);
-            Assert.Contains(again.StatusLog.Cast<IStatusLog>(), l => l.Comments == "moved by hand");
+            foreach (Case again in new[] { Reload(a.CaseKey), Reload(b.CaseKey) })
+            {
+                Assert.Equal(other.Code, again.ProcessState.Code);
+                Assert.Contains(again.StatusLog.Cast<IStatusLog>(), l => l.Comments == "moved by hand");
+                Assert.Equal(k.ContactKey, again.CaseContacts.Cast<ICaseContact>().Single().Contact.ContactKey);
+            }
         }
 
         /// <summary>J47: without the billing licence the account transfer returns without effect.</summary>
@@ -344,7 +363,7 @@ namespace Welririx.CDR.CodeEnforcement.Tests
             Assert.NotEqual("NOSUCH", Reload(c.CaseKey).ResolutionCode.Code);
         }
 
-        /// <summary>J30: a case opened from a service request takes its request type's case type, comments and link.</summary>
+        /// <summary>J30: a case opened from a service request gets an application and a number, and takes its request type's case type, comments, caller and link.</summary>
         [Fact]
         public void CaseFromServiceRequest()
         {
@@ -352,21 +371,28 @@ namespace Welririx.CDR.CodeEnforcement.Tests
             CaseProcessState first = NewMilestone(ct, true);
             IComponent rt = Host.New<IComponent>("Welririx.CRM.RequestType");
             string code = Host.Code(8);
-            rt.SetDataValue("CODE", code); rt.SetDataValue("APCASEDEFNKEY", ct.CaseTypeKey); rt.SetDataValue("INCLCMNT", "Y");
+            rt.SetDataValue("CODE", code); rt.SetDataValue("APCASEDEFNKEY", ct.CaseTypeKey); rt.SetDataValue("INCLCMNT", "Y"); rt.SetDataValue("INCLCNTCT", "Y");
             Host.Ok(rt.Add());
             Welririx.CRM.IServiceRequest sr = Host.New<Welririx.CRM.IServiceRequest>("Welririx.CRM.ServiceRequest");
             sr.SetDataValue("REQTYPE", code);
             sr.Comments = "dog barking";
             Host.Ok(sr.Add());
+            Welririx.Resources.IContact caller = Host.New<Welririx.Resources.IContact>("Welririx.Resources.Contact");
+            caller.Name = "caller";
+            Host.Ok(caller.Add());
+            IComponent call = Host.New<IComponent>("Welririx.CRM.CustomerCall");
+            call.SetDataValue("SERVREQNO", sr.ServiceRequestNumber); call.SetDataValue("CNTCTKEY", caller.ContactKey); call.SetDataValue("PRIMARYCALLER", "Y");
+            Host.Ok(call.Add());
 
-            Case c = NewCase(NewCaseType());
-            Host.Ok(c.CopyFrom(sr));
-            Host.Ok(c.Add(sr, false));
+            Case c = Host.New<Case>("Case");
+            Host.Ok(c.Add(sr, true));
 
             Case again = Reload(c.CaseKey);
             Assert.Equal(ct.CaseTypeKey, again.CaseType.CaseTypeKey);
             Assert.Equal("dog barking", again.Comments);
             Assert.Equal(first.Code, again.ProcessState.Code);
+            Assert.Equal(caller.ContactKey, again.CaseContacts.Cast<ICaseContact>().Single().Contact.ContactKey);
+            Assert.Equal("CE" + again.Application.ApplicationKey.ToString("D6"), again.CaseNumber);
             DataSet ds = null;
             Host.Ok(DataServices.ExecSQL(Host.User.UsersDefaultProvider, "SELECT SERVREQNO FROM CDR.APSERVREQ WHERE APKEY = @A",
                 new DBParameterCollection { new DBParameter("@A", again.Application.ApplicationKey) }, ref ds));

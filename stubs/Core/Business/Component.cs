@@ -180,7 +180,7 @@ namespace Welririx.Core.Business
         /// <summary>Loads the component by its key (a collection loads its items).</summary>
         public virtual Result Load() { return LoadByKey(); }
 
-        /// <summary>Loads by the ID columns; an unset ID column held by an FK child is first resolved by the child's own IDs.</summary>
+        /// <summary>Loads by the ID columns that hold a value (none finds nothing); an unset ID column held by an FK child is first resolved by the child's own IDs.</summary>
         public virtual Result LoadByID()
         {
             if (m_IDColumns.Count == 0) return LoadByKey();
@@ -194,7 +194,7 @@ namespace Welririx.Core.Business
                 if (!(IsEmptyValue(v) || v is int i && i == 1) || child.IDColumns.Count == 0 || !child.LoadByID().IsSuccess || !child.IsLoaded) continue;
                 ComponentSql.Set(UnderlyingDataStore, c.Name, ComponentSql.Get(child.UnderlyingDataStore, c.FKeyColName));
             }
-            return LoadWhere(m_IDColumns.Select(k => k.Column));
+            return LoadWhere(m_IDColumns.Select(k => k.Column).Where(c => !IsEmptyValue(ComponentSql.Get(UnderlyingDataStore, c))));
         }
 
         private Result LoadWhere(IEnumerable<string> columns)
@@ -210,6 +210,7 @@ namespace Welririx.Core.Business
                 if (IsEmptyValue(v)) return Result.NoDataFound;
                 where.Add("t0." + ComponentSql.Quote(c) + " = " + q.Param(v));
             }
+            if (where.Count == 0) return Result.NoDataFound;
             return Fetch(q, string.Join(" AND ", where), null);
         }
 
