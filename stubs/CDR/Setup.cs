@@ -155,14 +155,14 @@ namespace Welririx.CDR
     public static class CDRUtils
     {
         /// <summary>Is the code (a case group for a case type code, a hearing result for a hearing type key) allowed for the
-        /// main component: one linked to no filter group restricts nothing; else a linked group holds the code or shows all codes.</summary>
+        /// main component: one linked to no filter group restricts nothing; else a linked group holds the code.</summary>
         public static bool ValidateFilterCode(CDRProductFamily family, CDRFilterCodeGroupType groupType, object mainComponent, string code, UserInfo user)
         {
             bool hearing = groupType == CDRFilterCodeGroupType.Hearing;
-            return (bool)Db.Scalar("SELECT COUNT(*) = 0 OR COUNT(*) FILTER (WHERE c.FILTERGRP IS NOT NULL OR g.SHOWALLCODE = 'Y') > 0 FROM " + (hearing
+            return (bool)Db.Scalar("SELECT COUNT(*) = 0 OR COUNT(c.FILTERGRP) > 0 FROM " + (hearing
                 ? "CDR_CodeEnforcement.CASEHEARTYPEGRPLINK l LEFT JOIN CDR_CodeEnforcement.CASEHEARRESGRPLINK c ON c.FILTERGRP = l.FILTERGRP AND c.HEARRES = @c"
                 : "CDR_CodeEnforcement.CASETYPEGRPLINK l LEFT JOIN CDR_CodeEnforcement.CASEGROUPGRPLINK c ON c.FILTERGRP = l.FILTERGRP AND c.CASEGROUP = @c")
-                + " LEFT JOIN CDR_CodeEnforcement.CASEFILTERGRP g ON g.CASEFILTERGRPKEY = l.FILTERGRP WHERE " + (hearing ? "l.HEARTYPE = @m"
+                + " WHERE " + (hearing ? "l.HEARTYPE = @m"
                 : "l.CASETYPEKEY IN (SELECT APCASEDEFNKEY FROM CDR_CodeEnforcement.CASETYPE WHERE CASETYPE = @m)"),
                 new[] { new DBParameter("@m", mainComponent), new DBParameter("@c", code) });
         }
