@@ -348,9 +348,7 @@ namespace Welririx.CDR.CodeEnforcement
                 if (oResult.IsSuccess && oResult != Result.NoDataFound)
                 {
                     // Make sure the process state is valid for new process states.
-                    if (oNextProcessState.ExpireDate.Day > 1
-                        && oNextProcessState.ExpireDate.Month > 1
-                        && oNextProcessState.ExpireDate.Year > 1
+                    if (oNextProcessState.ExpireDate.Year > 1
                         && oNextProcessState.ExpireDate.CompareTo(Welririx.Core.ServerApplication.GetDateNow()) < 0)
                     {
                         oResult = oResult + new Result(3751903L, ResultSeverity.Exception, "Invalid Process State");
@@ -359,8 +357,6 @@ namespace Welririx.CDR.CodeEnforcement
                     // Checked only while the result is still a success, so an expired milestone
                     // gets a single "Invalid Process State" entry rather than two.
                     if (oResult.IsSuccess
-                        && oNextProcessState.EffectiveDate.Day > 1
-                        && oNextProcessState.EffectiveDate.Month > 1
                         && oNextProcessState.EffectiveDate.Year > 1
                         && oNextProcessState.EffectiveDate.CompareTo(Welririx.Core.ServerApplication.GetDateNow()) > 0)
                     {
