@@ -591,6 +591,12 @@ namespace Welririx.CDR.CodeEnforcement
                     break;
             }
 
+            //No location key to count by, so there are no linked cases to count
+            if (sAndSql.Length == 0)
+            {
+                return result;
+            }
+
             sSql += sAndSql;
 
             //Check for all Case Check Parent Statuses in the list
