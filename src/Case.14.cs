@@ -245,7 +245,7 @@ namespace Welririx.CDR.CodeEnforcement
                                             decPayAmount = decInitDepositAmt - decMinDepositBalance;
 
                                         IFeePayment oFeePayment = (IFeePayment)ServerApplication.NewComponent("Welririx.CDR.FeePayment", null, UserInfo);
-                                        if (oFeePayment != null)
+                                        if (oFeePayment != null && decPayAmount > new decimal(0.0))
                                         {
                                             oFeePayment.PaymentAmount = decPayAmount;
                                             // The money is moved from the deposit, not received
@@ -268,7 +268,7 @@ namespace Welririx.CDR.CodeEnforcement
                                                 PaymentsList.Add(oFeePayment, oFeePayment.PaymentKey.ToString());
                                             }
                                         }
-                                        if (AtCostFeesList.Count > 0 && res.IsSuccess)
+                                        if (AtCostFeesList.Count > 0 && res.IsSuccess && decPayAmount > new decimal(0.0))
                                         {
                                             // The full deposit balance is passed here, not the
                                             // capped payment amount.

@@ -1,7 +1,9 @@
 using System.Collections;
+using System.Data;
 using System.Linq;
 using Welririx.Core;
 using Welririx.Core.Business;
+using Welririx.Core.Data;
 using Xunit;
 
 namespace Welririx.CDR.CodeEnforcement.Tests
@@ -274,6 +276,16 @@ namespace Welririx.CDR.CodeEnforcement.Tests
             Host.Ok(c.ProcessNextState());
             Assert.Equal(more.Code, c.ProcessState.Code);
             Assert.Contains(Reload(c.CaseKey).StatusLog.Cast<IStatusLog>(), l => l.Comments == "Additional Deposit Required");
+
+            // With the minimum above the balance, nothing is taken from the deposit.
+            v.MinimumBalance = 150m;
+            Host.Ok(v.Update());
+            IFee late = AtCostFee(c, NewFeeType(c, ApplicationFeeType.AtCost, 40, 1), deposit);
+            Host.Ok(c.PaySelectedAtCostFees(NewPayer(c), List(late)));
+            DataSet ds = null;
+            Host.Ok(DataServices.ExecSQL(Host.User.UsersDefaultProvider, "SELECT COUNT(*) AS N FROM CDR.APPAYMENT WHERE APKEY = @A AND PAYAMT <= 0",
+                new DBParameterCollection { new DBParameter("@A", c.Application.ApplicationKey) }, ref ds));
+            Assert.Equal(0, System.Convert.ToInt32(ds.Tables[0].Rows[0]["N"]));
         }
 
         static Case Reload(int key)
