@@ -488,7 +488,7 @@ namespace Welririx.CDR.CodeEnforcement
 										oResult += oAtCostFee.CalculateTotalAmount(true);
 									// A fee with zero quantity or zero total is never saved, and
 									// no transaction is opened for it.
-									if (oAtCostFee.Quantity != 0 && oAtCostFee.TotalAmount != 0)
+									if (oResult.IsSuccess && oAtCostFee.Quantity != 0 && oAtCostFee.TotalAmount != 0)
 									{
 										// Adding the fee and updating the case's last activity
 										// commit or roll back together.
@@ -629,7 +629,7 @@ namespace Welririx.CDR.CodeEnforcement
 							oResult = this.Application.RefundDeposits(SelectedDeposits, ref oRefund, objApplicant, objFeeTrans, objApproval);
 
 						if (oResult.IsSuccess)
-							this.CommitTransaction("RefundDeposit");
+							oResult += this.CommitTransaction("RefundDeposit");
 						else
 							oResult += this.RollBackTransaction("RefundDeposit");
 					}catch(Exception e)
