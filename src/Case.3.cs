@@ -250,7 +250,7 @@ namespace Welririx.CDR.CodeEnforcement
 					}
 					else
 					{
-						res = this.RollBackTransaction("AddCaseContact");
+						res += this.RollBackTransaction("AddCaseContact");
 					}
 				}
 				catch (System.Exception e)
