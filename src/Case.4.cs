@@ -799,12 +799,11 @@ namespace Welririx.CDR.CodeEnforcement
 			IInspection oRelevantInspection;
 			foreach (IInspection oInspection in this.Inspections)
 			{
-				// This looks up the relevant inspection for every inspection, not once per
-				// location and type. For example, three inspections at one location and type whose
-				// relevant one has the wanted result add 3 to the count, not 1.
+				// This looks up the relevant inspection for every inspection, but counts it only
+				// when it is the current inspection, so each location and type adds at most 1.
 				oResult = GetRelevantInspection(oInspection.Location, oInspection.InspectionType.CaseInspTypeKey, out oRelevantInspection);
 
-				if (oResult.IsSuccess && oRelevantInspection != null)
+				if (oResult.IsSuccess && oRelevantInspection != null && oRelevantInspection == oInspection)
 				{
 					// A blank or single-space result code never counts, even if sInspectionResult
 					// is blank too.
@@ -899,6 +898,7 @@ namespace Welririx.CDR.CodeEnforcement
 									foreach (IInspection oInspRecord in this.Inspections)
 									{
 										if (oInspRecord.InspectionType.CaseInspTypeKey == nInspTypeKey
+											&& oInspRecord.CaseInspectionKey != oInspection.CaseInspectionKey
 											&& oInspRecord.InspectionTypeNumber > nMaxInspTypeNum)
 										{
 											nMaxInspTypeNum = oInspRecord.InspectionTypeNumber;
