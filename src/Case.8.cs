@@ -220,14 +220,14 @@ namespace Welririx.CDR.CodeEnforcement
             {
               oResult = ServerApplication.InvokeSpecificEvent(oHearingType.AddOnConditionFormula.HandlerKey, this.UserInfo, out oResultObj,
                 new object[] { this });
+              if (oResult.HasFailed) break;
               if (oResult.IsSuccess && null != oResultObj && oResultObj.GetType() == typeof(Boolean))
               {
                 bAddHearing = (bool)oResultObj;
               }
             }
-            // A failed formula call leaves oResult failed. That skips this hearing and ends the
-            // loop through the outer result check on later iterations only via oResult, so later
-            // hearings still evaluate their own formulas.
+            // A failed formula call stops the loop above and returns that failure, so no later
+            // hearing is skipped or added silently.
             if (bAddHearing && oResult.IsSuccess)
             {
               // cer#12223 CaseHearing BusinessObject is now no longer an extension and instantiated from schema
@@ -320,7 +320,7 @@ namespace Welririx.CDR.CodeEnforcement
 
     /// <summary>
     /// Parcel variant of the address search. It excludes ApplicationStatus.DELETED, and its schema
-    /// does not add CaseInfoStatus, although that status code is still requested as output.
+    /// adds CaseInfoStatus, whose status code is requested as output.
     /// </summary>
     public Result SearchCasesByParcel(int nParcelKey, out DataTablePager dtCases)
     {
@@ -356,6 +356,10 @@ namespace Welririx.CDR.CodeEnforcement
           if (oResult.IsSuccess)
           {
             oResult = oSchemaLoader.AddToSchemaByCommonID("CDR.CodeEnforcement", "Case.CaseType", ref oQuerySchema);
+          }
+          if (oResult.IsSuccess)
+          {
+            oResult = oSchemaLoader.AddToSchemaByCommonID("CDR.CodeEnforcement", "Case.CaseInfoStatus", ref oQuerySchema);
           }
           if (oResult.IsSuccess)
           {
