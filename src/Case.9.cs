@@ -97,8 +97,11 @@ namespace Welririx.CDR.CodeEnforcement
                     dtStatus.Rows.Add("Passed", "Y", str, "", "", "0", "", ProcessState.ProcessStateKey.ToString(), "", "", "", "");
                 }
             }
-            // If CheckRequiredConstraints fails, this method adds no row and reports that nothing
-            // is blocked.
+            else
+            {
+                throw new ResultException(result);
+            }
+            // If CheckRequiredConstraints fails, the failure is thrown back to the caller.
             return bReturnVal;
         }
 
@@ -144,6 +147,10 @@ namespace Welririx.CDR.CodeEnforcement
             try
             {
                 // No longer loading table in form, so need to handle if null
+                if (dtStatus == null)
+                {
+                    dtStatus = new DataTable();
+                }
                 if (dtStatus != null) 
                 {
                     BuildTable(ref dtStatus);
