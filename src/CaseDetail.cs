@@ -236,9 +236,8 @@ namespace Welririx.CDR.CodeEnforcement
         {
             Result result = Result.Success;
 
-            // The result of BeginTransaction is not assigned here, so the check below always sees
-            // success.
-            BeginTransaction("D_1036_3821");
+            // If the transaction cannot start, its failure is returned and nothing is deleted.
+            result = BeginTransaction("D_1036_3821");
 
             if (result.IsSuccess)
             {
