@@ -491,7 +491,7 @@ namespace Welririx.CDR.CodeEnforcement
               }
               if ( oResult.IsSuccess )
               {
-                CommitTransaction( "PerformSupervisorOverride" );
+                oResult = oResult + CommitTransaction( "PerformSupervisorOverride" );
               }
               else
               {
@@ -710,7 +710,7 @@ namespace Welririx.CDR.CodeEnforcement
                       {
                         if ( bSeparateTransaction )
                         {
-                          CommitTransaction( "ProcessNextState" );
+                          oResult = oResult + CommitTransaction( "ProcessNextState" );
                         }
                       }
                       else

@@ -433,7 +433,7 @@ namespace Welririx.CDR.CodeEnforcement
 						}
 						if (oResult.IsSuccess)
 						{
-							CommitTransaction("RecalculateFee");
+							oResult = CommitTransaction("RecalculateFee");
 						}
 						else
 							oResult += RollBackTransaction("RecalculateFee");
@@ -635,7 +635,7 @@ namespace Welririx.CDR.CodeEnforcement
 						}
 						if (oResult.IsSuccess)
 						{
-							CommitTransaction("TransferOverpayments");
+							oResult = CommitTransaction("TransferOverpayments");
 						}
 						else
 							oResult += RollBackTransaction("TransferOverpayments");
@@ -695,7 +695,7 @@ namespace Welririx.CDR.CodeEnforcement
 						}
 						if (oResult.IsSuccess)
 						{
-							CommitTransaction("RefundOverpayments");
+							oResult = CommitTransaction("RefundOverpayments");
 						}
 						else
 							oResult += RollBackTransaction("RefundOverpayments");

@@ -419,9 +419,7 @@ namespace Welririx.CDR.CodeEnforcement
 
 						if (iResult.IsSuccess)
 						{
-							// The commit and rollback results are discarded, so iResult reflects
-							// only the work done inside the transaction.
-							this.CommitTransaction("AutoRecordResult");
+							iResult += this.CommitTransaction("AutoRecordResult");
 						}
 						else
 						{

@@ -256,7 +256,7 @@ namespace Welririx.CDR.CodeEnforcement
 						
 						if (oResult.IsSuccess)
 						{
-							this.CommitTransaction("AutoRecordResult");
+							oResult += this.CommitTransaction("AutoRecordResult");
 						}
 						else
 						{
