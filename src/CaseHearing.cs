@@ -237,9 +237,9 @@ namespace Welririx.CDR.CodeEnforcement
 				{
 					if (oType.TimeSchedule.TimeScheduleKey > 1)
 					{
-						// The schedule is first advanced from its own starting date; the result is
-						// the candidate day before any load check.
-						oResult += oType.TimeSchedule.SetNextScheduleDate(oType.TimeSchedule.StartingDate);
+						// The schedule is first advanced from the later of its starting date and the
+						// creation date; the result is the candidate day before any load check.
+						oResult += oType.TimeSchedule.SetNextScheduleDate(dtCreation > oType.TimeSchedule.StartingDate ? dtCreation : oType.TimeSchedule.StartingDate);
 						DateTime dtNext = oType.TimeSchedule.NextScheduleDate;
 						if (oType.HearingTypeKey.ToString().Length > 0)
 						{
@@ -267,6 +267,10 @@ namespace Welririx.CDR.CodeEnforcement
 									// Asks the schedule for its next valid date on or after the
 									// following day, so days the schedule skips are not tried.
 									oResult += oType.TimeSchedule.SetNextScheduleDate(dtNext.AddDays(1));
+									if (oResult.HasFailed)
+									{
+										bKeepLooking = false;
+									}
 									dtNext = oType.TimeSchedule.NextScheduleDate;
 								}
 							}
