@@ -270,6 +270,7 @@ namespace Welririx.CDR.CodeEnforcement
                                 tRetVal = new Core.Result(380008207137378, Core.ResultSeverity.Error, "An error occurred: " + e.Message, e);
                                 tRetVal += this.RollBackTransaction("NextStateProcessing");
                                 numberProcessFlag = 0;
+                                numberOfRecords++;
                                 dtLog.Rows.Add(new object[] { "Error", e.ToString() });
                             }
                         }

@@ -123,10 +123,10 @@ namespace Welririx.CDR.CodeEnforcement
 										oTransaction.TransactionDateTime = oFeePymnt.PaymentDateTime;
 										oTransaction.Comments = oFeePymnt.Comments;
 										oTransaction.EscrowAccount = oFeePymnt.EscrowAccount;
-										// This assignment replaces the running result, so the fee
-										// payment below is added only if the escrow withdrawal
-										// succeeded.
-										oResult = oTransaction.AddTransaction();
+										// The withdrawal result is added to the running result, so
+										// the fee payment below is added only if the escrow
+										// withdrawal and all earlier steps succeeded.
+										oResult += oTransaction.AddTransaction();
 										if (oResult.IsSuccess)
 										{
 											nTransNumber = oTransaction.TransactionNumber;
@@ -198,7 +198,8 @@ namespace Welririx.CDR.CodeEnforcement
 				oTemplateSetup.PrimaryKey = CDRProductFamily.CodeEnforcement;
 				oResult = oTemplateSetup.LoadByKey();
 			}
-			oResult = BeginTransaction("PostCashieringPayments");
+			if (oResult.IsSuccess)
+				oResult = BeginTransaction("PostCashieringPayments");
 			if (oResult.IsSuccess)
 			{
 				// This flag tells the catch block whether a rollback is still needed. It is
@@ -236,7 +237,7 @@ namespace Welririx.CDR.CodeEnforcement
 										oTransaction.TransactionDateTime = oFeePymnt.PaymentDateTime;
 										oTransaction.Comments = oFeePymnt.Comments;
 										oTransaction.EscrowAccount = oFeePymnt.EscrowAccount;
-										oResult = oTransaction.AddTransaction();
+										oResult += oTransaction.AddTransaction();
 										if (oResult.IsSuccess) 
 										{					
 											nTransNumber = oTransaction.TransactionNumber;
@@ -587,9 +588,9 @@ namespace Welririx.CDR.CodeEnforcement
 					oCaseCp = (ICase)ServerApplication.NewComponent("Welririx.CDR.CodeEnforcement.Case", null, oTaskRun.User);
 					foreach(DataRow dr in dtCases.Rows)
 					{
-						// A stop request is honoured only at a batch boundary, once a full batch
-						// has been counted. This avoids halting in the middle of a batch.
-						if (totalRecsToBillAndCommit >= nNumOfRecsToCommit && oTaskRun.Status == Welririx.Core.BatchProcessing.BatchTaskStatus.RequestedStop)
+						// A stop request is honoured only at a batch boundary, when no batch is
+						// open. This avoids halting in the middle of a batch.
+						if (totalRecsToBillAndCommit == 0 && oTaskRun.Status == Welririx.Core.BatchProcessing.BatchTaskStatus.RequestedStop)
 						{
 							Halt(oTaskRun);
 						}
@@ -668,6 +669,7 @@ namespace Welririx.CDR.CodeEnforcement
 								// After an exception the batch is rolled back and the counter is
 								// reset, so the next row begins a fresh transaction.
 								totalRecsToBillAndCommit = 0;
+								totalRecsProcessed++;
 								dtLog.Rows.Add(new object[] {"Error", ex.Message.ToString()});
 							}
 						}

@@ -353,6 +353,10 @@ namespace Welririx.CDR.CodeEnforcement.Tests
 
             version.Value = 25;
             Host.Ok(version.Update());
+            WelririxBatchTask stopped = Task(BatchTaskType.UpdateFees, new CaseRecalculateFeeBatchConfig { AllFeeTypeKeys = fee.FeeTypeKey + "_x", nNumOfRecsToCommit = 5 });
+            stopped.Status = Welririx.Core.BatchProcessing.BatchTaskStatus.RequestedStop;
+            Host.Ok(Host.New<Case>("Case").Run(stopped));
+            Assert.Equal(10m, Reload(c.CaseKey).Application.Fees.Cast<Welririx.CDR.IFee>().Single().TotalAmount);
             Host.Ok(Host.New<Case>("Case").Run(Task(BatchTaskType.UpdateFees, new CaseRecalculateFeeBatchConfig { AllFeeTypeKeys = fee.FeeTypeKey + "_x", nNumOfRecsToCommit = 5 })));
             Assert.Equal(25m, Reload(c.CaseKey).Application.Fees.Cast<Welririx.CDR.IFee>().Single().TotalAmount);
         }
