@@ -322,9 +322,11 @@ namespace Welririx.CDR.CodeEnforcement
             {
                     try
                     {
-                        // This removes only the detail row itself; the log rows and extension data
-                        // are removed only by DeleteHearingDetail.
-                        oReturn = DeleteInternal();
+                        // The log rows and extension data go with the detail row, as in
+                        // DeleteHearingDetail.
+#pragma warning disable 618
+                        oReturn = DeleteHearingDetail();
+#pragma warning restore 618
                         if (oReturn.IsSuccess)
                         {
                             oReturn = CommitTransaction("D_1036_3959");
