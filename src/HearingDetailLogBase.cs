@@ -487,7 +487,7 @@ namespace Welririx.CDR.CodeEnforcement
                 relation.FromKey = "CASEHEARDTLKEY";
                 relation.ToProdFamAndTable = "CDR.CodeEnforcement.CASEHEARDETAIL";
                 relation.ToKey = "CASEHEARDTLKEY";
-                relation.CommonID = "ApplicationDetail";
+                relation.CommonID = "HearingDetail";
                 oFKRelationships.Add("FK_CASEHEARDETAILLOG_DTLKEY1", relation);
             }
             return result;
