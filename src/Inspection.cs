@@ -88,7 +88,7 @@ namespace Welririx.CDR.CodeEnforcement
 						if (returnResult != null)
 							if (returnResult.GetType() == typeof(Boolean))
 								if (!((bool)returnResult))
-									result = new Result(4748992, ResultSeverity.Critical, this.InspectionType.Code + " cannot be scheduled.");
+									result = new Result(3507992, ResultSeverity.Critical, this.InspectionType.Code + " cannot be scheduled.");
 					}
 					else if (result.IsNoDataFound)
 						result = Result.Success;
@@ -724,7 +724,7 @@ namespace Welririx.CDR.CodeEnforcement
 			if (oSrcInsp.InspectionResult.AddFollowUpInspectionFormula.HandlerKey > 1)
 			{
 				object resultObj;
-				iResult = ServerApplication.InvokeSpecificEvent(oSrcInsp.InspectionResult.AddFollowUpInspectionFormula.HandlerKey, this.UserInfo, out resultObj, this.Case);
+				iResult = ServerApplication.InvokeSpecificEvent(oSrcInsp.InspectionResult.AddFollowUpInspectionFormula.HandlerKey, this.UserInfo, out resultObj, oCase);
 				if (iResult.IsSuccess && resultObj != null && resultObj.GetType() == typeof(Boolean))
 				{
 					bAddReInspection = (Boolean)resultObj;
