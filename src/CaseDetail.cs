@@ -336,8 +336,8 @@ namespace Welririx.CDR.CodeEnforcement
         }
 
         /// <summary>
-        /// Unlike DeleteCaseDetail, this removes only the detail row; extension records and change
-        /// logs are left in place.
+        /// Like DeleteCaseDetail, this removes the detail row with its extension records and change
+        /// logs.
         /// </summary>
         public override Result Delete()
         {
@@ -349,7 +349,9 @@ namespace Welririx.CDR.CodeEnforcement
             {
                 try
                 {
-                    result = DeleteInternal();
+#pragma warning disable 618
+                    result = DeleteCaseDetail();
+#pragma warning restore 618
 
                     if (result.IsSuccess)
                     {

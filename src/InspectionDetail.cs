@@ -275,9 +275,11 @@ namespace Welririx.CDR.CodeEnforcement
             {
                 //do the delete
                 try {
-                    // Unlike DeleteInspectionDetail, this deletes only the detail row and leaves
-                    // extension and log records in place.
-                    theResult = DeleteInternal();
+                    // The extension and log records go with the detail row, as in
+                    // DeleteInspectionDetail.
+#pragma warning disable 618
+                    theResult = DeleteInspectionDetail();
+#pragma warning restore 618
 
                     //commit or rollback
                     if(theResult.IsSuccess)

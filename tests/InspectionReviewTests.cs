@@ -434,6 +434,11 @@ namespace Welririx.CDR.CodeEnforcement.Tests
 
             Host.Ok(d.DeleteInspectionDetail());
             Assert.Empty(Logs(d.InspDetailKey));
+
+            // Delete, which the obsolete method points to, takes the log with the detail too.
+            InspectionDetail other = (InspectionDetail)Reload(NewInspection(NewCase(), t).CaseInspectionKey).InspectionDetails.Cast<IInspectionDetail>().Single();
+            Host.Ok(other.Delete());
+            Assert.Empty(Logs(other.InspDetailKey));
         }
     }
 
