@@ -78,10 +78,10 @@ namespace Welririx.CDR.CodeEnforcement
                     if ((HearingResult.Code.Length == 0 && (oPSHSC.HearingResult.Code.Length == 0 || oPSHSC.HearingResult.Code.CompareTo(" ") == 0))
                         || (HearingResult.Code.Length > 0 && HearingResult.Code.ToUpper() == oPSHSC.HearingResult.Code.ToUpper()))
                     {
-                        // A matching row is a duplicate only when this check already has a key
-                        // above 1 and the key differs from the matching row's, so a row never
+                        // A matching row is a duplicate when it is another object and either this
+                        // check is unsaved or its key differs from the matching row's, so a row never
                         // conflicts with itself.
-                        if (ProcessStateHearingStatusCheckKey > 1 && ProcessStateHearingStatusCheckKey != oPSHSC.ProcessStateHearingStatusCheckKey)
+                        if (!ReferenceEquals(oPSHSC, this) && (ProcessStateHearingStatusCheckKey <= 0 || ProcessStateHearingStatusCheckKey != oPSHSC.ProcessStateHearingStatusCheckKey))
                             return 3993994;//ERROR CODE
                     }
                 }

@@ -414,6 +414,10 @@ namespace Welririx.CDR.CodeEnforcement.Tests
             Assert.Equal(3993994L, second.ValidateHearingStatusCheck(ReloadCheck(check.ProcessStateStatusCheckKey)));
             Host.Ok(entries[0].DeleteProcessStateStatusCheck());
             Assert.Equal(0L, second.ValidateHearingStatusCheck(ReloadCheck(check.ProcessStateStatusCheckKey)));
+            ProcessStateHearingStatusCheck unsaved = Host.New<ProcessStateHearingStatusCheck>("ProcessStateHearingStatusCheck");
+            unsaved.ProcessStateStatusCheck = check;
+            unsaved.HearingType = ht;
+            Assert.Equal(3993994L, unsaved.ValidateHearingStatusCheck(ReloadCheck(check.ProcessStateStatusCheckKey)));
             ICaseHearingType expired = Host.New<ICaseHearingType>("CaseHearingType");
             expired.CaseType = ct; expired.HearingType = Host.Code(8); expired.Description = "old"; expired.ExpireDate = DateTime.Today;
             Host.Ok(expired.Add());
