@@ -342,7 +342,7 @@ namespace Welririx.CDR.CodeEnforcement
 								}
 							}
 							
-							oResult = this.Case.UpdateLastActivityForCase();
+							oResult += this.Case.UpdateLastActivityForCase();
 							
 							if (oResult.IsSuccess)
 							{
