@@ -469,12 +469,12 @@ namespace Welririx.CDR.CodeEnforcement
 				{
 					if (value is int || Component.IsEmptyValue(value))
 					{
-						if ((int)value != _violatedCodeBaseData.APCASEFAILKEY)
+						if ((Component.IsEmptyValue(value) ? NullDefault.IntDefault : (int)value) != _violatedCodeBaseData.APCASEFAILKEY)
 						{					
 							_violatedCodeBaseData.SetDirty("APCASEFAILKEY");
 							IsValid = false;
 							IsLoaded = false;
-							_violatedCodeBaseData.APCASEFAILKEY = (int) value;
+							_violatedCodeBaseData.APCASEFAILKEY = Component.IsEmptyValue(value) ? NullDefault.IntDefault : (int) value;
 						
 							NotifyParent();
 							InternalOnPropertyChanged("APCASEFAILKEY", _violatedCodeBaseData.APCASEFAILKEY);
@@ -504,10 +504,10 @@ namespace Welririx.CDR.CodeEnforcement
 				}
 					if (value is int || Component.IsEmptyValue(value))
 					{
-						if ((int)value != _violatedCodeBaseData.APCASEINSPKEY)
+						if ((Component.IsEmptyValue(value) ? NullDefault.IntDefault : (int)value) != _violatedCodeBaseData.APCASEINSPKEY)
 						{					
 							_violatedCodeBaseData.SetDirty("APCASEINSPKEY");
-							_violatedCodeBaseData.APCASEINSPKEY = (int) value;
+							_violatedCodeBaseData.APCASEINSPKEY = Component.IsEmptyValue(value) ? NullDefault.IntDefault : (int) value;
 						
 							InternalOnPropertyChanged("APCASEINSPKEY", _violatedCodeBaseData.APCASEINSPKEY);
 						
@@ -536,10 +536,10 @@ namespace Welririx.CDR.CodeEnforcement
 				}
 					if (value is int || Component.IsEmptyValue(value))
 					{
-						if ((int)value != _violatedCodeBaseData.APCASEREVIEWKEY)
+						if ((Component.IsEmptyValue(value) ? NullDefault.IntDefault : (int)value) != _violatedCodeBaseData.APCASEREVIEWKEY)
 						{					
 							_violatedCodeBaseData.SetDirty("APCASEREVIEWKEY");
-							_violatedCodeBaseData.APCASEREVIEWKEY = (int) value;
+							_violatedCodeBaseData.APCASEREVIEWKEY = Component.IsEmptyValue(value) ? NullDefault.IntDefault : (int) value;
 						
 							InternalOnPropertyChanged("APCASEREVIEWKEY", _violatedCodeBaseData.APCASEREVIEWKEY);
 						
@@ -568,10 +568,10 @@ namespace Welririx.CDR.CodeEnforcement
 				}
 					if (value is int || Component.IsEmptyValue(value))
 					{
-						if ((int)value != _violatedCodeBaseData.CASEKEY)
+						if ((Component.IsEmptyValue(value) ? NullDefault.IntDefault : (int)value) != _violatedCodeBaseData.CASEKEY)
 						{					
 							_violatedCodeBaseData.SetDirty("CASEKEY");
-							_violatedCodeBaseData.CASEKEY = (int) value;
+							_violatedCodeBaseData.CASEKEY = Component.IsEmptyValue(value) ? NullDefault.IntDefault : (int) value;
 						
 							InternalOnPropertyChanged("CASEKEY", _violatedCodeBaseData.CASEKEY);
 						
