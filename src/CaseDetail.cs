@@ -236,9 +236,8 @@ namespace Welririx.CDR.CodeEnforcement
         {
             Result result = Result.Success;
 
-            // The result of BeginTransaction is not assigned here, so the check below always sees
-            // success.
-            BeginTransaction("D_1036_3821");
+            // If the transaction cannot start, its failure is returned and nothing is deleted.
+            result = BeginTransaction("D_1036_3821");
 
             if (result.IsSuccess)
             {
@@ -337,8 +336,8 @@ namespace Welririx.CDR.CodeEnforcement
         }
 
         /// <summary>
-        /// Unlike DeleteCaseDetail, this removes only the detail row; extension records and change
-        /// logs are left in place.
+        /// Like DeleteCaseDetail, this removes the detail row with its extension records and change
+        /// logs.
         /// </summary>
         public override Result Delete()
         {
@@ -350,7 +349,9 @@ namespace Welririx.CDR.CodeEnforcement
             {
                 try
                 {
-                    result = DeleteInternal();
+#pragma warning disable 618
+                    result = DeleteCaseDetail();
+#pragma warning restore 618
 
                     if (result.IsSuccess)
                     {

@@ -256,7 +256,7 @@ namespace Welririx.CDR.CodeEnforcement
 						
 						if (oResult.IsSuccess)
 						{
-							this.CommitTransaction("AutoRecordResult");
+							oResult += this.CommitTransaction("AutoRecordResult");
 						}
 						else
 						{
@@ -342,7 +342,7 @@ namespace Welririx.CDR.CodeEnforcement
 								}
 							}
 							
-							oResult = this.Case.UpdateLastActivityForCase();
+							oResult += this.Case.UpdateLastActivityForCase();
 							
 							if (oResult.IsSuccess)
 							{
