@@ -7,7 +7,7 @@ using Xunit;
 
 namespace Welririx.CDR.CodeEnforcement.Tests
 {
-    /// <summary>Part 6: what hangs off a case (conditions, inspections, reviews, contacts, sites, links).</summary>
+    /// <summary>What hangs off a case (conditions, inspections, reviews, contacts, sites, links).</summary>
     public class CaseChildrenTests
     {
         /// <summary>A case added in the initial milestone of a new case type.</summary>
@@ -44,7 +44,7 @@ namespace Welririx.CDR.CodeEnforcement.Tests
             return c;
         }
 
-        /// <summary>J38: a condition is added to the case, updated and deleted.</summary>
+        /// <summary>A condition is added to the case, updated and deleted.</summary>
         [Fact]
         public void ConditionAddedUpdatedDeleted()
         {
@@ -81,7 +81,7 @@ namespace Welririx.CDR.CodeEnforcement.Tests
             Assert.Equal(t2.Code, Reload(c.CaseKey).Conditions.Cast<ICondition>().Single().ConditionType.Code);
         }
 
-        /// <summary>J38: a condition of a type unknown to the case type is refused.</summary>
+        /// <summary>A condition of a type unknown to the case type is refused.</summary>
         [Fact]
         public void ConditionOfUnknownTypeIsRefused()
         {
@@ -98,7 +98,7 @@ namespace Welririx.CDR.CodeEnforcement.Tests
             Assert.Empty(Reload(c.CaseKey).Conditions.Cast<ICondition>());
         }
 
-        /// <summary>J39: a second inspection of a type is numbered on and supersedes the first; deleting it makes the first relevant again.</summary>
+        /// <summary>A second inspection of a type is numbered on and supersedes the first; deleting it makes the first relevant again.</summary>
         [Fact]
         public void InspectionsNumberedAndDeleted()
         {
@@ -135,7 +135,7 @@ namespace Welririx.CDR.CodeEnforcement.Tests
             Assert.Equal(2, Reload(c.CaseKey).Inspections.Cast<IInspection>().Single(i => i.IsRelevantInspection).InspectionTypeNumber);
         }
 
-        /// <summary>J39: reviews are numbered on per type, unassigned without an assignment formula, and deleted.</summary>
+        /// <summary>Reviews are numbered on per type, unassigned without an assignment formula, and deleted.</summary>
         [Fact]
         public void ReviewsNumberedAndDeleted()
         {
@@ -195,7 +195,7 @@ namespace Welririx.CDR.CodeEnforcement.Tests
             return Reload(caseKey).CaseContacts.Cast<ICaseContact>().ToArray();
         }
 
-        /// <summary>J40: a new primary contact demotes the old one; a duplicate is refused; contacts are updated and deleted.</summary>
+        /// <summary>A new primary contact demotes the old one; a duplicate is refused; contacts are updated and deleted.</summary>
         [Fact]
         public void CaseContactsAddedUpdatedDeleted()
         {
@@ -218,7 +218,7 @@ namespace Welririx.CDR.CodeEnforcement.Tests
             Assert.Empty(Contacts(c.CaseKey));
         }
 
-        /// <summary>J40: the current owners of the case's address become its primary, auto-populated owner contacts.</summary>
+        /// <summary>The current owners of the case's address become its primary, auto-populated owner contacts.</summary>
         [Fact]
         public void PrimarySiteOwnersFilled()
         {
@@ -241,7 +241,7 @@ namespace Welririx.CDR.CodeEnforcement.Tests
             Assert.True(filled.IsPrimaryContact);
         }
 
-        /// <summary>J40: one contact is added to every case of a collection.</summary>
+        /// <summary>One contact is added to every case of a collection.</summary>
         [Fact]
         public void ContactAddedToAllCases()
         {
@@ -278,7 +278,7 @@ namespace Welririx.CDR.CodeEnforcement.Tests
             return Reload(c.CaseKey).AssociatedProperties.Cast<IAssociatedProperty>().Where(s => s.isLinkedLocation == linked).ToArray();
         }
 
-        /// <summary>J41: the parcel and property linked to the case's address become its linked sites; sites are copied to another case.</summary>
+        /// <summary>The parcel and property linked to the case's address become its linked sites; sites are copied to another case.</summary>
         [Fact]
         public void LinkedSitesFilledAndCopied()
         {
@@ -315,7 +315,7 @@ namespace Welririx.CDR.CodeEnforcement.Tests
             Assert.Equal("rear lot", Sites(d, false).Single(s => s.Address.AddressKey == other.AddressKey).Comments);
         }
 
-        /// <summary>J41: an associated site that turns out to be linked to the primary site becomes a linked site and loses its own details.</summary>
+        /// <summary>An associated site that turns out to be linked to the primary site becomes a linked site and loses its own details.</summary>
         [Fact]
         public void DuplicateAssociatedSiteBecomesLinked()
         {
@@ -341,7 +341,7 @@ namespace Welririx.CDR.CodeEnforcement.Tests
             Assert.Empty(Sites(c, false));
         }
 
-        /// <summary>J41: on a stored case the sites linked to its parcel are saved at once as associated sites.</summary>
+        /// <summary>On a stored case the sites linked to its parcel are saved at once as associated sites.</summary>
         [Fact]
         public void AssociatedPropertiesFilledFromParcel()
         {
@@ -356,7 +356,7 @@ namespace Welririx.CDR.CodeEnforcement.Tests
             Assert.False(Host.New<Case>("Case").FillAssociatedProperties().IsSuccess);
         }
 
-        /// <summary>J41: a site may not take the case's own address, and an expired site is not stored.</summary>
+        /// <summary>A site may not take the case's own address, and an expired site is not stored.</summary>
         [Fact]
         public void AssociatedPropertyRules()
         {
@@ -378,7 +378,7 @@ namespace Welririx.CDR.CodeEnforcement.Tests
             Assert.Empty(Reload(c.CaseKey).AssociatedProperties.Cast<IAssociatedProperty>());
         }
 
-        /// <summary>J42: an affected case at a parcel linked to the address counts as open there; cases are found by address and parcel.</summary>
+        /// <summary>An affected case at a parcel linked to the address counts as open there; cases are found by address and parcel.</summary>
         [Fact]
         public void OpenCasesAtLinkedSitesFound()
         {
@@ -408,7 +408,7 @@ namespace Welririx.CDR.CodeEnforcement.Tests
             Assert.Equal(atParcel.CaseNumber, found.Rows.Cast<System.Data.DataRow>().Single()[0]);
         }
 
-        /// <summary>J42: cases at an address and cases at a linked site are loaded together, up to the limit.</summary>
+        /// <summary>Cases at an address and cases at a linked site are loaded together, up to the limit.</summary>
         [Fact]
         public void CasesLoadedByLinkedAssociatedAddress()
         {
@@ -432,7 +432,7 @@ namespace Welririx.CDR.CodeEnforcement.Tests
             Assert.Equal(2287989L, Host.New<CaseCollection>("CaseCollection").LoadByLinkedAssociatedAddress(select, byType, where("Case.Address.AddressKey"), where("Case.Parcel.ParcelKey"), 2).Code);
         }
 
-        /// <summary>J42: cases are found through a site associated with them (a child-collection filter).</summary>
+        /// <summary>Cases are found through a site associated with them (a child-collection filter).</summary>
         [Fact]
         public void CasesFoundByAssociatedSite()
         {
@@ -447,7 +447,7 @@ namespace Welririx.CDR.CodeEnforcement.Tests
             Assert.Equal(c.CaseKey, cases.Cast<ICase>().Single(x => x.CaseKey == c.CaseKey).CaseKey);
         }
 
-        /// <summary>J43: the case's related-application links, on either side, are deleted.</summary>
+        /// <summary>The case's related-application links, on either side, are deleted.</summary>
         [Fact]
         public void RelatedApplicationLinksDeleted()
         {
@@ -466,7 +466,7 @@ namespace Welririx.CDR.CodeEnforcement.Tests
             Assert.Equal(1, links.Count);
         }
 
-        /// <summary>J43: parent and child links are added in a group (never to the case itself) and deleted.</summary>
+        /// <summary>Parent and child links are added in a group (never to the case itself) and deleted.</summary>
         [Fact]
         public void ParentChildLinksAddedAndDeleted()
         {

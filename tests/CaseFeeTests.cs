@@ -8,7 +8,7 @@ using Xunit;
 
 namespace Welririx.CDR.CodeEnforcement.Tests
 {
-    /// <summary>Part 6: fees, deposits and payments of a case; deleting it; its map location, prefix and logs.</summary>
+    /// <summary>Fees, deposits and payments of a case; deleting it; its map location, prefix and logs.</summary>
     public class CaseFeeTests
     {
         /// <summary>A stored case of a new case type, in the type's initial milestone.</summary>
@@ -59,7 +59,7 @@ namespace Welririx.CDR.CodeEnforcement.Tests
             return ap.Fees.Cast<IFee>().ToArray();
         }
 
-        /// <summary>J44: a fee added by type is priced from its version, counted as unpaid and recalculated.</summary>
+        /// <summary>A fee added by type is priced from its version, counted as unpaid and recalculated.</summary>
         [Fact]
         public void AddFeeCalculatesCountsAndRecalculates()
         {
@@ -122,7 +122,7 @@ namespace Welririx.CDR.CodeEnforcement.Tests
             return credit;
         }
 
-        /// <summary>J46: payments pay the selected fees and leave the rest as credit; a reversal takes it back.</summary>
+        /// <summary>Payments pay the selected fees and leave the rest as credit; a reversal takes it back.</summary>
         [Fact]
         public void PaymentsPayFeesAndReversalUndoesThem()
         {
@@ -150,7 +150,7 @@ namespace Welririx.CDR.CodeEnforcement.Tests
             Assert.Equal(50m, Fees(c).Single().TotalUnpaidAmount);
         }
 
-        /// <summary>J46: credit moves to another case or back to the payer; fees are waived or refunded.</summary>
+        /// <summary>Credit moves to another case or back to the payer; fees are waived or refunded.</summary>
         [Fact]
         public void OverpaymentsWaiversAndRefunds()
         {
@@ -222,7 +222,7 @@ namespace Welririx.CDR.CodeEnforcement.Tests
 
         internal static decimal AtCostTotal(Case c, FeeType atCost) { return Fees(c).Single(f => f.FeeType == atCost.FeeTypeKey).TotalAmount; }
 
-        /// <summary>J45: an at-cost fee is requantified from the inspection hours, paid from its deposit, and the rest refunded.</summary>
+        /// <summary>An at-cost fee is requantified from the inspection hours, paid from its deposit, and the rest refunded.</summary>
         [Fact]
         public void AtCostFeePaidFromDepositAndRestRefunded()
         {
@@ -253,7 +253,7 @@ namespace Welririx.CDR.CodeEnforcement.Tests
             Assert.Equal(10m, ((IRefundTransaction)refunds.Cast<object>().Single()).RefundAmount);
         }
 
-        /// <summary>J45: when unpaid at-cost fees would take a deposit below its minimum, the case moves to the additional-deposit milestone.</summary>
+        /// <summary>When unpaid at-cost fees would take a deposit below its minimum, the case moves to the additional-deposit milestone.</summary>
         [Fact]
         public void DepositBelowMinimumMovesCaseToAdditionalDepositMilestone()
         {
@@ -305,7 +305,7 @@ namespace Welririx.CDR.CodeEnforcement.Tests
             return log;
         }
 
-        /// <summary>J48: the child purges empty the case's contacts, logs, status log and approvals; then the case row goes.</summary>
+        /// <summary>The child purges empty the case's contacts, logs, status log and approvals; then the case row goes.</summary>
         [Fact]
         public void DeleteCaseAfterChildPurges()
         {
@@ -333,7 +333,7 @@ namespace Welririx.CDR.CodeEnforcement.Tests
             Assert.True(gone.LoadByKey().IsNoDataFound);
         }
 
-        /// <summary>J49: the map location comes from the case's address until the case is located itself.</summary>
+        /// <summary>The map location comes from the case's address until the case is located itself.</summary>
         [Fact]
         public void MapLocationFromAddressOrSelf()
         {
@@ -352,7 +352,7 @@ namespace Welririx.CDR.CodeEnforcement.Tests
             Assert.Equal("", c.GISToString("GISIcon"));
         }
 
-        /// <summary>J50: without a prefix the number stays; with one it goes before the generated number. Logs are kept on the case.</summary>
+        /// <summary>Without a prefix the number stays; with one it goes before the generated number. Logs are kept on the case.</summary>
         [Fact]
         public void PrefixAppliedAndLogKept()
         {

@@ -11,7 +11,7 @@ using Xunit;
 
 namespace Welririx.CDR.CodeEnforcement.Tests
 {
-    /// <summary>Part 6: the case.</summary>
+    /// <summary>The case.</summary>
     public class CaseTests
     {
         static CaseType NewCaseType()
@@ -55,7 +55,7 @@ namespace Welririx.CDR.CodeEnforcement.Tests
             return c;
         }
 
-        /// <summary>J30: a new case enters its case type's initial milestone, with a status log entry.</summary>
+        /// <summary>A new case enters its case type's initial milestone, with a status log entry.</summary>
         [Fact]
         public void NewCaseEntersInitialMilestone()
         {
@@ -70,7 +70,7 @@ namespace Welririx.CDR.CodeEnforcement.Tests
             Assert.Contains(again.StatusLog.Cast<IStatusLog>(), l => l.ProcessState.Code == first.Code);
         }
 
-        /// <summary>J31: with Applicants required by its case type, a case without a contact is refused and not stored.</summary>
+        /// <summary>With Applicants required by its case type, a case without a contact is refused and not stored.</summary>
         [Fact]
         public void CaseWithoutRequiredContactIsRefused()
         {
@@ -86,7 +86,7 @@ namespace Welririx.CDR.CodeEnforcement.Tests
             Assert.True(c.CaseKey <= 1);
         }
 
-        /// <summary>J33: with no status checks the case moves on through the default next milestone.</summary>
+        /// <summary>With no status checks the case moves on through the default next milestone.</summary>
         [Fact]
         public void ProcessNextStateFollowsDefaultNextMilestone()
         {
@@ -98,7 +98,7 @@ namespace Welririx.CDR.CodeEnforcement.Tests
             Assert.Equal(second.Code, Reload(c.CaseKey).ProcessState.Code);
         }
 
-        /// <summary>J36: the milestone set by hand on the listed cases, each logged with the given comment; the contact added to each;
+        /// <summary>The milestone set by hand on the listed cases, each logged with the given comment; the contact added to each;
         /// a bulk case group not in the filter group linked to a case's type skips that case and returns its key (a type with no group takes any).</summary>
         [Fact]
         public void MilestoneSetForMultipleCases()
@@ -164,7 +164,7 @@ namespace Welririx.CDR.CodeEnforcement.Tests
             Assert.Equal(allowed.Code, Reload(a.CaseKey).CaseGroup.Code);
         }
 
-        /// <summary>J47: without the billing licence the account transfer returns without effect.</summary>
+        /// <summary>Without the billing licence the account transfer returns without effect.</summary>
         [Fact]
         public void UnlicensedBillingTransferDoesNothing()
         {
@@ -176,7 +176,7 @@ namespace Welririx.CDR.CodeEnforcement.Tests
             Assert.Equal(account, Reload(c.CaseKey).Application.Account);
             Assert.Empty(Reload(c.CaseKey).SupervisorApprovals.Cast<object>());
         }
-            /// <summary>J37: a case entering a milestone gets the conditions, inspections, reviews and details it defines.</summary>
+            /// <summary>A case entering a milestone gets the conditions, inspections, reviews and details it defines.</summary>
         [Fact]
         public void MilestoneWorkItemsAddedOnEntry()
         {
@@ -252,7 +252,7 @@ namespace Welririx.CDR.CodeEnforcement.Tests
             Host.Ok(cond.Update());
         }
 
-        /// <summary>J32: an unmet status check blocks the milestone and is listed as failed; once met, the case moves on.</summary>
+        /// <summary>An unmet status check blocks the milestone and is listed as failed; once met, the case moves on.</summary>
         [Fact]
         public void StatusCheckBlocksUntilMet()
         {
@@ -271,7 +271,7 @@ namespace Welririx.CDR.CodeEnforcement.Tests
             Assert.Equal(ms[2].Code, Reload(c.CaseKey).ProcessState.Code);
         }
 
-        /// <summary>J33: a supervisor override moves a blocked case one milestone on and records the approval.</summary>
+        /// <summary>A supervisor override moves a blocked case one milestone on and records the approval.</summary>
         [Fact]
         public void SupervisorOverrideAdvancesBlockedCase()
         {
@@ -311,7 +311,7 @@ namespace Welririx.CDR.CodeEnforcement.Tests
             return task;
         }
 
-        /// <summary>J34: the next-state batch run moves the case type's cases on; after Halt a run moves none.</summary>
+        /// <summary>The next-state batch run moves the case type's cases on; after Halt a run moves none.</summary>
         [Fact]
         public void BatchRunMovesCasesOn()
         {
@@ -331,7 +331,7 @@ namespace Welririx.CDR.CodeEnforcement.Tests
             Assert.Equal(ms[2].Code, Reload(c.CaseKey).ProcessState.Code);
         }
 
-        /// <summary>J34: the fee update run recalculates the listed fee types' fees on their cases.</summary>
+        /// <summary>The fee update run recalculates the listed fee types' fees on their cases.</summary>
         [Fact]
         public void BatchRunRecalculatesFees()
         {
@@ -361,7 +361,7 @@ namespace Welririx.CDR.CodeEnforcement.Tests
             Assert.Equal(25m, Reload(c.CaseKey).Application.Fees.Cast<Welririx.CDR.IFee>().Single().TotalAmount);
         }
 
-        /// <summary>J35: status and milestone set by hand, with the milestone's resolution code and a log entry.</summary>
+        /// <summary>Status and milestone set by hand, with the milestone's resolution code and a log entry.</summary>
         [Fact]
         public void StatusAndMilestoneSetByHand()
         {
@@ -399,7 +399,7 @@ namespace Welririx.CDR.CodeEnforcement.Tests
             Assert.NotEqual("NOSUCH", Reload(c.CaseKey).ResolutionCode.Code);
         }
 
-        /// <summary>J30: a case opened from a service request gets an application and a number, and takes its request type's case type, comments, caller and link.</summary>
+        /// <summary>A case opened from a service request gets an application and a number, and takes its request type's case type, comments, caller and link.</summary>
         [Fact]
         public void CaseFromServiceRequest()
         {

@@ -79,7 +79,7 @@ namespace Welririx.CDR.CodeEnforcement.Tests
             return t;
         }
 
-        /// <summary>J4: a new case type gets its ten default constraints; Update keeps them.</summary>
+        /// <summary>A new case type gets its ten default constraints; Update keeps them.</summary>
         [Fact]
         public void CaseTypeGetsDefaultConstraints()
         {
@@ -96,7 +96,7 @@ namespace Welririx.CDR.CodeEnforcement.Tests
             Assert.Equal(CDRConstraintsEnum.No, again.GetConstraintSetting(CDRConstraintControlEnum.Comment));
         }
 
-        /// <summary>J5: milestones with their constraints; the initial and completed states are found.</summary>
+        /// <summary>Milestones with their constraints; the initial and completed states are found.</summary>
         [Fact]
         public void MilestonesFindInitialAndCompletedState()
         {
@@ -116,7 +116,7 @@ namespace Welririx.CDR.CodeEnforcement.Tests
             Assert.Equal(10, first.Constraints.Cast<IConstraint>().Count(c => c.Setting == CDRConstraintsEnum.APP_STAGE));
         }
 
-        /// <summary>J6: status codes linked to a case type and validated against it.</summary>
+        /// <summary>Status codes linked to a case type and validated against it.</summary>
         [Fact]
         public void StatusCodesLinkedAndValidated()
         {
@@ -138,7 +138,7 @@ namespace Welririx.CDR.CodeEnforcement.Tests
             Assert.Equal(7062003L, again.ValidateStatusCode(other).Code);
         }
 
-        /// <summary>J10: deleting a milestone and a case type removes their dependents.</summary>
+        /// <summary>Deleting a milestone and a case type removes their dependents.</summary>
         [Fact]
         public void DeleteCascades()
         {
@@ -164,7 +164,7 @@ namespace Welririx.CDR.CodeEnforcement.Tests
             states.CaseType = ct.CaseTypeKey;
             Assert.True(states.Load().IsNoDataFound);
         }
-            /// <summary>J6: a status link is refused deletion while a case of the type carries the status.</summary>
+            /// <summary>A status link is refused deletion while a case of the type carries the status.</summary>
         [Fact]
         public void StatusLinkInUseIsNotDeleted()
         {
@@ -191,7 +191,7 @@ namespace Welririx.CDR.CodeEnforcement.Tests
             Assert.Equal(1, again.StatusCodes.Count);
         }
 
-        /// <summary>J7: each GetProcessState* list returns what was configured for the milestone.</summary>
+        /// <summary>Each GetProcessState* list returns what was configured for the milestone.</summary>
         [Fact]
         public void MilestoneOffersItsWorkItems()
         {
@@ -232,7 +232,7 @@ namespace Welririx.CDR.CodeEnforcement.Tests
             Assert.Equal(hearing.HearingTypeKey, hearings.Cast<ICaseHearingType>().Single().HearingTypeKey);
         }
 
-        /// <summary>J8: fee types saved, listed by class and searched.</summary>
+        /// <summary>Fee types saved, listed by class and searched.</summary>
         [Fact]
         public void FeeTypesByClassAndSearch()
         {
@@ -261,7 +261,7 @@ namespace Welririx.CDR.CodeEnforcement.Tests
             Assert.Empty(found.Tables[0].Rows);
         }
 
-        /// <summary>J8: a fee's inspection and review type links report themselves as duplicates once saved.</summary>
+        /// <summary>A fee's inspection and review type links report themselves as duplicates once saved.</summary>
         [Fact]
         public void FeeLinksFoundAsDuplicates()
         {
@@ -283,7 +283,7 @@ namespace Welririx.CDR.CodeEnforcement.Tests
             Assert.True(rlink.CheckForDuplicates());
         }
 
-        /// <summary>J8: a surcharge's base sums the fees of other orders, or only same-order fees when it is last.</summary>
+        /// <summary>A surcharge's base sums the fees of other orders, or only same-order fees when it is last.</summary>
         [Fact]
         public void SurchargeBaseDependsOnLastOrder()
         {
@@ -305,7 +305,7 @@ namespace Welririx.CDR.CodeEnforcement.Tests
             return f;
         }
 
-        /// <summary>J9: CloneCaseType copies the status codes, violation groups and at-cost fee links.</summary>
+        /// <summary>CloneCaseType copies the status codes, violation groups and at-cost fee links.</summary>
         [Fact]
         public void CloneCopiesStatusCodesAndGroups()
         {
@@ -341,7 +341,7 @@ namespace Welririx.CDR.CodeEnforcement.Tests
             Assert.Equal(copy.CaseTypeKey, copied.InspectionType.CaseType.CaseTypeKey);
         }
 
-        /// <summary>J11: a milestone's hearing status check is saved with its entries, summarised, updated and deleted.</summary>
+        /// <summary>A milestone's hearing status check is saved with its entries, summarised, updated and deleted.</summary>
         [Fact]
         public void HearingStatusCheckSavedAndSummarised()
         {

@@ -11,7 +11,7 @@ namespace Welririx.CDR.CodeEnforcement.Tests
 {
     public class CodeTableTests
     {
-        /// <summary>J1: add, update, load by code, list and delete the codes of each code table.</summary>
+        /// <summary>Add, update, load by code, list and delete the codes of each code table.</summary>
         [Theory]
         [InlineData("Source", true)]
         [InlineData("ResolutionCode", true)]
@@ -58,7 +58,7 @@ namespace Welririx.CDR.CodeEnforcement.Tests
             Assert.True(gone.LoadByKey().IsNoDataFound);
         }
 
-        /// <summary>J1: a code is effective only inside its effective/expiry window.</summary>
+        /// <summary>A code is effective only inside its effective/expiry window.</summary>
         [Fact]
         public void ExpiredOrFutureCodeIsNotEffective()
         {
@@ -72,7 +72,7 @@ namespace Welririx.CDR.CodeEnforcement.Tests
             Assert.False(c.IsEffective);
         }
     
-        /// <summary>J3: RemoveVirtualItems deletes the access items sourced from the status code's access item.</summary>
+        /// <summary>RemoveVirtualItems deletes the access items sourced from the status code's access item.</summary>
         [Fact]
         public void StatusCodeRemovesItsVirtualAccessItems()
         {
@@ -101,7 +101,7 @@ namespace Welririx.CDR.CodeEnforcement.Tests
             Host.Ok(loaded.Delete());
         }
 
-        /// <summary>J2: the effective fee groups of a case type's fee types, each listed once.</summary>
+        /// <summary>The effective fee groups of a case type's fee types, each listed once.</summary>
         [Fact]
         public void FeeGroupsOfCaseTypeFeeTypes()
         {

@@ -8,7 +8,7 @@ using Xunit;
 
 namespace Welririx.CDR.CodeEnforcement.Tests
 {
-    /// <summary>Part 5: hearings (J27-J29).</summary>
+    /// <summary>Hearings.</summary>
     public class HearingTests
     {
         private static ICaseHearingType NewHearingType(int maximumLoad, params string[] attendees)
@@ -44,7 +44,7 @@ namespace Welririx.CDR.CodeEnforcement.Tests
             return h;
         }
 
-        /// <summary>J27: a hearing takes the template's name, place and attendees (keyed 1, 2, ...).</summary>
+        /// <summary>A hearing takes the template's name, place and attendees (keyed 1, 2, ...).</summary>
         [Fact]
         public void PopulateHearingFromTemplate()
         {
@@ -60,7 +60,7 @@ namespace Welririx.CDR.CodeEnforcement.Tests
             Assert.Equal(new[] { 1, 2 }, att.Select(a => a.HearingAttendeeKey).ToArray());
         }
 
-        /// <summary>J27: a day is full once the type's maximum of open hearings falls on it; completed ones do not count.</summary>
+        /// <summary>A day is full once the type's maximum of open hearings falls on it; completed ones do not count.</summary>
         [Fact]
         public void MaximumLoadPerDay()
         {
@@ -100,7 +100,7 @@ namespace Welririx.CDR.CodeEnforcement.Tests
             Assert.True(ok);
         }
 
-        /// <summary>J28: adding a hearing, directly or as the case does (collections saved recursively), writes its
+        /// <summary>Adding a hearing, directly or as the case does (collections saved recursively), writes its
         /// attendees, its template's details (each with a detail log) and its logs once each; bulk delete removes it.</summary>
         [Theory]
         [InlineData(false)]
@@ -155,7 +155,7 @@ namespace Welririx.CDR.CodeEnforcement.Tests
             Assert.True(gone.LoadByKey().IsNoDataFound);
         }
 
-        /// <summary>J28: a bulk "Result" update completes each listed hearing with the code, recorder and notes (the case is then moved on by part 6);
+        /// <summary>A bulk "Result" update completes each listed hearing with the code, recorder and notes (the case is then moved on);
         /// a hearing whose type's filter group lacks the code is left and its key returned. The scheduler defaults to the current employee.</summary>
         [Fact]
         public void BulkRecordResult()
@@ -186,7 +186,7 @@ namespace Welririx.CDR.CodeEnforcement.Tests
             Assert.Equal("upheld", done.ResultNotes);
         }
 
-        /// <summary>J28: a known result code becomes the hearing's result; an unknown one is refused and changes nothing.</summary>
+        /// <summary>A known result code becomes the hearing's result; an unknown one is refused and changes nothing.</summary>
         [Fact]
         public void ValidateResultCode()
         {
@@ -200,7 +200,7 @@ namespace Welririx.CDR.CodeEnforcement.Tests
             Assert.Equal(res.Code, h.HearingResult.Code);
         }
 
-        /// <summary>J29: an attendee is a duplicate when both name and title match.</summary>
+        /// <summary>An attendee is a duplicate when both name and title match.</summary>
         [Fact]
         public void FindDuplicateAttendee()
         {

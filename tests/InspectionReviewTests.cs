@@ -8,10 +8,10 @@ using Xunit;
 
 namespace Welririx.CDR.CodeEnforcement.Tests
 {
-    /// <summary>Part 4: assignment groups (J25).</summary>
+    /// <summary>Assignment groups.</summary>
     public class AssignmentGroupTests
     {
-        /// <summary>J25: a review assignment group in effect is found by name, whatever its case, and listed; an expired one is not.</summary>
+        /// <summary>A review assignment group in effect is found by name, whatever its case, and listed; an expired one is not.</summary>
         [Fact]
         public void ReviewAssignmentGroupExistsIgnoringCase()
         {
@@ -44,7 +44,7 @@ namespace Welririx.CDR.CodeEnforcement.Tests
             Assert.False(found);
         }
 
-        /// <summary>J25: an inspection assignment group outside its effective window is not offered.</summary>
+        /// <summary>An inspection assignment group outside its effective window is not offered.</summary>
         [Fact]
         public void ExpiredInspectionAssignmentGroupIsNotValid()
         {
@@ -68,7 +68,7 @@ namespace Welririx.CDR.CodeEnforcement.Tests
         }
     }
 
-    /// <summary>Part 4: inspection assignments (J25).</summary>
+    /// <summary>Inspection assignments.</summary>
     public class CaseAssignmentTests
     {
         internal static Welririx.Resources.IEmployee Employee()
@@ -79,7 +79,7 @@ namespace Welririx.CDR.CodeEnforcement.Tests
             return e;
         }
 
-        /// <summary>J25: the area check skips the row itself; areas and inspectors are reassigned by key; a used group is in use.</summary>
+        /// <summary>The area check skips the row itself; areas and inspectors are reassigned by key; a used group is in use.</summary>
         [Fact]
         public void ReassignAndCheckInspectionAssignment()
         {
@@ -128,7 +128,7 @@ namespace Welririx.CDR.CodeEnforcement.Tests
         }
     }
 
-    /// <summary>Part 4: inspections (J18-J22, J26).</summary>
+    /// <summary>Inspections.</summary>
     public class InspectionTests
     {
         static CaseProcessState NewMilestone(ICaseType ct, bool initial)
@@ -188,7 +188,7 @@ namespace Welririx.CDR.CodeEnforcement.Tests
             return i;
         }
 
-        /// <summary>J18: a new inspection gets the effective checklist details of its type.</summary>
+        /// <summary>A new inspection gets the effective checklist details of its type.</summary>
         [Fact]
         public void AddInspectionAddsEffectiveDetails()
         {
@@ -211,7 +211,7 @@ namespace Welririx.CDR.CodeEnforcement.Tests
             return i;
         }
 
-        /// <summary>J19: scheduled and unscheduled, call date, time preference, comments and inspector kept.</summary>
+        /// <summary>Scheduled and unscheduled, call date, time preference, comments and inspector kept.</summary>
         [Fact]
         public void ScheduleAndAssignInspection()
         {
@@ -300,7 +300,7 @@ namespace Welririx.CDR.CodeEnforcement.Tests
             return Reload(inspectionKey).InspectionCodeViolations.Cast<IViolatedCode>().ToArray();
         }
 
-        /// <summary>J20: a re-inspection result closes the open violations with its status, adds the follow-up, stamps the case and prices the at-cost fee by its hours.</summary>
+        /// <summary>A re-inspection result closes the open violations with its status, adds the follow-up, stamps the case and prices the at-cost fee by its hours.</summary>
         [Fact]
         public void RecordResultClosesViolationsAndAddsFollowUp()
         {
@@ -339,7 +339,7 @@ namespace Welririx.CDR.CodeEnforcement.Tests
             Assert.Equal(75m, CaseFeeTests.AtCostTotal(c, atCost));
         }
 
-        /// <summary>J21: a follow-up is numbered on from the relevant inspection and takes over its open violations; they are counted and closed.</summary>
+        /// <summary>A follow-up is numbered on from the relevant inspection and takes over its open violations; they are counted and closed.</summary>
         [Fact]
         public void ReInspectionCopiesOpenViolations()
         {
@@ -362,7 +362,7 @@ namespace Welririx.CDR.CodeEnforcement.Tests
             Assert.Equal(closed.Code, Violations(i.CaseInspectionKey).Single().ViolationStatus.Code);
         }
 
-        /// <summary>J21: without a follow-up action, no re-inspection is added.</summary>
+        /// <summary>Without a follow-up action, no re-inspection is added.</summary>
         [Fact]
         public void NoReInspectionWithoutFollowUpAction()
         {
@@ -374,7 +374,7 @@ namespace Welririx.CDR.CodeEnforcement.Tests
             Assert.True(Reload(i.CaseInspectionKey).IsRelevantInspection);
         }
 
-        /// <summary>J20: a result that calls for a follow-up is refused unless it was the stored one; compliance needs its closing status.</summary>
+        /// <summary>A result that calls for a follow-up is refused unless it was the stored one; compliance needs its closing status.</summary>
         [Fact]
         public void ResultValidationBeforeSave()
         {
@@ -388,7 +388,7 @@ namespace Welririx.CDR.CodeEnforcement.Tests
             Assert.Equal(3507994L, comply.RecordInspectionResult((string)null).Code);
         }
 
-        /// <summary>J22: deleting an inspection deletes its attachment links with it.</summary>
+        /// <summary>Deleting an inspection deletes its attachment links with it.</summary>
         [Fact]
         public void DeleteInspectionRemovesAttachments()
         {
@@ -418,7 +418,7 @@ namespace Welririx.CDR.CodeEnforcement.Tests
             return logs.Cast<IInspectionDetailLog>().ToArray();
         }
 
-        /// <summary>J26: every save of an inspection detail writes an audit-log row; the delete takes the log with it.</summary>
+        /// <summary>Every save of an inspection detail writes an audit-log row; the delete takes the log with it.</summary>
         [Fact]
         public void InspectionDetailKeepsAuditLog()
         {
@@ -442,7 +442,7 @@ namespace Welririx.CDR.CodeEnforcement.Tests
         }
     }
 
-    /// <summary>Part 4: reviews (J23, J24, J26).</summary>
+    /// <summary>Reviews.</summary>
     public class ReviewTests
     {
         static IReviewType NewType(int dueByDays)
@@ -479,7 +479,7 @@ namespace Welririx.CDR.CodeEnforcement.Tests
             return rv;
         }
 
-        /// <summary>J23: a review gets its due date and details, a department and reviewer; the flags are written; it is deleted.</summary>
+        /// <summary>A review gets its due date and details, a department and reviewer; the flags are written; it is deleted.</summary>
         [Fact]
         public void ReviewAssignStartCompleteAndDelete()
         {
@@ -516,7 +516,7 @@ namespace Welririx.CDR.CodeEnforcement.Tests
             Assert.True(gone.LoadByKey().IsNoDataFound);
         }
 
-        /// <summary>J24: a re-review result closes the open violations, adds the next relevant review of the type, prices the at-cost fee by its time; who started and completed it is filled.</summary>
+        /// <summary>A re-review result closes the open violations, adds the next relevant review of the type, prices the at-cost fee by its time; who started and completed it is filled.</summary>
         [Fact]
         public void RecordReviewResultAddsReReview()
         {
@@ -574,7 +574,7 @@ namespace Welririx.CDR.CodeEnforcement.Tests
             Host.Ok(rv.DataValidation());
         }
 
-        /// <summary>J26: a review detail's saves are logged; deleting the detail deletes its log.</summary>
+        /// <summary>A review detail's saves are logged; deleting the detail deletes its log.</summary>
         [Fact]
         public void ReviewDetailKeepsAuditLog()
         {

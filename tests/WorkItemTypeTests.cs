@@ -7,7 +7,7 @@ using Xunit;
 
 namespace Welririx.CDR.CodeEnforcement.Tests
 {
-    /// <summary>Part 3: inspection, review, condition and hearing types with their links.</summary>
+    /// <summary>Inspection, review, condition and hearing types with their links.</summary>
     public class WorkItemTypeTests
     {
         static IInspectionType NewInspectionType(string code)
@@ -39,7 +39,7 @@ namespace Welririx.CDR.CodeEnforcement.Tests
 
         static bool Lists(DataSet ds, string code) { return ds.Tables[0].Rows.Cast<DataRow>().Any(r => r[0] as string == code); }
 
-        /// <summary>J12: the distinct effective types, filtered by the end of the code and the milestone.</summary>
+        /// <summary>The distinct effective types, filtered by the end of the code and the milestone.</summary>
         [Fact]
         public void DistinctTypesListEffectiveTypes()
         {
@@ -64,7 +64,7 @@ namespace Welririx.CDR.CodeEnforcement.Tests
             Assert.True(Lists(ds, code));
         }
 
-        /// <summary>J13: a type's key is found from its code (and milestone); an unknown code finds none.</summary>
+        /// <summary>A type's key is found from its code (and milestone); an unknown code finds none.</summary>
         [Fact]
         public void ValidateResolvesKeyFromCode()
         {
@@ -103,7 +103,7 @@ namespace Welririx.CDR.CodeEnforcement.Tests
             Assert.False(noHearingType.ValidateHearingTypeCode());
         }
 
-        /// <summary>J14: nothing blocks deleting an unused type; a fee link to it is named, three uses are listed.</summary>
+        /// <summary>Nothing blocks deleting an unused type; a fee link to it is named, three uses are listed.</summary>
         [Fact]
         public void DeleteConstraintsNameWhatUsesTheType()
         {
@@ -131,7 +131,7 @@ namespace Welririx.CDR.CodeEnforcement.Tests
             Assert.Equal("Unable to delete Inspection Type. Must first delete associated Inspection Assignments, fee types, and status checks.", t.CheckCollectionConstraints());
         }
 
-        /// <summary>J15: a second condition type with the same code and description is refused.</summary>
+        /// <summary>A second condition type with the same code and description is refused.</summary>
         [Fact]
         public void DuplicateConditionTypeIsRejected()
         {
@@ -147,7 +147,7 @@ namespace Welririx.CDR.CodeEnforcement.Tests
             Assert.False(other.Update().IsSuccess);
         }
 
-        /// <summary>J17: a review type linked to a filter group, listed from both sides, and the link deleted.</summary>
+        /// <summary>A review type linked to a filter group, listed from both sides, and the link deleted.</summary>
         [Fact]
         public void ReviewTypeFilterGroupLink()
         {
@@ -173,7 +173,7 @@ namespace Welririx.CDR.CodeEnforcement.Tests
             Host.Ok(rev.Delete());
         }
 
-        /// <summary>J16: a hearing type is added with named attendees only; Update() deletes removed attendees, Update(keys) the listed ones.</summary>
+        /// <summary>A hearing type is added with named attendees only; Update() deletes removed attendees, Update(keys) the listed ones.</summary>
         [Fact]
         public void HearingTypeWithAttendees()
         {
