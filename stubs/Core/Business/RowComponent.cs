@@ -99,7 +99,7 @@ namespace Welririx.Core.Business
             Result r = GetChild(moniker, property, ref c, true);
             if (c == null) return null;
             // A new child takes the column's key; an existing one hands its key back to the column.
-            if (r[0].Code == 30) c.SetDataValue(childKeyColumn, m_Data[column]);
+            if (r[0].Code == Result.NewRecordCode) c.SetDataValue(childKeyColumn, m_Data[column]);
             else if (!Equals(c.GetDataValue(childKeyColumn), m_Data[column])) Set(column, c.GetDataValue(childKeyColumn));
             return c as T;
         }
