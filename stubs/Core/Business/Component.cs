@@ -400,8 +400,7 @@ namespace Welririx.Core.Business
                     if (n == 0) return new Result(2032, ResultSeverity.Error, "The record to update was not found");
                     d.ClearDirty();
                 }
-                r = r.Add(SaveChildCollections());
-                return r;
+                return r.Add(SaveChildCollections());
             }
             catch (Exception e) { return new Result(2032, ResultSeverity.Error, e); }
             finally { ComponentStatus = ComponentProcessStatus.None; }
