@@ -155,7 +155,7 @@ namespace Welririx.Core.Data
             End();
         }
 
-        /// <summary>The T-SQL tokens the given SQL carries, made PostgreSQL.</summary>
+        /// <summary>The given SQL with its [DBTOWNER] token replaced by the owner (the default owner when none is given).</summary>
         public static string Prepare(string sql, string owner)
         {
             return sql.Replace("[DBTOWNER]", owner ?? DataProvider.DefaultOwner);
@@ -230,7 +230,7 @@ namespace Welririx.Core
 {
     using Welririx.Core.Data;
 
-    /// <summary>Runs SQL for the components (the given SQL stays as written).</summary>
+    /// <summary>Runs SQL for the components (the given SQL stays as written, apart from its [DBTOWNER] token).</summary>
     public static class DataServices
     {
         private static string OwnerOf(object provider) { return (provider as DataProvider)?.Owner; }
