@@ -19,7 +19,7 @@ namespace Welririx.Core
         protected ComponentCode() { }
         protected ComponentCode(SerializationInfo info, StreamingContext context) : base(info, context) { }
 
-        /// <summary>Sets the table, its CommonID and the code, description and date columns.</summary>
+        /// <summary>Sets the table and its code, description and date columns; the code column is the key and the CommonID is not kept.</summary>
         protected void Init(string table, string commonId, string codeColumn, string descriptionColumn, string effectiveColumn, string expireColumn)
         {
             m_sTableName = table;
