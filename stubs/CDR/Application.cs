@@ -37,7 +37,7 @@ namespace Welririx.CDR
             {
                 IComponent c = null;
                 Result r = GetChild("Welririx.CDR.FeeCollection", "Fees", ref c, true);
-                if (r[0].Code == 30 && c is FeeCollection fc) fc.Application = ApplicationKey;
+                if (r[0].Code == Result.NewRecordCode && c is FeeCollection fc) fc.Application = ApplicationKey;
                 return c as IFeeCollection;
             }
         }
