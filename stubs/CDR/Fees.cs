@@ -182,9 +182,9 @@ namespace Welririx.CDR
 
         public Result CalculateAllFeeAmounts(object application, bool applyLimits)
         {
-            Result r = CalculateValue(application);
-            r += CalculateQuantity(application);
-            return Result.Success + CalculateTotalAmount(applyLimits);
+            CalculateValue(application);
+            CalculateQuantity(application);
+            return CalculateTotalAmount(applyLimits);
         }
 
         /// <summary>A surcharge fee's quantity is the total of the other fees already in the list.</summary>
