@@ -123,7 +123,7 @@ namespace Welririx.CDR
             }
         }
 
-        /// <summary>Sets the status from the amounts: paid in full, partly paid or not paid.</summary>
+        /// <summary>Sets the status from the amounts: waived, paid in full (or no fee due), partly paid or not paid; a fee voided or approved for voiding keeps its status.</summary>
         internal void RefreshStatus()
         {
             if (FeeStatus == FeeStatus.ApprovedForVoiding || FeeStatus == FeeStatus.FeeStatusVOID) return;
@@ -187,7 +187,7 @@ namespace Welririx.CDR
             return CalculateTotalAmount(applyLimits);
         }
 
-        /// <summary>A surcharge fee's quantity is the total of the other fees already in the list.</summary>
+        /// <summary>A surcharge fee's quantity is the total amount of the non-surcharge fees in the list.</summary>
         public Result CalculateAllFeeAmounts(ArrayList fees, int lastOrder, object application, bool applyLimits)
         {
             if (!IsSurchargeFee || fees == null) return CalculateAllFeeAmounts(application, applyLimits);
