@@ -218,14 +218,14 @@ namespace Welririx.CDR.CodeEnforcement.Tests
             Assert.Equal(fee.FeeTypeKey, again.Application.Fees.Cast<Welririx.CDR.IFee>().Single().FeeType);
         }
             /// <summary>A case held at the first of three milestones by the unapproved condition that
-        /// milestone adds and its status check waits for. ms holds the three milestones.</summary>
-        static Case BlockedCase(out CaseProcessState[] ms)
+        /// milestone adds and its status check waits for. <paramref name="milestones"/> holds the three, in order.</summary>
+        static Case BlockedCase(out CaseProcessState[] milestones)
         {
             CaseType ct = NewCaseType();
             CaseProcessState third = NewMilestone(ct, false);
             CaseProcessState second = NewMilestone(ct, false, third);
             CaseProcessState first = NewMilestone(ct, true, second);
-            ms = new[] { first, second, third };
+            milestones = new[] { first, second, third };
             IConditionType cond = Host.New<IConditionType>("ConditionType");
             cond.CaseType = ct; cond.AddOnProcessState = first; cond.Code = Host.Code(8); cond.Description = "cond";
             Host.Ok(cond.Add());
@@ -256,9 +256,9 @@ namespace Welririx.CDR.CodeEnforcement.Tests
         [Fact]
         public void StatusCheckBlocksUntilMet()
         {
-            CaseProcessState[] ms;
-            Case c = BlockedCase(out ms);
-            Assert.Equal(ms[0].Code, c.ProcessState.Code);
+            CaseProcessState[] milestones;
+            Case c = BlockedCase(out milestones);
+            Assert.Equal(milestones[0].Code, c.ProcessState.Code);
             DataTable dt = new DataTable();
             Assert.True(c.CheckCaseStatus(true, ref dt, new ArrayList()));
             Assert.Contains(dt.Rows.Cast<DataRow>(), r => (string)r["gcStatus"] == "Failed" && (string)r["gcType"] == "Condition");
@@ -268,15 +268,15 @@ namespace Welririx.CDR.CodeEnforcement.Tests
             dt = new DataTable();
             Assert.False(c.CheckCaseStatus(true, ref dt, new ArrayList()));
             Host.Ok(c.ProcessNextState());
-            Assert.Equal(ms[2].Code, Reload(c.CaseKey).ProcessState.Code);
+            Assert.Equal(milestones[2].Code, Reload(c.CaseKey).ProcessState.Code);
         }
 
         /// <summary>A supervisor override moves a blocked case one milestone on and records the approval.</summary>
         [Fact]
         public void SupervisorOverrideAdvancesBlockedCase()
         {
-            CaseProcessState[] ms;
-            Case c = BlockedCase(out ms);
+            CaseProcessState[] milestones;
+            Case c = BlockedCase(out milestones);
             ISupervisorApproval approval = Host.New<ISupervisorApproval>("SupervisorApproval");
             Welririx.Core.AccessControl.IAccessUser boss = Host.New<Welririx.Core.AccessControl.IAccessUser>("Welririx.Core.AccessControl.AccessUser");
             boss.UserName = "boss" + Host.Code(4);
@@ -286,19 +286,19 @@ namespace Welririx.CDR.CodeEnforcement.Tests
             Host.Ok(c.ProcessNextState(approval));
 
             Case again = Reload(c.CaseKey);
-            Assert.Equal(ms[1].Code, again.ProcessState.Code);
+            Assert.Equal(milestones[1].Code, again.ProcessState.Code);
             Assert.Single(again.SupervisorApprovals.Cast<object>());
-            Assert.Contains(again.StatusLog.Cast<IStatusLog>(), l => l.ProcessState.Code == ms[1].Code && !l.IsComputerGenerated);
+            Assert.Contains(again.StatusLog.Cast<IStatusLog>(), l => l.ProcessState.Code == milestones[1].Code && !l.IsComputerGenerated);
         }
 
         /// <summary>Rule: an override without a supervisor is refused and the case stays.</summary>
         [Fact]
         public void OverrideWithoutSupervisorIsRefused()
         {
-            CaseProcessState[] ms;
-            Case c = BlockedCase(out ms);
+            CaseProcessState[] milestones;
+            Case c = BlockedCase(out milestones);
             Assert.False(c.ProcessNextState(Host.New<ISupervisorApproval>("SupervisorApproval")).IsSuccess);
-            Assert.Equal(ms[0].Code, Reload(c.CaseKey).ProcessState.Code);
+            Assert.Equal(milestones[0].Code, Reload(c.CaseKey).ProcessState.Code);
         }
 
         static WelririxBatchTask Task(BatchTaskType type, object config)
@@ -315,20 +315,20 @@ namespace Welririx.CDR.CodeEnforcement.Tests
         [Fact]
         public void BatchRunMovesCasesOn()
         {
-            CaseProcessState[] ms;
-            Case c = BlockedCase(out ms);
+            CaseProcessState[] milestones;
+            Case c = BlockedCase(out milestones);
             Approve(c);
             WelririxBatchTask task = Task(BatchTaskType.NextState, new CaseNextStateBatchConfig { CaseType = c.CaseType.CaseType, nNumOfRecsToCommit = 1 });
 
             Case halted = Host.New<Case>("Case");
             Host.Ok(halted.Halt(task));
             Host.Ok(halted.Run(task));
-            Assert.Equal(ms[0].Code, Reload(c.CaseKey).ProcessState.Code);
+            Assert.Equal(milestones[0].Code, Reload(c.CaseKey).ProcessState.Code);
 
             Case runner = Host.New<Case>("Case");
             Host.Ok(runner.Run(task));
             Host.Ok(runner.Complete(task));
-            Assert.Equal(ms[2].Code, Reload(c.CaseKey).ProcessState.Code);
+            Assert.Equal(milestones[2].Code, Reload(c.CaseKey).ProcessState.Code);
         }
 
         /// <summary>The fee update run recalculates the listed fee types' fees on their cases.</summary>
