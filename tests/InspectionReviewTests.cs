@@ -379,10 +379,10 @@ namespace Welririx.CDR.CodeEnforcement.Tests
         public void ResultValidationBeforeSave()
         {
             Case c = NewCase();
-            IInspectionResult again = NewResult(CaseInspectionResultAction.ReInspection, null);
-            Inspection i = WithOpenViolation(c, NewType(), again);
+            IInspectionResult reInspection = NewResult(CaseInspectionResultAction.ReInspection, null);
+            Inspection i = WithOpenViolation(c, NewType(), reInspection);
             Assert.Equal(3507995L, i.RecordInspectionResult("OTHER").Code);
-            Host.Ok(i.RecordInspectionResult(again.Code));
+            Host.Ok(i.RecordInspectionResult(reInspection.Code));
 
             Inspection comply = WithOpenViolation(c, NewType(), NewResult(CaseInspectionResultAction.Compliance, null));
             Assert.Equal(3507994L, comply.RecordInspectionResult((string)null).Code);
