@@ -312,9 +312,9 @@ namespace Welririx.CDR.CodeEnforcement.Tests
             Case c = NewCase();
             NewPayer(c);
             NewLog(c, "visited");
-            ISupervisorApproval ok = Host.New<ISupervisorApproval>("SupervisorApproval");
-            ok.Case = c; ok.ApprovalType = SupervisorOverType.PROCESSSTATE; ok.Comments = "go";
-            Host.Ok(ok.Add());
+            ISupervisorApproval approval = Host.New<ISupervisorApproval>("SupervisorApproval");
+            approval.Case = c; approval.ApprovalType = SupervisorOverType.PROCESSSTATE; approval.Comments = "go";
+            Host.Ok(approval.Add());
             Case again = Reload(c.CaseKey);
             Assert.NotEmpty(again.StatusLog.Cast<object>());
             Host.Ok(again.DeleteContacts());
