@@ -222,7 +222,7 @@ namespace Welririx.CDR.CodeEnforcement.Tests
             Assert.True(back.IsScheduled);
             Assert.Equal(when, back.ScheduledDateTime);
             Assert.Equal(Host.User.UserName, back.ScheduledBy.EmployeeID);
-            Host.Ok(i.ScheduleInspection(new DateTime(1, 1, 1)));
+            Host.Ok(i.ScheduleInspection(DateTime.MinValue));
             Assert.False(Reload(i.CaseInspectionKey).IsScheduled);
 
             ITimePreference tp = Host.New<ITimePreference>("TimePreference");
