@@ -92,7 +92,7 @@ namespace Welririx.CDR.CodeEnforcement.Tests
         {
             CaseType ct = NewCaseType();
             CaseProcessState second = NewMilestone(ct, false);
-            CaseProcessState first = NewMilestone(ct, true, second);
+            NewMilestone(ct, true, second);
             Case c = NewCase(ct);
             Host.Ok(c.AddCase(1));
             Assert.Equal(second.Code, Reload(c.CaseKey).ProcessState.Code);
@@ -104,7 +104,7 @@ namespace Welririx.CDR.CodeEnforcement.Tests
         public void MilestoneSetForMultipleCases()
         {
             CaseType ct = NewCaseType();
-            CaseProcessState first = NewMilestone(ct, true);
+            NewMilestone(ct, true);
             CaseProcessState other = NewMilestone(ct, false);
             Case a = NewCase(ct);
             Host.Ok(a.AddCase(1));
