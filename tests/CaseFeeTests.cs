@@ -250,7 +250,7 @@ namespace Welririx.CDR.CodeEnforcement.Tests
             Assert.Equal(FeeStatus.Paid, Fees(c).Single(f => f.FeeType == atCost.FeeTypeKey).FeeStatus);
             ArrayList refunds = null;
             Host.Ok(c.RefundDeposits(new ArrayList { deposit }, ref refunds, payer, null, null));
-            Assert.Equal(10m, ((IRefundTransaction)refunds.Cast<object>().Single()).RefundAmount);
+            Assert.Equal(10m, refunds.Cast<IRefundTransaction>().Single().RefundAmount);
         }
 
         /// <summary>When unpaid at-cost fees would take a deposit below its minimum, the case moves to the additional-deposit milestone.</summary>
