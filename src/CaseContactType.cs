@@ -1,7 +1,7 @@
 namespace Welririx.CDR.CodeEnforcement
 {
 	/// <summary>
-	/// The capacity in which a contact is linked to a case (CASEAPLINK.APLTY; 0 is unset).
+	/// The capacity in which a contact is linked to a case (CASEAPL.APLTY; 0 is unset).
 	/// </summary>
 	public enum CaseContactType
 	{
