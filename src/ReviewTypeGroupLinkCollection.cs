@@ -218,10 +218,10 @@ namespace Welririx.CDR.CodeEnforcement
 			switch( name.ToUpper() )
 			{
 	    		case "FILTERGRP":
-					val = (object)_reviewTypeGroupLinkBaseData.FILTERGRP;
+					val = _reviewTypeGroupLinkBaseData.FILTERGRP;
 					break;
 	    		case "REVTYPE":
-					val = (object)_reviewTypeGroupLinkBaseData.REVTYPE;
+					val = _reviewTypeGroupLinkBaseData.REVTYPE;
 					break;
 				default:
 					val = base.GetDataValue(name);
