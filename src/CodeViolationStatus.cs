@@ -189,7 +189,6 @@ namespace Welririx.CDR.CodeEnforcement
 		protected override Result CheckAllRequired()
 		{
 			Result result = Result.Success;
-			Result temp = Result.Success;
 
 			result = base.CheckAllRequired ();
 			
@@ -199,7 +198,6 @@ namespace Welririx.CDR.CodeEnforcement
 		protected override Result CheckChildrenInDatabase()
 		{
 			Result result = Result.Success;
-			Result temp = Result.Success;
 
 			result = base.CheckChildrenInDatabase ();
 			

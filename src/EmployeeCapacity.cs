@@ -192,7 +192,6 @@ namespace Welririx.CDR.CodeEnforcement
 		protected override Result CheckAllRequired()
 		{
 			Result result = Result.Success;
-			Result temp = Result.Success;
 
 			result = base.CheckAllRequired ();
 			
@@ -202,7 +201,6 @@ namespace Welririx.CDR.CodeEnforcement
 		protected override Result CheckChildrenInDatabase()
 		{
 			Result result = Result.Success;
-			Result temp = Result.Success;
 
 			result = base.CheckChildrenInDatabase ();
 			

@@ -257,7 +257,6 @@ namespace Welririx.CDR.CodeEnforcement
 		protected override Result CheckAllRequired()
 		{
 			Result result = Result.Success;
-			Result temp = Result.Success;
 
 			result = base.CheckAllRequired ();
 			
@@ -267,7 +266,6 @@ namespace Welririx.CDR.CodeEnforcement
 		protected override Result CheckChildrenInDatabase()
 		{
 			Result result = Result.Success;
-			Result temp = Result.Success;
 
 			result = base.CheckChildrenInDatabase ();
 			
