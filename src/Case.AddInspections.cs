@@ -678,8 +678,7 @@ namespace Welririx.CDR.CodeEnforcement
 		}
 		/// <summary>
 		/// Uses the same filters as the bShowAll false case but also adds one row per match to
-		/// dtStatus, which must already have seven columns in this order. The no-filter branch adds
-		/// rows without increasing the count, so it returns 0.
+		/// dtStatus, which must already have seven columns in this order.
 		/// </summary>
 		public int CheckInspectionStatus(string sInspectionResult, string sInspectionType, ref DataTable dtStatus)
 		{
@@ -763,6 +762,7 @@ namespace Welririx.CDR.CodeEnforcement
 								)
 								sInspectionMessage = "Inspection Type is null";
 
+							nNumber ++;
 							dtStatus.Rows.Add(new object[]{"Failed", "N",
 								sInspectionKey, 
 								sInspectionMessage, 

@@ -410,7 +410,7 @@ namespace Welririx.CDR.CodeEnforcement
                     //Property to Parent
                     foreach (IPropertyHierarchy link in this.Property.PropertyParents)
                     {
-                        if (link.ChildProperty.IsCurrent)
+                        if (link.ParentProperty.IsCurrent)
                         {
                             IAssociatedProperty property = ServerApplication.NewComponent<IAssociatedProperty>();
                             property.AutoLoad = false;
@@ -441,7 +441,7 @@ namespace Welririx.CDR.CodeEnforcement
                     //Property to Children
                     foreach (IPropertyHierarchy link in this.Property.PropertyChildren)
                     {
-                        if (link.ParentProperty.IsCurrent)
+                        if (link.ChildProperty.IsCurrent)
                         {
                             IAssociatedProperty property = ServerApplication.NewComponent<IAssociatedProperty>();
                             property.AutoLoad = false;

@@ -198,10 +198,11 @@ namespace Welririx.CDR.CodeEnforcement
 			      
 			//get conditions
 			DBOperativeCollection coConditionOperatives = new DBOperativeCollection();
-			// Draft cases are excluded. The field list has no filter on this contact's key, so the
-			// selection is limited only by the status condition and the schema joins below.
+			// Draft cases are excluded, and only the cases that carry this contact are selected.
 			coConditionOperatives.Add(new IDOperativeByCommonID("CDR.CodeEnforcement", "Case.CaseStatus",
 				Welririx.Core.Data.ComparisonOperator.NotEqual,(object)ApplicationStatus.Draft));
+			coConditionOperatives.Add(new IDOperativeByCommonID("CDR.CodeEnforcement", "Case.CaseContacts.Contact",
+				Welririx.Core.Data.ComparisonOperator.Equals, this.Contact.ContactKey));
 
 			//get order clauses
 			DBOperativeCollection coOrderOperatives = new DBOperativeCollection();

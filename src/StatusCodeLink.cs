@@ -65,16 +65,24 @@ namespace Welririx.CDR.CodeEnforcement
 						oResult = base.BeginTransaction("Delete Status Link");
 						if(oResult.IsSuccess)
 						{
-							// DeleteInternal is called directly, because Delete would open its own
-							// transaction inside this one.
-							oResult = this.DeleteInternal();
-							if(oResult.IsSuccess)
+							try
 							{
-								oResult = base.CommitTransaction("Delete Status Link");
+								// DeleteInternal is called directly, because Delete would open its own
+								// transaction inside this one.
+								oResult = this.DeleteInternal();
+								if(oResult.IsSuccess)
+								{
+									oResult = base.CommitTransaction("Delete Status Link");
+								}
+								else
+								{
+									oResult += base.RollBackTransaction("Delete Status Link");
+								}
 							}
-							else
+							catch(Exception e)
 							{
-								oResult = base.RollBackTransaction("Delete Status Link");
+								oResult += base.RollBackTransaction("Delete Status Link");
+								oResult += new Result(2033L, ResultSeverity.Error, e);
 							}
 						}
 					}

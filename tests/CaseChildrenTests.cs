@@ -125,6 +125,9 @@ namespace Welririx.CDR.CodeEnforcement.Tests
 
             Host.Ok(c.DeleteInspection(added[1]));
             Assert.True(Reload(c.CaseKey).Inspections.Cast<IInspection>().Single().IsRelevantInspection);
+            System.Data.DataTable status = new System.Data.DataTable();
+            for (int n = 0; n < 7; n++) status.Columns.Add("c" + n);
+            Assert.Equal(1, Reload(c.CaseKey).CheckInspectionStatus(" ", "", ref status));
 
             // By type code: a type in effect with no expiry date.
             t.EffectiveDate = DateTime.Today.AddDays(-1);
@@ -255,6 +258,9 @@ namespace Welririx.CDR.CodeEnforcement.Tests
             Assert.Equal(0, failed.Count);
             Assert.Equal(k.ContactKey, Contacts(a.CaseKey).Single().Contact.ContactKey);
             Assert.Equal(k.ContactKey, Contacts(b.CaseKey).Single().Contact.ContactKey);
+            Welririx.Core.Data.Paging.DataSetPager found;
+            Host.Ok(((CaseContact)Contacts(a.CaseKey).Single()).LoadCaseInfoByContractorID(out found));
+            Assert.Equal(new[] { a.CaseKey, b.CaseKey }.OrderBy(x => x), found.Tables[0].Rows.Cast<System.Data.DataRow>().Select(r => System.Convert.ToInt32(r["APCASEKEY"])).OrderBy(x => x));
         }
 
         static T NewSite<T>(string moniker) where T : class, IComponent
@@ -313,6 +319,18 @@ namespace Welririx.CDR.CodeEnforcement.Tests
             Assert.Equal(a.AddressKey, Reload(d.CaseKey).Address.AddressKey);
             Assert.Equal(2, Sites(d, true).Length);
             Assert.Equal("rear lot", Sites(d, false).Single(s => s.Address.AddressKey == other.AddressKey).Comments);
+
+            // Retired parent and child properties of the case's property are not linked.
+            Welririx.Property.IPropertyInformation parent = NewSite<Welririx.Property.IPropertyInformation>("PropertyInformation"), child = NewSite<Welririx.Property.IPropertyInformation>("PropertyInformation");
+            Link("PropertyHierarchy", "PARENTPROPKEY", parent.PropertyKey, "CHILDPROPKEY", r.PropertyKey);
+            Link("PropertyHierarchy", "PARENTPROPKEY", r.PropertyKey, "CHILDPROPKEY", child.PropertyKey);
+            parent.ExpireDate = child.ExpireDate = DateTime.Today.AddDays(-1);
+            Host.Ok(parent.Update());
+            Host.Ok(child.Update());
+            Case e = NewCase();
+            e.Property = r;
+            Host.Ok(e.FillLinkedProperties());
+            Assert.DoesNotContain(e.AssociatedProperties.Cast<IAssociatedProperty>(), s => s.Type == ApplicationSiteOption.Property);
         }
 
         /// <summary>An associated site that turns out to be linked to the primary site becomes a linked site and loses its own details.</summary>
